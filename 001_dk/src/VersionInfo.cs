@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersionAttribute("4.0.26.0")]

@@ -1,0 +1,12 @@
+namespace dk.dalvilix.Job
+{
+  public interface ITerminateableWithState
+  {
+    /// <summary>
+    /// Terminated lets callers check state after DoTerminate.
+    /// </summary>
+    bool Terminated { get; }
+    void DoTerminate();
+  }
+
+}

@@ -1,0 +1,13 @@
+namespace dk.dalvilix.Service
+{
+    public enum ServiceError
+    {
+        /// <summary>
+        /// Members rise in severity in declaration order.
+        /// </summary>
+        Ignore,
+        Normal,
+        Severe,
+        Critical
+    }
+}

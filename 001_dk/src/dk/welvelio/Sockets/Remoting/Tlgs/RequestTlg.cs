@@ -1,0 +1,7 @@
+namespace dk.welvelio.Sockets.Remoting.Tlgs
+{
+    public class RequestTlg : Tlg
+    {
+        public RequestTlg() : base() { }
+    }
+}
