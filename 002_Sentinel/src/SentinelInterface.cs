@@ -976,6 +976,78 @@ namespace Sentinel
             }
         }
 
+        public String hentDataAsynk(String asynkId, String ydernr, String initialer, String egenlaegeydernr, String egenlaegeinitialer, String cpr, String forespoergselsKode)
+        {
+            if (!systemok)
+            {
+                return null;
+            }
+            try
+            {
+                trylog(String.Format("hentDataAsynk: asynkId={0}, ydernr={1}, initialer={2}, egenlaegeydernr={3}, egenlaegeinitialer={4}, cpr={5}, forespoergselsKode={6}", asynkId, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, forespoergselsKode), LogSeverity.Level1);
+                return "";
+            }
+            catch (Exception e)
+            {
+                trylog(String.Format("Exception in hentDataAsynk: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                return null;
+            }
+        }
+
+        public String hentAsynkResultat(String asynkId, int timeout)
+        {
+            if (!systemok)
+            {
+                return null;
+            }
+            try
+            {
+                trylog(String.Format("hentAsynkResultat: asynkId={0}, timeout={1}", asynkId, timeout), LogSeverity.Level1);
+                return "";
+            }
+            catch (Exception e)
+            {
+                trylog(String.Format("Exception in hentAsynkResultat: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                return null;
+            }
+        }
+
+        public int annullerAsynkData(String asynkId)
+        {
+            if (!systemok)
+            {
+                return 1;
+            }
+            try
+            {
+                trylog(String.Format("annullerAsynkData: asynkId={0}", asynkId), LogSeverity.Level1);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                trylog(String.Format("Exception in annullerAsynkData: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                return 2;
+            }
+        }
+
+        public int udfoerKommando(String ydernr, String initialer, String egenlaegeydernr, String egenlaegeinitialer, String cpr, String kommandoKode)
+        {
+            if (!systemok)
+            {
+                return 1;
+            }
+            try
+            {
+                trylog(String.Format("udfoerKommando: ydernr={0}, initialer={1}, egenlaegeydernr={2}, egenlaegeinitialer={3}, cpr={4}, kommandoKode={5}", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kommandoKode), LogSeverity.Level1);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                trylog(String.Format("Exception in udfoerKommando: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                return 2;
+            }
+        }
+
         public int indsaetAnalyse50(
             String lokalid,
             String haendelsestidspunkt,

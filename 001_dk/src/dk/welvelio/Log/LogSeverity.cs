@@ -18,7 +18,13 @@ namespace dk.welvelio.Log
         Important,
         Warning,
         Error,
-        Failure
+        Failure,
+        Level0 = Debug,
+        Level1 = Informational,
+        Level2 = Important,
+        Level3 = Warning,
+        Level4 = Error,
+        Level5 = Failure
     }
 
 }
