@@ -705,7 +705,7 @@ namespace Trees
                     mCurrent = result;
                     // A miss on the right of a node means the key is greater than that node, so
                     // one step forward gives the nearest greater entry.
-                    if (rel == FindRel.bigger && side == Side.right)
+                    if (rel == FindRel.notLess && side == Side.right)
                         this.Next();
                     if (rel == FindRel.notBigger && side == Side.left)
                         this.Prev();
