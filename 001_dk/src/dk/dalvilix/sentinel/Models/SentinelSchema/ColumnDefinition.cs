@@ -82,8 +82,8 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema {
             // Written lower-case; Read upper-cases it again, so round trips agree.
             e.Add(new XElement("FieldType", FieldType.ToString().ToLower()));
             e.Add(new XElement("FieldLength", FieldLength));
-            // IsInPrimaryKey and IsIdentity are not written, so a column read back from this
-            // output has both false.
+            e.Add(new XElement("IsIdentity", IsIdentity));
+            e.Add(new XElement("IsInPrimaryKey", IsInPrimaryKey));
             e.Add(new XElement("IsCrypt", IsCrypt));
             e.Add(new XElement("Default", Default));
             e.Add(new XElement("IsLocal", IsLocal));

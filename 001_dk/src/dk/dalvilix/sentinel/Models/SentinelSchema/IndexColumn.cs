@@ -55,9 +55,7 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema {
         }
 
         public XElement Write() {
-            // The element is named "IndexColums", while Read looks for "IndexColumn" children
-            // only, so the parent name is not checked on read.
-            XElement e = new XElement("IndexColums");
+            XElement e = new XElement("IndexColumns");
             foreach (var ic in this) {
                 e.Add(ic.Write());
             }

@@ -49,6 +49,7 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema
         public XElement Write()
         {
             var t = new XElement("TableDefinition");
+            t.Add(new XElement("TableName", TableName));
 
             t.Add(this.ColumnDefinitions.Write());
             var ind = this.IndexDefinitions != null ? this.IndexDefinitions.Write() : null;
