@@ -70,7 +70,7 @@ namespace SentinelApi
 
         public static ApiResultat BUSYAPIRESULTAT = new ApiResultat()
         {
-            StatusKode = 0,
+            StatusKode = 1,
             StatusTekst = "Busy"
         };
     }
@@ -174,7 +174,7 @@ namespace SentinelApi
 
         public static ApiMenuResultat BUSYHENTMENURESULTAT = new ApiMenuResultat()
         {
-            StatusKode = 0,
+            StatusKode = 1,
             StatusTekst = "Busy",
             MenuPunkter = new List<ApiMenuPunkt>()
             {
@@ -294,7 +294,7 @@ namespace SentinelApi
         {
             Meddelelser = null,
             NaesteKald = 60,
-            StatusKode = 0,
+            StatusKode = 1,
             StatusTekst = "Busy",
             StraksAktioner = null
         };

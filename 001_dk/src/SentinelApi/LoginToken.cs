@@ -1,4 +1,5 @@
 using dk.dalvilix.Util;
+using dk.dalvilix.Cryptography;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -427,12 +427,12 @@ namespace Sentinel.Interfaces.SQI {
               f1 = new FieldType {
                 ColumnId = c1.ColumnId,
                 Text = "Value_1_" + i.ToString(),
-                Value = new ValueType { Item = DateTime.Now }
+                Value = new ValueType { ItemElementName = ItemChoiceType.DateTimeValue, Item = DateTime.Now }
               },
               f2 = new FieldType {
                 ColumnId = c2.ColumnId,
                 Text = "Value_2_" + i.ToString(),
-                Value = new ValueType { Item = DateTime.Now }
+                Value = new ValueType { ItemElementName = ItemChoiceType.DateTimeValue, Item = DateTime.Now }
               },
               f3 = new FieldType {
                 ColumnId = c3.ColumnId,
@@ -640,8 +640,7 @@ namespace Sentinel.Interfaces.SQI {
             RequestToken = new SQIToken(Hent_Rapport_Info, new string[] { "rapportnavn" }, new string[] { r.Id }).ToString()
           }; }
       );
-      // This reply is returned with ToString, whereas the other reply builders use Serialize.
-      return response.ToString();
+      return response.Serialize();
     }
     /// <summary>Hjælpemetode til at omdanne rapportinformationen til en XML-besked som kan returneres.</summary>
     public static string CreateRapportInfoResponse(string requestId, string clientip, string db_id, string ydernr, string initialer, string cpr, params string[] rapportaliass) {

@@ -5,7 +5,7 @@ using System.Text;
 
 namespace dk.dalvilix.Cryptography
 {
-    public class CryptUtils
+    public partial class CryptUtils
     {
         /// <summary>
         /// fixed key for first stage hash action
