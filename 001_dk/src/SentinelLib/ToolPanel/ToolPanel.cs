@@ -505,14 +505,14 @@ namespace SentinelLib.ToolPanel
 			if (toolsform == null) return false;
 			// Returns false only when the form is gone; true means queued, not that the action
 			// ran.
-			toolsform.Executer().AsyncExec(() => action(toolsform), forceasync: forceasync);
+			toolsform.Executer().AsyncExec(() => action(toolsform), force: forceasync);
 			return true;
 		}
 		private IAsyncRes<T> DoInToolPanelThread<T>(Func<ToolsForm,T> func, bool forceasync = false)
 		{
 			var toolsform = form;
 			if(toolsform!=null)
-				return toolsform.Executer().AsyncExec(() => func(toolsform), forceasync: forceasync);
+				return toolsform.Executer().AsyncExec(() => func(toolsform), force: forceasync);
 			return new AsyncRes<T>().SetFailure(new Exception("ToolsForm er ikke oprettet"));
 		}
 		/// <summary>

@@ -539,6 +539,7 @@ namespace dk.dalvilix.Job {
         private ThreadSafeBool terminated = new ThreadSafeBool();
 
         public object SynchRoot { get { return this.synchRoot; } }
+        public string Name { get; set; }
 
         public long MaxItems {
             get { 

@@ -1,4 +1,3 @@
-using dk.dalvilix.Performance;
 using dk.dalvilix.sentinel.Performance;
 
 namespace dk.dalvilix.sentinel.Performance

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using dk.dalvilix.Job;
-using dk.dalvilix.Performance;
 
 namespace dk.dalvilix.sentinel.Performance
 {
