@@ -44,8 +44,7 @@ namespace Sentinel.Database.SentinelCentral {
                 // Only numbers not yet cached are queried, so each provider number costs at most
                 // one database lookup per cache period.
                 var ydernumre_not_in_cash = ydernumre.Where(yn => !cashedsynkydernrs.ContainsKey(yn)).ToList();
-                var sys = GetSynkYdernrsFromDB(ydernumre_not_in_cash);
-                CacheSynkYdernummers(sys);
+                if (ydernumre_not_in_cash.Count > 0) CacheSynkYdernummers(GetSynkYdernrsFromDB(ydernumre_not_in_cash));
                 // Numbers the database had no rows for get an empty rule map. Later lookups then
                 // find the key and skip the database, and the indexer in
                 // GetSynkYdernummerFromCashe cannot throw for them.

@@ -43,7 +43,7 @@ namespace SentinelLib.Database.SentinelCentral
 		#region Public Properties
 
 		[DataMember(Order = 1)]
-		[Column(Storage = "_S_Id", DbType = "int")]
+		[Column(Storage = "_S_Id", DbType = "int", IsPrimaryKey = true)]
 		public System.Nullable<int> S_Id
 		{
 			get

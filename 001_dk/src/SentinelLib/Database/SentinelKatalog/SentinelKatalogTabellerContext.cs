@@ -7,7 +7,6 @@ using System.Web;
 using System.Windows.Forms;
 
 using SentinelLib;
-using SentinelLib.SqlSupport;
 
 namespace SentinelLib.Database.SentinelKatalog
 {

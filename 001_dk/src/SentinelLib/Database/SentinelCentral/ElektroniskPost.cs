@@ -1,0 +1,378 @@
+/*
+ * Maps one row of the central ElektroniskPost table (electronic mail; the key is DB_Id, S_Id,
+ * Ydernr) and serialises it as a data contract.
+ * Setters raise PropertyChanging and PropertyChanged only when a value really changes. The static
+ * Query_ methods add a deferred filter to a caller's IQueryable: plain names match each column exactly,
+ * _B bounds the last column (text: lower bound excluded, upper included; numbers and times: both
+ * excluded) and _SW matches the start of the last column.
+ */
+using System;
+using System.ComponentModel;
+using System.Data.Linq.Mapping;
+using System.Linq;
+using System.Runtime.Serialization;
+
+namespace SentinelLib.Database.SentinelCentral
+{
+    [Table]
+    [DataContract]
+    public class ElektroniskPost : INotifyPropertyChanging, INotifyPropertyChanged, IElektroniskPost_Local, IElektroniskPost_Common
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
+
+        public const string TableName = "ElektroniskPost";
+        public const string Field_DB_Id = "DB_Id";
+        public const string Field_S_Id = "S_Id";
+        public const string Field_Modtaget = "Modtaget";
+        public const string Field_Opdateret = "Opdateret";
+        public const string Field_SynkGodkendtRegel = "SynkGodkendtRegel";
+        public const string Field_SynkGodkendtTidspunkt = "SynkGodkendtTidspunkt";
+        public const string Field_Fra = "Fra";
+        public const string Field_LokalId = "LokalId";
+        public const string Field_Slettet = "Slettet";
+        public const string Field_Ydernr = "Ydernr";
+        public const string Field_Speciale = "Speciale";
+        public const string Field_Initialer = "Initialer";
+        public const string Field_Udgaaende = "Udgaaende";
+        public const string Field_Post = "Post";
+
+        private string _DB_Id;
+        private int _S_Id;
+        private DateTime? _Modtaget;
+        private DateTime? _Opdateret;
+        private int? _SynkGodkendtRegel;
+        private DateTime? _SynkGodkendtTidspunkt;
+        private string _Fra;
+        private string _LokalId;
+        private bool? _Slettet;
+        private string _Ydernr;
+        private string _Speciale;
+        private string _Initialer;
+        private bool? _Udgaaende;
+        private string _Post;
+
+        [Column(Storage = "_DB_Id", DbType = "varchar(40)", CanBeNull = false, IsPrimaryKey = true)]
+        [DataMember(Order = 1)]
+        public string DB_Id
+        {
+            get { return this._DB_Id; }
+            set
+            {
+                if (this._DB_Id != value)
+                {
+                    this.SendPropertyChanging();
+                    this._DB_Id = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_DB_Id);
+                }
+            }
+        }
+
+        [Column(Storage = "_S_Id", DbType = "int", IsPrimaryKey = true)]
+        [DataMember(Order = 2)]
+        public int S_Id
+        {
+            get { return this._S_Id; }
+            set
+            {
+                if (this._S_Id != value)
+                {
+                    this.SendPropertyChanging();
+                    this._S_Id = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_S_Id);
+                }
+            }
+        }
+
+        [Column(Storage = "_Modtaget", DbType = "datetime")]
+        [DataMember(Order = 3)]
+        public DateTime? Modtaget
+        {
+            get { return this._Modtaget; }
+            set
+            {
+                if (this._Modtaget != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Modtaget = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Modtaget);
+                }
+            }
+        }
+
+        [Column(Storage = "_Opdateret", DbType = "datetime")]
+        [DataMember(Order = 4)]
+        public DateTime? Opdateret
+        {
+            get { return this._Opdateret; }
+            set
+            {
+                if (this._Opdateret != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Opdateret = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Opdateret);
+                }
+            }
+        }
+
+        [Column(Storage = "_SynkGodkendtRegel", DbType = "int")]
+        [DataMember(Order = 5)]
+        public int? SynkGodkendtRegel
+        {
+            get { return this._SynkGodkendtRegel; }
+            set
+            {
+                if (this._SynkGodkendtRegel != value)
+                {
+                    this.SendPropertyChanging();
+                    this._SynkGodkendtRegel = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_SynkGodkendtRegel);
+                }
+            }
+        }
+
+        [Column(Storage = "_SynkGodkendtTidspunkt", DbType = "datetime")]
+        [DataMember(Order = 6)]
+        public DateTime? SynkGodkendtTidspunkt
+        {
+            get { return this._SynkGodkendtTidspunkt; }
+            set
+            {
+                if (this._SynkGodkendtTidspunkt != value)
+                {
+                    this.SendPropertyChanging();
+                    this._SynkGodkendtTidspunkt = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_SynkGodkendtTidspunkt);
+                }
+            }
+        }
+
+        [Column(Storage = "_Fra", DbType = "varchar(70)")]
+        [DataMember(Order = 7)]
+        public string Fra
+        {
+            get { return this._Fra; }
+            set
+            {
+                if (this._Fra != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Fra = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Fra);
+                }
+            }
+        }
+
+        [Column(Storage = "_LokalId", DbType = "varchar(70)")]
+        [DataMember(Order = 8)]
+        public string LokalId
+        {
+            get { return this._LokalId; }
+            set
+            {
+                if (this._LokalId != value)
+                {
+                    this.SendPropertyChanging();
+                    this._LokalId = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_LokalId);
+                }
+            }
+        }
+
+        [Column(Storage = "_Slettet", DbType = "int")]
+        [DataMember(Order = 9)]
+        public bool? Slettet
+        {
+            get { return this._Slettet; }
+            set
+            {
+                if (this._Slettet != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Slettet = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Slettet);
+                }
+            }
+        }
+
+        [Column(Storage = "_Ydernr", DbType = "varchar(30)", CanBeNull = false, IsPrimaryKey = true)]
+        [DataMember(Order = 10)]
+        public string Ydernr
+        {
+            get { return this._Ydernr; }
+            set
+            {
+                if (this._Ydernr != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Ydernr = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Ydernr);
+                }
+            }
+        }
+
+        [Column(Storage = "_Speciale", DbType = "varchar(3)")]
+        [DataMember(Order = 11)]
+        public string Speciale
+        {
+            get { return this._Speciale; }
+            set
+            {
+                if (this._Speciale != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Speciale = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Speciale);
+                }
+            }
+        }
+
+        [Column(Storage = "_Initialer", DbType = "varchar(10)")]
+        [DataMember(Order = 12)]
+        public string Initialer
+        {
+            get { return this._Initialer; }
+            set
+            {
+                if (this._Initialer != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Initialer = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Initialer);
+                }
+            }
+        }
+
+        [Column(Storage = "_Udgaaende", DbType = "int")]
+        [DataMember(Order = 13)]
+        public bool? Udgaaende
+        {
+            get { return this._Udgaaende; }
+            set
+            {
+                if (this._Udgaaende != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Udgaaende = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Udgaaende);
+                }
+            }
+        }
+
+        [Column(Storage = "_Post", DbType = "text", UpdateCheck = UpdateCheck.Never)]
+        [DataMember(Order = 14)]
+        public string Post
+        {
+            get { return this._Post; }
+            set
+            {
+                if (this._Post != value)
+                {
+                    this.SendPropertyChanging();
+                    this._Post = value;
+                    this.SendPropertyChanged(ElektroniskPost.Field_Post);
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if (this.PropertyChanging != null)
+                this.PropertyChanging(this, ElektroniskPost.emptyChangingEventArgs);
+        }
+
+        protected virtual void SendPropertyChanged(string propertyName)
+        {
+            if (this.PropertyChanged != null)
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public ElektroniskPost()
+        {
+            this.Initialize();
+        }
+
+        private void Initialize()
+        {
+        }
+
+        /// <summary>
+        /// DataContractSerializer skips constructors; this runs the same Initialize.
+        /// </summary>
+        [OnDeserializing]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void OnDeserializing(StreamingContext context)
+        {
+            this.Initialize();
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id(IQueryable<ElektroniskPost> q, string db_id)
+        {
+            return q.Where(r => (r.DB_Id == db_id));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_B(IQueryable<ElektroniskPost> q, string from_db_id, string to_db_id)
+        {
+            return q.Where(r => (r.DB_Id.CompareTo(from_db_id) > 0 && r.DB_Id.CompareTo(to_db_id) <= 0));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_SW(IQueryable<ElektroniskPost> q, string db_id)
+        {
+            return q.Where(r => (r.DB_Id.StartsWith(db_id)));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id(IQueryable<ElektroniskPost> q, string db_id, int s_id)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_B(IQueryable<ElektroniskPost> q, string db_id, int from_s_id, int to_s_id)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (from_s_id < r.S_Id && r.S_Id < to_s_id));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr(IQueryable<ElektroniskPost> q, string db_id, int s_id, string ydernr)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr == ydernr));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr_B(IQueryable<ElektroniskPost> q, string db_id, int s_id, string from_ydernr, string to_ydernr)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr.CompareTo(from_ydernr) > 0 && r.Ydernr.CompareTo(to_ydernr) <= 0));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr_SW(IQueryable<ElektroniskPost> q, string db_id, int s_id, string ydernr)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr.StartsWith(ydernr)));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr_Initialer(IQueryable<ElektroniskPost> q, string db_id, int s_id, string ydernr, string initialer)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr == ydernr) && (r.Initialer == initialer));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr_Initialer_B(IQueryable<ElektroniskPost> q, string db_id, int s_id, string ydernr, string from_initialer, string to_initialer)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr == ydernr) && (r.Initialer.CompareTo(from_initialer) > 0 && r.Initialer.CompareTo(to_initialer) <= 0));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_DB_Id_S_Id_Ydernr_Initialer_SW(IQueryable<ElektroniskPost> q, string db_id, int s_id, string ydernr, string initialer)
+        {
+            return q.Where(r => (r.DB_Id == db_id) && (r.S_Id == s_id) && (r.Ydernr == ydernr) && (r.Initialer.StartsWith(initialer)));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_Opdateret(IQueryable<ElektroniskPost> q, DateTime opdateret)
+        {
+            return q.Where(r => (r.Opdateret == opdateret));
+        }
+
+        public static IQueryable<ElektroniskPost> Query_Opdateret_B(IQueryable<ElektroniskPost> q, DateTime from_opdateret, DateTime to_opdateret)
+        {
+            return q.Where(r => (from_opdateret < r.Opdateret && r.Opdateret < to_opdateret));
+        }
+    }
+}
