@@ -97,7 +97,7 @@ namespace Sentinel
         private static Type GetTypeFromRecord(XmlElement record)
         {
             var tablename = ComUtil.TableName(record);
-            var namespacename = (ComUtil.FieldValue(record, "Namespace", null, typeof(string)) as string) ?? defaultnamespace;
+            var namespacename = XmlUtil.Value(record, "Namespace", (string)null) ?? defaultnamespace;
              
             var asm = typeof(ComUtilExt).Assembly;
             var classname = String.Format("{0}.{1}", namespacename, tablename);

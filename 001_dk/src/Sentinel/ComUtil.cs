@@ -11,7 +11,7 @@ namespace Sentinel
 	/// <summary>
 	/// XmlDocument specifics for SentinelCommands
 	/// </summary>
-	public class ComUtil
+	public partial class ComUtil
 	{
 		/// <summary>
 		/// Set de.FieldName and de.typed_value according to type of value
