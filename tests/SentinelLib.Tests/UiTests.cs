@@ -1,29 +1,230 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
 using System.Xml.Linq;
+using dk.dalvilix.GUI;
+using dk.dalvilix.Job;
+using dk.dalvilix.Popup;
+using dk.dalvilix.Status;
 using dk.dalvilix.sentinel.Models.SentinelSchema;
+using dk.dalvilix.sentinel.Models.SentinelSchema.Runtime;
+using TP = SentinelLib.ToolPanel;
 using Xunit;
 
 namespace SentinelLib.Tests
 {
+    [CollectionDefinition("WinForms", DisableParallelization = true)]
+    public class WinFormsCollection { }
+
+    [Collection("WinForms")]
     public class UiTests
     {
-        [Fact]
-        public void TableDefinitionKeepsNameKeysIdentityAndIndexesThroughWriteAndRead()
+        const string Definition =
+            "<SentinelProject><ProjectDefinition><ProjectName>TestProjekt</ProjectName><ProjectVisibleName>Test af popup</ProjectVisibleName></ProjectDefinition>" +
+            "<TableName>P_Test</TableName><PopupDefinition><Controls><Control><ControlType>Form</ControlType><Name>HovedForm</Name><Width>330</Width><Height>170</Height><Controls>" +
+            "<Control><ControlType>TextBox</ControlType><Name>txtNavn</Name><FieldName>Navn</FieldName><Left>80</Left><Top>10</Top></Control>" +
+            "<Control><ControlType>CheckBox</ControlType><Name>chkRyger</Name><FieldName>Ryger</FieldName><Text>Ryger</Text><Left>80</Left><Top>40</Top></Control>" +
+            "<Control><ControlType>Button</ControlType><Name>OKButton</Name><Text>OK</Text><Top>90</Top></Control>" +
+            "<Control><ControlType>Button</ControlType><Name>UdfyldSenereButton</Name><Text>Udfyld senere</Text><Left>110</Left><Top>90</Top></Control>" +
+            "<Control><ControlType>Button</ControlType><Name>LukButton</Name><Text>Luk</Text><Left>220</Left><Top>90</Top></Control>" +
+            "</Controls></Control></Controls></PopupDefinition></SentinelProject>";
+
+        const string Data =
+            "<ProjectData><ProjectAnswer><DataRecords><DataRecord><TableName>P_Test</TableName><DataElements>" +
+            "<DataElement><FieldName>S_Id</FieldName><IntValue>7</IntValue></DataElement>" +
+            "<DataElement><FieldName>DB_Id</FieldName><StringValue>DB1</StringValue></DataElement>" +
+            "<DataElement><FieldName>Navn</FieldName><StringValue>Jens</StringValue></DataElement>" +
+            "<DataElement><FieldName>Ryger</FieldName><BooleanValue>false</BooleanValue></DataElement>" +
+            "<DataElement><FieldName>Opdateret</FieldName><DateTimeValue>2020-01-01T00:00:00</DateTimeValue></DataElement>" +
+            "<DataElement><FieldName>Besvaret</FieldName><IntValue>2</IntValue></DataElement>" +
+            "</DataElements></DataRecord></DataRecords></ProjectAnswer></ProjectData>";
+
+        static XmlElement Project(string definition = Definition)
         {
-            var td = TableDefinition.Read(XElement.Parse(
-                "<TableDefinition><TableName>P_T</TableName><ColumnDefinitions>" +
+            var doc = new XmlDocument();
+            doc.LoadXml("<Project>" + definition + Data + "</Project>");
+            return doc.DocumentElement;
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        static string Field(XElement update, string name, string valueElement)
+        {
+            return update.Descendants("DataElement").Single(d => (string)d.Element("FieldName") == name).Element(valueElement).Value;
+        }
+
+        /// <summary>Runs the popup built by show, then closes whatever it left open.</summary>
+        static void WithPopup(Func<Form> show, Action<Form> test)
+        {
+            Form form = null;
+            try
+            {
+                form = show();
+                test(form);
+            }
+            finally
+            {
+                StatusPopup.HideStatus();
+                if (form != null && !form.IsDisposed) { form.Enabled = true; form.Dispose(); }
+            }
+        }
+
+        /// <summary>Answers the next message box shown on this thread (it runs its own loop).</summary>
+        static void AnswerNextMessageBox(DialogResult answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    f.DialogResult = answer;
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void PopupShowsTheAnswerDataAndOkSendsTheUpdateAndCloses()
+        {
+            var sent = new List<string>();
+            int closed = 0;
+            var popup = new PopupControl(null);
+            WithPopup(() =>
+            {
+                popup.showProject(Project(), (p, c) => { sent.Add(c); return new AsyncRes<int>().SetSuccess(0); }, p => closed++);
+                return popup.GetMainForm();
+            }, form =>
+            {
+                var navn = Find<TextBox>(form, "txtNavn");
+                Assert.Equal("Jens", navn.Text);
+                navn.Text = "Hans";
+                Find<CheckBox>(form, "chkRyger").Checked = true;
+                Find<Button>(form, "OKButton").PerformClick();
+
+                var update = XElement.Parse(sent.Single());
+                Assert.Equal("Hans", Field(update, "Navn", "StringValue"));
+                Assert.Equal("true", Field(update, "Ryger", "BooleanValue").ToLower());
+                Assert.Equal("3", Field(update, "Besvaret", "IntValue"));
+                Assert.Equal(DateTime.Today, DateTime.Parse(Field(update, "Opdateret", "DateTimeValue")).Date);
+                Assert.Equal(new[] { "S_Id", "DB_Id" }, update.Descendants("WhereElements").Elements().Select(e => (string)e.Element("FieldName")));
+                Assert.Equal(1, closed);
+                Assert.False(form.Visible);
+            });
+        }
+
+        [Fact]
+        public void PopupSavesForLaterWithBesvaretZeroAndLukClosesWithoutAnswer()
+        {
+            var sent = new List<string>();
+            int closed = 0;
+            SendAnswer send = (p, c) => { sent.Add(c); return new AsyncRes<int>().SetSuccess(0); };
+            var later = new PopupControl(null);
+            WithPopup(() => { later.showProject(Project(), send, p => closed++); return later.GetMainForm(); }, form =>
+            {
+                Find<Button>(form, "UdfyldSenereButton").PerformClick();
+                Assert.Equal("0", Field(XElement.Parse(sent.Single()), "Besvaret", "IntValue"));
+                Assert.Equal(1, closed);
+            });
+            var luk = new PopupControl(null);
+            WithPopup(() => { luk.showProject(Project(), send, p => closed++); return luk.GetMainForm(); }, form =>
+            {
+                AnswerNextMessageBox(DialogResult.Yes);
+                Find<Button>(form, "LukButton").PerformClick();
+                Assert.Single(sent);
+                Assert.Equal(2, closed);
+            });
+        }
+
+        [Fact]
+        public void ProjectModelReadsTheProjectAndItsTableKeepsNameKeysIdentityAndIndexes()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Definition.Replace("<PopupDefinition>",
+                "<ColumnDefinitions><ColumnDefinition><FieldName>Navn</FieldName><FieldType>char</FieldType><FieldLength>50</FieldLength></ColumnDefinition></ColumnDefinitions>" +
+                "<IndexDefinitions><IndexDefinition><IndexName>IX_Navn</IndexName><TableName>P_Test</TableName><IndexUnique>false</IndexUnique>" +
+                "<IndexColumns><IndexColumn><FieldName>Navn</FieldName><FieldOrder>descending</FieldOrder></IndexColumn></IndexColumns></IndexDefinition></IndexDefinitions><PopupDefinition>"));
+            var project = SentinelProjectType.Create(doc.DocumentElement, new Hashtable());
+            Assert.Equal("Test af popup", project.ProjectNameToShow);
+            Assert.Equal("P_Test", project.TableName);
+            Assert.True(project.IsActive);
+            Assert.Single(project.PopupDef.Get().ControlTypes.Get());
+
+            var baseTable = TableDefinition.Read(XElement.Parse(
+                "<TableDefinition><TableName>S__ProjektBaseTabel</TableName><ColumnDefinitions>" +
                 "<ColumnDefinition><FieldName>Id</FieldName><FieldType>int</FieldType><IsIdentity>true</IsIdentity><IsInPrimaryKey>true</IsInPrimaryKey></ColumnDefinition>" +
-                "<ColumnDefinition><FieldName>Navn</FieldName><FieldType>char</FieldType><FieldLength>50</FieldLength></ColumnDefinition>" +
-                "</ColumnDefinitions><IndexDefinitions><IndexDefinition><IndexName>IX_Navn</IndexName><TableName>P_T</TableName><IndexUnique>true</IndexUnique>" +
-                "<IndexColumns><IndexColumn><FieldName>Navn</FieldName><FieldOrder>descending</FieldOrder></IndexColumn></IndexColumns></IndexDefinition></IndexDefinitions></TableDefinition>"));
-            var copy = TableDefinition.Read(td.Write());
-            Assert.Equal("P_T", copy.TableName);
-            var id = copy.ColumnDefinitions[0];
-            Assert.True(id.IsIdentity && id.IsInPrimaryKey);
-            Assert.Equal("varchar(50)", copy.ColumnDefinitions[1].DBType);
-            var ic = copy.IndexDefinitions.Single().IndexColumns.Single();
-            Assert.Equal(FieldOrders.DESCENDING, ic.FieldOrder);
-            Assert.Equal("PK_P_T", copy.PrimKeyIndex.Get().IndexName);
+                "</ColumnDefinitions><IndexDefinitions><IndexDefinition><IndexName>IX_Id</IndexName><TableName>S__ProjektBaseTabel</TableName><IndexUnique>true</IndexUnique>" +
+                "<IndexColumns><IndexColumn><FieldName>Id</FieldName><FieldOrder>ascending</FieldOrder></IndexColumn></IndexColumns></IndexDefinition></IndexDefinitions></TableDefinition>"));
+            var table = TableDefinition.Read(project.CreateTableDefinition(baseTable).Write());
+            Assert.Equal("P_Test", table.TableName);
+            Assert.Equal(new[] { "Id", "Navn" }, table.ColumnDefinitions.Select(c => c.FieldName));
+            Assert.True(table.ColumnDefinitions[0].IsIdentity && table.ColumnDefinitions[0].IsInPrimaryKey);
+            Assert.Equal("varchar(50)", table.ColumnDefinitions[1].DBType);
+            Assert.Equal(new[] { "P_Test", "P_Test" }, table.IndexDefinitions.Select(i => i.TableName));
+            Assert.Equal(new[] { "Id", "Navn" }, table.IndexDefinitions.Select(i => i.IndexColumns.Single().FieldName));
+            Assert.Equal(FieldOrders.DESCENDING, table.IndexDefinitions[1].IndexColumns[0].FieldOrder);
+            Assert.Equal("PK_P_Test", table.PrimKeyIndex.Get().IndexName);
+        }
+
+        [Fact]
+        public void RuntimePopupShowsTheAnswerDataAndOkSendsTheUpdateAndCloses()
+        {
+            var project = Project();
+            string sent = null;
+            RuntimeSentinelPopup closed = null;
+            var popup = new RuntimeSentinelPopup(SentinelProjectType.Create((XmlElement)project.FirstChild, new Hashtable()), project.LastChild,
+                (p, c) => { sent = c; return new AsyncRes<int>().SetSuccess(0); }, p => closed = p, true, null);
+            WithPopup(() => { popup.Initialize(); popup.Popup(); return (Form)popup.MainForm.Ctrl; }, form =>
+            {
+                Assert.True(form.Visible);
+                var navn = Find<TextBox>(form, "txtNavn");
+                Assert.Equal("Jens", navn.Text);
+                navn.Text = "Hans";
+                Find<Button>(form, "OKButton").PerformClick();
+                var update = XElement.Parse(sent);
+                Assert.Equal("Hans", Field(update, "Navn", "StringValue"));
+                Assert.Equal("3", Field(update, "Besvaret", "IntValue"));
+                Assert.Same(popup, closed);
+                Assert.True(form.IsDisposed || !form.Visible);
+            });
+        }
+
+        [Fact]
+        public void ToolPanelAttachesAToolAndSlidesOpenWhenTheCursorReachesTheTopEdge()
+        {
+            var ui = GuiExecuterThread.StartSync();
+            TP.ToolPanel panel = null;
+            try
+            {
+                panel = ui.SyncExec(() => new TP.ToolPanel());
+                var attached = new ManualResetEvent(false);
+                var button = ui.SyncExec(() => new Button { Text = "Værktøj", Width = 80, Height = 30 });
+                panel.AddTool(new TP.Tool { Name = "t", Ctrl = button, DoAfterAttach = () => attached.Set() });
+                Assert.True(attached.WaitOne(5000));
+                var form = ui.SyncExec(() => button.FindForm());
+                Assert.IsType<TP.ToolPanel.ToolsForm>(form);
+                Assert.True(ui.SyncExec(() => form.Height) < 10); // collapsed (Mono keeps a form at least 2 high)
+
+                Cursor.Position = new System.Drawing.Point(form.Left + 20, 0);
+                var until = DateTime.Now.AddSeconds(5);
+                while (ui.SyncExec(() => form.Height) < 40 && DateTime.Now < until) Thread.Sleep(50);
+                Assert.Equal(40, ui.SyncExec(() => form.Height));
+            }
+            finally
+            {
+                if (panel != null) panel.Dispose();
+                ui.Stop();
+                ui.AsyncExec(Application.ExitThread);
+                Assert.True(ui.TheThread.Join(10000));
+            }
         }
     }
 }

@@ -104,7 +104,7 @@ namespace dk.dalvilix.Popup
             // The old value node is removed before a new one is written, so the field never holds
             // two value nodes.
             removeValue(false);
-            Sentinel.ComUtil.setDataElementValue(Node, value);
+            global::Sentinel.ComUtil.setDataElementValue(Node, value);
             // Rereading picks up the new node as the second child and builds the matching typed
             // value.
             readValue(context);

@@ -54,9 +54,7 @@ namespace dk.dalvilix.Popup
 
       
         public override void write(XmlNode control) {
-            // Written as a TextBox control type, so a reader of this XML sees a text box rather
-            // than a date picker.
-            XmlUtil.FindOrCreateChild(control, "ControlType").InnerText = "TextBox";
+            XmlUtil.FindOrCreateChild(control, "ControlType").InnerText = "DateTimePicker";
             base.write(control);
             ObjectUtil.writeproperties(this.m_control, control, propnames);
         }

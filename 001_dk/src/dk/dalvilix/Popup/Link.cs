@@ -728,7 +728,7 @@ namespace dk.dalvilix.Popup
 			{
                 if (controlsNode.Name == "Controls")
                 {
-                    foreach (XmlNode n in XmlUtil.Nodes(controlsNode, "Controls/Control"))
+                    foreach (XmlNode n in XmlUtil.Nodes(controlsNode, "Control"))
                     {
                         result.Add(AddControl(n));
                     }
@@ -787,7 +787,10 @@ namespace dk.dalvilix.Popup
             // Calls the non-public Control.GetState through reflection with the flag 0x00000002.
             // This gives a control's own visibility flag even when a parent is hidden, where the
             // Visible property would report false.
-            return (bool)control.GetType().GetMethod("GetState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { 0x00000002 });
+            // Mono's Control has no GetState; its own visibility flag is the field is_visible.
+            var getState = control.GetType().GetMethod("GetState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (getState == null) return (bool)typeof(System.Windows.Forms.Control).GetField("is_visible", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control);
+            return (bool)getState.Invoke(control, new object[] { 0x00000002 });
         }
 		/// <summary>
 		/// Writes the values of the control to the XmlNode given

@@ -925,9 +925,9 @@ namespace dk.dalvilix.Popup {
             XmlNode items = XmlUtil.FindOrCreateChild(control, "Items");
             foreach(Object el in ctrl.Items) {
                 XmlNode item  = control.OwnerDocument.CreateElement("Item");
-                // Only each item's display text is written, as plain Item text, so the separate
-                // Value and Text elements are not written back.
-                item.InnerText = el.ToString();
+                ComboBoxItem cbitem = el as ComboBoxItem;
+                XmlUtil.SetValue(item, "Text", el.ToString());
+                if (cbitem != null) XmlUtil.SetValue(item, "Value", cbitem.Value);
                 // Items are appended to whatever Items element already exists, so writing twice
                 // into the same node repeats them.
                 items.AppendChild(item);

@@ -170,6 +170,7 @@ namespace dk.dalvilix.Popup {
             this.save();
             this.allowedToClose = true;
             if (this.mainForm != null) {
+                this.mainForm.Enabled = true; // save() disabled it; Mono ignores Close() on a disabled form
                 this.mainForm.Close();
             }
         }
@@ -200,6 +201,7 @@ namespace dk.dalvilix.Popup {
             if (tallowclose) {
                 this.allowedToClose = true;
                 if (mainForm != null) {
+                    this.mainForm.Enabled = true; // as in OnSaveClick
                     this.mainForm.Close();
                 }
             }
@@ -451,11 +453,11 @@ namespace dk.dalvilix.Popup {
         }
 
         /// <summary>
-        /// Each link is written to its own new Control element under PopUpDefinition/Controls,
+        /// Each link is written to its own new Control element under PopupDefinition/Controls,
         /// appended to any Control elements already there.
         /// </summary>
         public void write(XmlNode n) {
-            XmlNode controls = XmlUtil.FindOrCreateChild(XmlUtil.FindOrCreateChild(n, "PopUpDefinition"), "Controls");
+            XmlNode controls = XmlUtil.FindOrCreateChild(XmlUtil.FindOrCreateChild(n, "PopupDefinition"), "Controls");
             foreach (Link l in this.links) {
                 XmlNode c = controls.OwnerDocument.CreateElement("Control");
                 controls.AppendChild(c);

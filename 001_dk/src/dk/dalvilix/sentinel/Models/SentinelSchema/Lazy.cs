@@ -18,7 +18,7 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema {
             lock (this) {
                 
                 // A factory that throws leaves created false, so the next Get calls it again.
-                if (!created) {
+                if (!created || NeedsReset(cashed)) {
                     cashed = create();
                     created = true;
                 }
@@ -26,6 +26,13 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema {
             }
             // Read outside the lock, so a Reset from another thread may race with this return.
             return cashed;
+        }
+
+        /// <summary>
+        /// Asked on each Get while a value is cached; true builds it again (LazyWithRefresh).
+        /// </summary>
+        protected virtual bool NeedsReset(T oldvalue) {
+            return false;
         }
 
         public T Get(bool reset) {

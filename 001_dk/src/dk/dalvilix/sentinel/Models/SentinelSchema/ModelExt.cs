@@ -9,7 +9,7 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema
     using System.Globalization;
     using System.Linq;
     using dk.dalvilix.Util;
-    using Sentinel;
+    using global::Sentinel;
 
     public static class ModelExt
     {

@@ -192,8 +192,11 @@ namespace dk.dalvilix.sentinel.Models.SentinelSchema.Runtime
 
         protected bool GetVisibleState()
         {
-            return (bool)Ctrl.GetType().GetMethod("GetState", 
-              System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ctrl, new object[] { 2 });
+            var getState = Ctrl.GetType().GetMethod("GetState", 
+              System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            // Mono's Control has no GetState; its own visibility flag is the field is_visible.
+            if (getState == null) return (bool)typeof(Control).GetField("is_visible", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Ctrl);
+            return (bool)getState.Invoke(Ctrl, new object[] { 2 });
         }
 
         public override void UpdateData(bool toControl)
