@@ -78,6 +78,26 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void MaxCountWrapperIsAllDoneAfterEachFastJob()
+        {
+            // private threads wait for the next job already, so it may end before Enqueue returns
+            var inner = new JobQueue(2, true);
+            var q = new JobQueueMaxCountWrapper<int>(inner, 2);
+            try
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    Assert.True(q.Enqueue(new DelegatedJob<int>(j => { })));
+                    Assert.True(q.AllDone.WaitOne(5000), "still busy after job " + i);
+                }
+            }
+            finally
+            {
+                inner.Dispose(5000);
+            }
+        }
+
+        [Fact]
         public void ResourcePoolHandsOutAtMostItsLimit()
         {
             int created = 0;

@@ -29,6 +29,8 @@ namespace SentinelLib.Tests
                 values.GetPerformanceValue("perf test a").SetValue(7);
                 values.GetPerformanceValue("perf test a").SetValue(7, true);
                 values.GetPerformanceValue("perf test b").SetValue(1);
+                values.GetPerformanceValue("perf test c").SetValue(long.MaxValue);
+                values.GetPerformanceValue("perf test c").SetValue(1);
                 values.DumpValues("perf test", false);
             }
             finally
@@ -42,6 +44,8 @@ namespace SentinelLib.Tests
             Assert.Equal(2, mine.Count);
             Assert.Matches(@"perf test a\s+: count=\s+2, min=\s+5, max=\s+7, sum=\s+12,", mine[0]);
             Assert.Matches(@"perf test b\s+: count=\s+1,", mine[1]);
+            // a sum past long.MaxValue is reported as overflow, not as a wrapped number
+            Assert.Contains(log.Lines, l => l.EndsWith("perf test coverflow"));
         }
     }
 }

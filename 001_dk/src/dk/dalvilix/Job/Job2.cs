@@ -132,7 +132,7 @@ namespace dk.dalvilix.Job {
         /// </summary>
         public bool Enqueue(IJob job) {
             if (this.notFull.WaitOne()) {
-                lock (this) {
+                lock (this.synchRoot) {
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (((IJobQueue)this.jobQueue).Enqueue(jobWrapper)) {
                         this.jobEnqueued(jobWrapper);
@@ -149,7 +149,7 @@ namespace dk.dalvilix.Job {
         /// </summary>
         public bool Enqueue(IJob job, int timeout) {
             if (this.notFull.WaitOne(timeout)) {
-                lock (this) {
+                lock (this.synchRoot) {
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (((IJobQueue)(this.jobQueue)).Enqueue(jobWrapper, timeout)) {
                         this.jobEnqueued(jobWrapper);

@@ -63,7 +63,7 @@ namespace dk.dalvilix.sentinel.Performance
                         if (min > value)
                             min = value;
 
-                        sum = sum + value;
+                        sum = checked(sum + value);
                         count = count + 1;
                     }
                 }
