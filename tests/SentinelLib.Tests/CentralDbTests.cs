@@ -54,7 +54,10 @@ namespace SentinelLib.Tests
                     Assert.Equal(42, tables.Count);
                     foreach (var t in tables)
                     {
-                        CreateTable(ctx, t.PropertyType.GetGenericArguments()[0]);
+                        Type type = t.PropertyType.GetGenericArguments()[0];
+                        // only the permission tables, where a null column means "any", go without a key
+                        Assert.Equal(type != typeof(S__ProjektBrugerRettighed) && type != typeof(S__VersionBrugerRettighed), ctx.Mapping.GetTable(type).RowType.IdentityMembers.Any());
+                        CreateTable(ctx, type);
                         Assert.Empty(((ITable)t.GetValue(ctx)).Cast<object>().ToList());
                     }
                     ctx.Ydelses.InsertAllOnSubmit(new[] {

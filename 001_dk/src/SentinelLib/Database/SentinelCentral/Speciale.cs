@@ -29,7 +29,7 @@ namespace SentinelLib.Database.SentinelCentral
         private string _Specialenavn;
         private string _Ydertype;
 
-        [Column(Storage = "_Speciale_", Name = "Speciale", DbType = "varchar(3)")]
+        [Column(Storage = "_Speciale_", Name = "Speciale", DbType = "varchar(3)", CanBeNull = false, IsPrimaryKey = true)]
         [DataMember(Order = 1)]
         public string Speciale_
         {

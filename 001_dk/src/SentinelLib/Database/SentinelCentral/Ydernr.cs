@@ -49,7 +49,7 @@ namespace SentinelLib.Database.SentinelCentral
         private string _Lokationsnr;
         private int? _Udgaaet;
 
-        [Column(Storage = "_Ydernr_", Name = "Ydernr", DbType = "varchar(30)")]
+        [Column(Storage = "_Ydernr_", Name = "Ydernr", DbType = "varchar(30)", CanBeNull = false, IsPrimaryKey = true)]
         [DataMember(Order = 1)]
         public string Ydernr_
         {
