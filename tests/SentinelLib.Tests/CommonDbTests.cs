@@ -2,6 +2,9 @@ using System;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
+using System.Xml.Linq;
+using Sentinel.Database.Common;
+using SentinelLib.Database.SentinelCentral;
 using Stubs;
 using Xunit;
 
@@ -46,6 +49,29 @@ namespace SentinelLib.Tests
                     Assert.Equal(new[] { "b" }, probes.OrderByDescending(p => p.S_Id).Take(1).Select(p => p.Navn).ToArray());
                 }
             }
+        }
+    
+        private static S__Properties NewProperty()
+        {
+            return new S__Properties { PropertyId = "P", SubPropertyId = "S", IntVaerdi = 5, FloatVaerdi = 1.5, DatoVaerdi = new DateTime(2020, 1, 2, 3, 4, 5), TextVaerdi = "t" };
+        }
+
+        [Fact]
+        public void DataRecordSerializerRoundTripsAnEntity()
+        {
+            XElement record = DataRecordSerializer.SerializeRecord(NewProperty(), true);
+            Assert.Equal("S__Properties", (string)record.Element("TableName"));
+            S__Properties back = DataRecordSerializer.DeserializeDataRecord(new S__Properties(), record, DataRecordSerializer.DeserializationOptions.none);
+            Assert.Equal(new object[] { "P", "S", null, 5, 1.5, new DateTime(2020, 1, 2, 3, 4, 5), null, "t" },
+                new object[] { back.PropertyId, back.SubPropertyId, back.SubSubPropertyId, back.IntVaerdi, back.FloatVaerdi, back.DatoVaerdi, back.StrVaerdi, back.TextVaerdi });
+        }
+
+        [Fact]
+        public void SerializedDataElementsHoldOnlyDataElements()
+        {
+            // the extra DateValue of a date belongs inside its DataElement, not beside it
+            XElement record = DataRecordSerializer.SerializeRecord(NewProperty(), true);
+            Assert.All(record.Element("DataElements").Elements(), e => Assert.Equal("DataElement", e.Name.LocalName));
         }
     }
 }

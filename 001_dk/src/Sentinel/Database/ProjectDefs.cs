@@ -123,7 +123,7 @@ namespace Sentinel.Database
             }
         }
 
-        public ICollection Keys
+        public ICollection<string> Keys
         {
             get
             {

@@ -80,7 +80,7 @@ namespace Sentinel.Database
         public bool UserHasPermission(string projektnavn, string ydernr, string initialer)
         {
             var idx = IDX_projname_yder_init.Get();
-            lock (idx.SyncRoot())
+            lock (idx.SyncRoot)
             {
                 return idx.ContainsKey(GetProjektYderInitKey(projektnavn, ydernr, initialer)) || SomeoneAtYderHasPermission(projektnavn, ydernr);
             }
@@ -89,7 +89,7 @@ namespace Sentinel.Database
         public bool SomeoneAtYderHasPermission(string projektnavn, string ydernr)
         {
             var idx = IDX_projname_yder_init.Get();
-            lock (idx.SyncRoot())
+            lock (idx.SyncRoot)
             {
                 return idx.ContainsKey(GetProjektYderInitKey(projektnavn, ydernr, SOMEONE)) || idx.ContainsKey(GetProjektYderInitKey(projektnavn, EVERYYDER, SOMEONE));
             }
@@ -122,7 +122,7 @@ namespace Sentinel.Database
             var ud2 = GetProjektYderInitKey(EVERYPROJECT, ydernr, EVERYONE);
             var ud3 = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
 
-            lock (idx.SyncRoot())
+            lock (idx.SyncRoot)
             {
                 if (idx.ContainsKey(ud1))
                 {
@@ -152,7 +152,7 @@ namespace Sentinel.Database
             var ud1 = GetProjektYderInitKey(EVERYPROJECT, ydernr, SOMEONE);
             var ud2 = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
 
-            lock (idx.SyncRoot())
+            lock (idx.SyncRoot)
             {
                 if (idx.ContainsKey(ud1))
                 {

@@ -84,7 +84,7 @@ namespace Sentinel.Database
                 projekt = projectDefinitions.GetSentinelProject(projektnavn);
             if (projekt == null)
             {
-                string badProjectXml = sentinelTable.ReadProjectXmlDef(projektnavn);
+                System.Xml.XmlElement badProjectXml = sentinelTable.ReadProjectXmlDef(projektnavn);
                 projekt = SentinelProjectType.Create(badProjectXml, null);
             }
 

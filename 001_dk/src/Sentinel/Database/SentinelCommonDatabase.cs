@@ -198,7 +198,7 @@ WHERE
             // project's table exist, and ProjectEnd is earlier than six months from now; nothing
             // is deleted here.
             bool hasUserAccess = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [S__ProjektBrugerRettighed] WHERE [ProjektNavn]='" + EscapeSqlLiteral(project.ProjectName) + "'", null).SingleOrDefault() == 1;
-            bool hasTilmeldinger = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [ProjektBrugerTilmelding] WHERE [ProjektNavn]='" + EscapeSqlLiteral(project.ProjectName) + "' AND [Tilmeldt]=1", null).SingleOrDefault() == 1;
+            bool hasTilmeldinger = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [ProjektBrugerTilmeldt] WHERE [ProjektNavn]='" + EscapeSqlLiteral(project.ProjectName) + "' AND [Tilmeldt]=1", null).SingleOrDefault() == 1;
             // The table name is wrapped in brackets, so any closing bracket in it is doubled to
             // stay inside the identifier.
             bool hasRecords = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [" + EscapeSqlIdentifier(project.TableName) + "]", null).SingleOrDefault() == 1;

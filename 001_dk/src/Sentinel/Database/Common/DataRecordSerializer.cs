@@ -62,7 +62,7 @@ namespace Sentinel.Database.Common
                             dataElement.Add(propValElement);
                             if (propType == typeof(DateTime) || propType == typeof(DateTime?))
                             {
-                                dataElements.Add(new XElement("DateValue", (DateTime)propValue));
+                                dataElement.Add(new XElement("DateValue", (DateTime)propValue));
                             }
                         }
                     }

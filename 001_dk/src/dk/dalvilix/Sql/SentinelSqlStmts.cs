@@ -154,7 +154,7 @@ namespace dk.dalvilix.Sql
         /// </summary>
         static private void UI_AddIndexColumnDefinitionsFromTableDefinition(List<string> result, ref int indexnum, XmlNode tableDef)
         {
-            string tableName = tableDef.Value("TableName", "");
+            string tableName = XmlUtil.Value(tableDef, "TableName", "");
             XmlNodeList columnDefinitions = tableDef.Nodes("ColumnDefinitions/ColumnDefinition");
 
             UI_CreateIndexColumnDefinitions(result, ref indexnum, tableName, columnDefinitions, true);
@@ -173,7 +173,7 @@ namespace dk.dalvilix.Sql
         {
             // An IndexDefinition reads its own TableName rather than inheriting the enclosing
             // table's.
-            string tableName = IndexDef.Value("TableName", "");
+            string tableName = XmlUtil.Value(IndexDef, "TableName", "");
             XmlNodeList columnDefinitions = IndexDef.Nodes("IndexColumns/IndexColumn");
 
             UI_CreateIndexColumnDefinitions(result, ref indexnum, tableName, columnDefinitions, asprimary);
@@ -185,11 +185,11 @@ namespace dk.dalvilix.Sql
             int colnum = 0;
             foreach (XmlNode curDef in columnDefs)
             {
-                string fieldName = curDef.Value("FieldName", "");
-                bool isInPrimaryKey = curDef.Value("IsInPrimaryKey", false);
+                string fieldName = XmlUtil.Value(curDef, "FieldName", "");
+                bool isInPrimaryKey = XmlUtil.Value(curDef, "IsInPrimaryKey", false);
                 // Any FieldOrder other than exactly "descending", including a missing one, is
                 // treated as ascending.
-                bool isDescending = "descending".Equals(curDef.Value("FieldOrder", "ascending"));
+                bool isDescending = "descending".Equals(XmlUtil.Value(curDef, "FieldOrder", "ascending"));
 
                 if (!asprimary || isInPrimaryKey)
                 {
