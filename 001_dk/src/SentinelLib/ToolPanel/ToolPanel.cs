@@ -351,7 +351,7 @@ namespace SentinelLib.ToolPanel
 
 			void ToolPanelActivationPanel_Click(object sender, EventArgs e)
 			{
-				dk.dalvilix.Status.StatusPopup.ShowInformation("KLIK");
+				global::dk.dalvilix.Status.StatusPopup.ShowInformation("KLIK");
 			}
 
 			public static Brush lg = new SolidBrush(Color.Gray);
