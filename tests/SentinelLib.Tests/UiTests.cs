@@ -145,6 +145,32 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void PopupRendersAsHtmlAndWritesBackADefinitionThatReadsTheSame()
+        {
+            var def = Definition.Replace("<Control><ControlType>Button</ControlType><Name>OKButton</Name>",
+                "<Control><ControlType>DateTimePicker</ControlType><Name>dtp</Name><Top>60</Top></Control>" +
+                "<Control><ControlType>ComboBox</ControlType><Name>cbo</Name><Left>150</Left><Top>60</Top><Items><Item><Text>Ja</Text><Value>1</Value></Item></Items></Control>" +
+                "<Control><ControlType>Button</ControlType><Name>OKButton</Name>");
+            SendAnswer send = (p, c) => new AsyncRes<int>().SetSuccess(0);
+            var popup = new PopupControl(null);
+            var written = new XmlDocument();
+            WithPopup(() => { popup.showProject(Project(def), send, null); return popup.GetMainForm(); }, form =>
+            {
+                var html = popup.RenderHtml();
+                Assert.Contains("NSS35.Tabs", html);
+                Assert.Contains("class=\"CONTROL TEXTBOX\"", html);
+                popup.write(written.AppendChild(written.CreateElement("SentinelProject")));
+            });
+            var again = new PopupControl(null);
+            WithPopup(() => { again.showProject(Project(written.DocumentElement.OuterXml), send, null); return again.GetMainForm(); }, form =>
+            {
+                Assert.IsType<DateTimePicker>(Find<Control>(form, "dtp"));
+                var item = (ComboBoxLink.ComboBoxItem)Find<ComboBox>(form, "cbo").Items[0];
+                Assert.Equal(new[] { "Ja", "1" }, new[] { item.Text, item.Value });
+            });
+        }
+
+        [Fact]
         public void ProjectModelReadsTheProjectAndItsTableKeepsNameKeysIdentityAndIndexes()
         {
             var doc = new XmlDocument();
