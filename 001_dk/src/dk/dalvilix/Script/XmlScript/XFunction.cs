@@ -482,6 +482,10 @@ namespace dk.dalvilix.Script.XmlScript {
         }
 
 
+        protected MethodBase getMethod(object obj, string methodname) {
+            return getMethod(obj, methodname, Type.EmptyTypes);
+        }
+
         /// <summary>
         /// Finds the correct method corresponding to the name an parameters
         /// </summary>
@@ -585,7 +589,7 @@ namespace dk.dalvilix.Script.XmlScript {
         /// comparable, so the result always reads as o1 compared with o2. The result is 0 when
         /// neither side is comparable.
         /// </summary>
-        protected int Compare(object o1, object o2) {
+        protected static int Compare(object o1, object o2) {
             if (o1 is IComparable)
                 return (o1 as IComparable).CompareTo(o2);
             if (o2 is IComparable)

@@ -86,11 +86,12 @@ namespace dk.dalvilix.Script.XmlScript
             else
             {
                 // For values that are not IEnumerable, a GetEnumerator method is looked up by
-                // reflection, and its result is then cast to IEnumerable.
+                // reflection, and the IEnumerator it returns is walked.
                 MethodBase method = getMethod(obj, "GetEnumerator");
                 if (method != null)
-                    list = (IEnumerable)method.Invoke(obj, null);
+                    list = Walk((IEnumerator)method.Invoke(obj, null));
             }                
+            IEnumerable Walk(IEnumerator e) { while (e.MoveNext()) yield return e.Current; }
 
             // If no enumerable was found, list is null here and the foreach throws.
             foreach (var item in list)
