@@ -1059,6 +1059,7 @@ namespace dk.dalvilix.Script.XmlScript {
             RegisterXFunctionType<XLog>(() => new XLog());
             RegisterXFunctionType<XShowUrl>(() => new XShowUrl());
             RegisterXFunctionType<XStatus>(() => new XStatus());
+            RegisterXFunctionType<XSendEmail>(() => new XSendEmail());
             #endregion
 
             #region registering pattern based detection support

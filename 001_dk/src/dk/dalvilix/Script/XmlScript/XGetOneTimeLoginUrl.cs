@@ -51,7 +51,7 @@ namespace dk.dalvilix.Script.XmlScript
 			// exception.
 			ISentinelClientService service = ContextHelper.AsContext(context).GetService<ISentinelClientService>();
 
-			if (service == null) throw new Exception("XGetOneTimeLogin can't retrieve ISentinelClientService");
+			if (service == null) throw new Exception("XGetOneTimeLoginUrl can't retrieve ISentinelClientService");
 
 			// The service URL is evaluated and decrypted before the destination URL.
 			return service.GetOneTimeLoginUrl(GetService_Url(context), GetDestination_Url(context));

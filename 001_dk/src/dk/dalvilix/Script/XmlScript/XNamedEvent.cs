@@ -53,8 +53,8 @@ namespace dk.dalvilix.Script.XmlScript
         }
         protected override IEnumerable<object> GetHardCodedOperands()
         {
-            // Event name is written as a name attribute instead of an operand.
-            yield return new XAttribute("name", Eventname);
+            // Event name is written as the event attribute that XEvent ("On") reads back.
+            yield return new XAttribute("event", Eventname);
         }
     }
 }

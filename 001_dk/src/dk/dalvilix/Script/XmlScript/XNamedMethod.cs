@@ -42,8 +42,8 @@ namespace dk.dalvilix.Script.XmlScript
         }
         protected override IEnumerable<string> GetNames()
         {
-            // "Medthod" is spelled as it is and is matched as such.
-            yield return "Medthod";
+            // Written as "Method", which XMethod reads back with the name attribute below.
+            yield return "Method";
             yield return "Invoke";
             yield return "NamedMethod";
         }

@@ -54,7 +54,7 @@ namespace dk.dalvilix.Script.XmlScript {
 
       // Throws when no client service is registered in the context.
       if (client == null)
-        throw new System.Exception("XSqlCreate can't retrieve ISqlService");
+        throw new System.Exception("XRegistrerHaendelse can't retrieve ISqlService");
 
       return client.registrerHaendelse4(getHaendelsestidspunkt(context),
                                        getYdernr(context),

@@ -56,9 +56,9 @@ namespace dk.dalvilix.Script.XmlScript
         private SubContext subContext;
         public XRuntimeObject(IDictionary context, IEnumerable<XFunction> init)
         {
-            // Members live in a sub-context over the caller's context, with "this" bound before
-            // the init statements run so they can refer to the object.
-            subContext = new SubContext(context);
+            // Members live in a sub-context over the caller's context (every write stays in it),
+            // with "this" bound before the init statements run so they can refer to the object.
+            subContext = new SubContext(null, context, true);
 
             subContext.AddAsLocal("this", this);
             foreach (var x in init)

@@ -50,7 +50,7 @@ namespace dk.dalvilix.Script.XmlScript
             // throws.
             ISentinelSqlService sqlservice = ContextHelper.AsContext(context).GetService<ISentinelSqlService>();
             if (sqlservice == null)
-                throw new Exception("XSqlQuery can't retrieve ISqlService");
+                throw new Exception("XSqlGetOrCreate can't retrieve ISqlService");
             // The table name is evaluated before the query, so side effects in the operands happen
             // in that order.
             return sqlservice.SqlGetOrCreate(getTablename(context),getQuery(context));

@@ -38,7 +38,7 @@ namespace dk.dalvilix.Script.XmlScript
             // throws.
             ISentinelSqlService sqlservice = ContextHelper.AsContext(context).GetService<ISentinelSqlService>();
             if (sqlservice == null)
-                throw new Exception("XSqlQuery can't retrieve ISqlService");
+                throw new Exception("XSqlInsertOrUpdate can't retrieve ISqlService");
             return sqlservice.SqlInsertOrUpdate(getDataRecord(context));
         }
 
