@@ -144,7 +144,7 @@ namespace Sentinel.BroadCast
                             }
                             if (ydernumre.Length > 0)
                             {
-                                s.ydernumre = ydernumre.Split(';');
+                                s.ydernumre = ydernumre.TrimEnd(';').Split(';');
                             }
                         }
                         serverList.Add(s);

@@ -24,7 +24,7 @@ namespace Sentinel.BroadCast
 
         ~ListenAndSend()
         {
-            bc.StopListen();
+            bc?.StopListen();
         }
 
         public void Start(int updListenPort, int listenPort)

@@ -178,7 +178,6 @@ namespace Sentinel.PseudoSentinel
                break;
             case Command.GetDictionary:
                {
-                  breader.ReadString();
                   object obj = this.remoteProperties.GetDictionary();
 
                   SendPropertiesResponce(sendToClient, command, obj, headers);
@@ -246,7 +245,7 @@ namespace Sentinel.PseudoSentinel
             finally
             {
                requestId = Guid.NewGuid();
-               sendDone.Set();
+               sendDone.Reset();
                HandlePossibleLastException();
             }
          }
@@ -425,6 +424,7 @@ namespace Sentinel.PseudoSentinel
             finally
             {
                requestId = Guid.NewGuid();
+               requestReceived.Reset();
                sendDone.Reset();
                sendDoneStatus.Reset();
                HandlePossibleLastException();

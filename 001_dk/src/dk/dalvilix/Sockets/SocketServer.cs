@@ -188,6 +188,8 @@ namespace dk.dalvilix.Sockets
                     // Wait until a connection is made before continuing.  
                     this.listenerAccept.WaitOne();
                 }
+                listener.Close();
+                this.threadEnd[0].Set();
             }
             catch (Exception)
             {
@@ -300,6 +302,7 @@ namespace dk.dalvilix.Sockets
                 BinaryReader br = new BinaryReader(state.bs);
                 if (state.numOfBytesToReceive == 0 || state.numOfBytesToReceive == -1)
                 {
+                    if (state.bs.Length < 4) return 0;
                     state.numOfBytesToReceive = br.ReadInt32();
                 }
                 if (state.bs.Length >= state.numOfBytesToReceive)

@@ -12,7 +12,7 @@ namespace dk.welvelio.SystemEx.RunTimeEx.InteropServicesEx
             objs[i] = Marshal.PtrToStructure(pointer, structureType);
             // Elements are read back to back; each step advances by the marshaled size of the
             // element just read.
-            pointer = (IntPtr)(pointer.ToInt32() + Marshal.SizeOf(objs[i]));
+            pointer = (IntPtr)(pointer.ToInt64() + Marshal.SizeOf(objs[i]));
          }
          return objs;
       }
