@@ -4,5 +4,4 @@ namespace dk.dalvilix.Sentinel.WinEditorControls { }
 namespace dk.dalvilix.Sentinel.WinEditors { }
 namespace dk.dalvilix.Sentinel.Views { }
 namespace dk.winformsui.FlexControlsAndNet { }
-namespace dk.dalvilix.Script.XmlScript { } // until the script folder is in the build
 namespace dk.dalvilix.Lib.Math { }
