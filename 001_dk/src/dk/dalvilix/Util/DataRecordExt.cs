@@ -1,12 +1,14 @@
 using System.Collections.Generic;
 using System.Xml;
+using Sentinel;
 
-namespace Sentinel
+namespace dk.dalvilix.Util
 {
     /// <summary>
-    /// ComUtil's record readers as extension methods.
+    /// ComUtil's DataRecord readers as extension methods (here rather than in namespace Sentinel,
+    /// which inside dk.dalvilix.* namespaces is taken by dk.dalvilix.Sentinel).
     /// </summary>
-    public static partial class ComUtilXmlExt
+    public static partial class DataRecordExt
     {
         public static List<XmlElement> DataElements(this XmlElement record)
         {
