@@ -1,9 +1,16 @@
 using System;
+using System.Data.Common;
 using System.Data.Linq;
+using System.IO;
+using System.Reflection;
+using System.Xml;
 using System.Data.Linq.Mapping;
 using System.Linq;
 using System.Xml.Linq;
+using Sentinel.Database;
 using Sentinel.Database.Common;
+using dk.dalvilix.Sql;
+using dk.dalvilix.sentinel.Models.SentinelSchema;
 using SentinelLib.Database.SentinelCentral;
 using Stubs;
 using Xunit;
@@ -72,6 +79,132 @@ namespace SentinelLib.Tests
             // the extra DateValue of a date belongs inside its DataElement, not beside it
             XElement record = DataRecordSerializer.SerializeRecord(NewProperty(), true);
             Assert.All(record.Element("DataElements").Elements(), e => Assert.Equal("DataElement", e.Name.LocalName));
+        }
+    
+        private const string TableDefinitionXml =
+            "<TableDefinition><TableName>Proeve</TableName><ColumnDefinitions>" +
+            "<ColumnDefinition><FieldName>DB_Id</FieldName><FieldType>char</FieldType><FieldLength>40</FieldLength><IsInPrimaryKey>true</IsInPrimaryKey></ColumnDefinition>" +
+            "<ColumnDefinition><FieldName>S_Id</FieldName><FieldType>int</FieldType><IsIdentity>true</IsIdentity><IsInPrimaryKey>true</IsInPrimaryKey></ColumnDefinition>" +
+            "<ColumnDefinition><FieldName>Besvaret</FieldName><FieldType>boolean</FieldType><Default>0</Default></ColumnDefinition>" +
+            "<ColumnDefinition><FieldName>Cpr</FieldName><FieldType>char</FieldType><FieldLength>10</FieldLength><IsCrypt>true</IsCrypt></ColumnDefinition>" +
+            "<ColumnDefinition><FieldName>Aar</FieldName><FieldType>int</FieldType><Expression>year([Opdateret])</Expression></ColumnDefinition>" +
+            "<ColumnDefinition><FieldName>Opdateret</FieldName><FieldType>date</FieldType></ColumnDefinition>" +
+            "</ColumnDefinitions><IndexDefinitions><IndexDefinition><IndexName>IX</IndexName><TableName>Proeve</TableName><IndexColumns>" +
+            "<IndexColumn><FieldName>Opdateret</FieldName><FieldOrder>descending</FieldOrder></IndexColumn>" +
+            "</IndexColumns></IndexDefinition></IndexDefinitions></TableDefinition>";
+
+        private static XmlElement Xml(string xml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return doc.DocumentElement;
+        }
+
+        [Fact]
+        public void TableStatementsComeFromTheTableDefinition()
+        {
+            XmlElement tableDef = Xml(TableDefinitionXml);
+            Assert.Equal(new[] {
+                "('Proeve','DB_Id','varchar',40,0,'''DB1''','NULL')",
+                "('Proeve','S_Id','int',0,0,'NULL','NULL')",
+                "('Proeve','Besvaret','int',0,1,'0','NULL')",
+                "('Proeve','Cpr','int',-1,1,'NULL','NULL')",
+                "('Proeve','Aar','int',0,1,'NULL','year([Opdateret])')",
+                "('Proeve','Opdateret','datetime',0,1,'NULL','NULL')" }, SentinelSql.createColumnDefinitions(tableDef, "DB1"));
+            string columns = SentinelSqlStmts.UpdateTableColumns(tableDef, "DB1");
+            Assert.Contains(" INSERT INTO #expectedcolumns VALUES ('Proeve','Cpr','int',-1,1,'NULL','NULL') ", columns);
+            Assert.Contains("' AS (' + e.expression + ') PERSISTED '", columns);
+            string indexes = SentinelSqlStmts.UpdateIndexes(tableDef);
+            Assert.Contains("VALUES ('Proeve','DB_Id',1,0,0,1)", indexes);
+            Assert.Contains("VALUES ('Proeve','S_Id',1,1,0,1)", indexes);
+            Assert.Contains("VALUES ('Proeve','Opdateret',2,0,1,0)", indexes);
+            Assert.Contains("PRIMARY KEY (", indexes);
+        }
+
+        [Fact]
+        public void SqlStatementTemplatesAreFilledFromTheirParameters()
+        {
+            var all = new Func<string>[] {
+                () => SentinelSqlStmts.SelectUserRolesStmt(1, "u'1", "Sentinel"), () => SentinelSqlStmts.AutoDeleteProjectStmt("p"),
+                SentinelSqlStmts.UpdateDB_IdStmt, () => SentinelSqlStmts.UpdateTableColumns(), () => SentinelSqlStmts.UpdateIndexes(null),
+                SentinelSqlStmts.InitSpecialeStmt, SentinelSqlStmts.InitForloebsKriterieStmt,
+                () => SentinelSqlStmts.SelectListOfModifiedPttsStmt("Sentinel", "2020-01-01", "2020-02-01"), SentinelSqlStmts.UpdateModtagetStmt,
+                () => SentinelSqlStmts.UpdatePJournalSidstModtagetStmt(true), SentinelSqlStmts.UpdateAbonnementChangesStmt,
+                SentinelSqlStmts.UpdatePatientSidstModtagetStmt, SentinelSqlStmts.UpdatePatientSidstOpdateretStmt,
+                SentinelSqlStmts.UpdateLocalAbonnementChangesStmt, SentinelSqlStmts.InitForloebsKriterieFNUXFolderStmt,
+                SentinelSqlStmts.SelectICD10KodeNameProblem, SentinelSqlStmts.FixSoftDeleteProblems };
+            foreach (var stmt in all)
+                Assert.False(string.IsNullOrWhiteSpace(stmt()));
+            Assert.Contains("u.name = 'u''1'", all[0]());
+            Assert.Contains("DATEADD(day, -90, GETDATE())", all[1]());
+            Assert.Contains("LEFT(o.name, LEN('Historik_')) <> 'Historik_'", all[2]());
+            Assert.Contains("p.[Test] = 1", all[9]());
+
+            // the trigger summary of one project runs on the stand-in
+            using (var conn = new SqlServerStandInConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                using (var ctx = new DataContext(conn))
+                {
+                    ctx.ExecuteCommand("CREATE TABLE S__ProjektPatientTrigget (ProjektNavn varchar(50), DB_Id varchar(40), S_Id int, Ydernr varchar(30), Initialer varchar(10), Cpr varchar(10), Trigget int, Besvaret int, Opdateret datetime)");
+                    ctx.ExecuteCommand("CREATE TABLE [Proj1] (DB_Id varchar(40), S_Id int, Ydernr varchar(30), Initialer varchar(10), Cpr varchar(10), Trigget int, Besvaret int)");
+                    ctx.ExecuteCommand("INSERT INTO [Proj1] VALUES ('DB1', 1, '000001', 'AB', '0101010101', 1, 0), ('DB1', 2, '000001', 'AB', '0202020202', 1, 1), ('DB2', 1, '000002', 'CD', '0303030303', 1, 0)");
+                    ctx.ExecuteCommand("INSERT INTO S__ProjektPatientTrigget VALUES ('Proj1', 'DB1', 9, '000001', 'AB', 'old', 1, 0, NULL)");
+                    Assert.True(ctx.ExecuteCommand(SentinelSqlStmts.UpdateProjektPatientTrigget("Proj1", "DB1", 0)) >= 0);
+                    Assert.Equal(new[] { "0101010101", "0202020202" }, ctx.ExecuteQuery<string>("SELECT Cpr FROM S__ProjektPatientTrigget ORDER BY Cpr").ToArray());
+                }
+            }
+        }
+
+        private class StandInDatabase : SentinelDatabase
+        {
+            public readonly string File;
+            public StandInDatabase(string file) : base("127.0.0.1", null) { File = file; }
+            protected override DbConnection CreateConnection() { return new SqlServerStandInConnection("Data Source=" + File); }
+            public override bool SletAlleYdelser() { return false; }
+            protected override bool UpdateSynkProject(SentinelProjectType project) { return false; }
+        }
+
+        private static StandInDatabase NewPropertiesDatabase()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "commondb-" + Guid.NewGuid() + ".db");
+            using (var conn = new SqlServerStandInConnection("Data Source=" + file))
+            {
+                conn.Open();
+                using (var ctx = new DataContext(conn))
+                    ctx.ExecuteCommand("CREATE TABLE S__Properties (PropertyId varchar(50) NOT NULL, SubPropertyId varchar(50) NOT NULL, SubSubPropertyId varchar(50) NOT NULL, Opdateret datetime, IntVaerdi int, FloatVaerdi float, DatoVaerdi datetime, StrVaerdi varchar(250), TextVaerdi text, PRIMARY KEY (PropertyId, SubPropertyId, SubSubPropertyId))");
+            }
+            return new StandInDatabase(file);
+        }
+
+        [Fact]
+        public void DatabaseIdIsStoredOnceAsAProperty()
+        {
+            StandInDatabase db = NewPropertiesDatabase();
+            string id = db.GetDB_Id();
+            Assert.Equal(36, id.Length);
+            Assert.Equal(id, new StandInDatabase(db.File).GetDB_Id());
+        }
+
+        [Fact]
+        public void PropertyMergeModesCombineWithTheStoredValue()
+        {
+            var props = (IDbProperties)Activator.CreateInstance(typeof(SentinelDatabase).Assembly.GetType("Sentinel.Database.DbProperties"), NewPropertiesDatabase(), "S__Properties");
+            MethodInfo set = props.GetType().GetMethod("SetProperty", new[] { typeof(StatusFieldUpdateType), typeof(StatusFieldUpdateType), typeof(StatusFieldUpdateType), typeof(StatusFieldUpdateType), typeof(StatusFieldUpdateType) });
+            Func<StatusFieldUpdateType, int, int> merge = (mode, value) =>
+            {
+                props.IntVaerdi = value;
+                Assert.True((bool)set.Invoke(props, new object[] { mode, StatusFieldUpdateType.Set, StatusFieldUpdateType.Set, StatusFieldUpdateType.Set, StatusFieldUpdateType.Set }));
+                props.IntVaerdi = -1;
+                Assert.True(props.GetUniqueProperty("Antal", "123", ""));
+                return props.IntVaerdi;
+            };
+            Assert.True(props.SetProperty("Antal", "123", "", 5));
+            Assert.Equal(8, merge(StatusFieldUpdateType.Inc, 3));
+            Assert.Equal(8, merge(StatusFieldUpdateType.Max, 6));
+            Assert.Equal(6, merge(StatusFieldUpdateType.Min, 6));
+            Assert.Equal(6, merge(StatusFieldUpdateType.NoUpdate, 100));
+            Assert.Equal(42, merge(StatusFieldUpdateType.Set, 42));
         }
     }
 }

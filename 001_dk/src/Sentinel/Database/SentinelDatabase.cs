@@ -266,7 +266,12 @@ namespace Sentinel.Database
             if (de.SelectSingleNode("StringValue") != null) return XmlUtil.Value(de, "StringValue", "");
             if (de.SelectSingleNode("IntValue") != null) return XmlUtil.Value(de, "IntValue", 0);
             if (de.SelectSingleNode("FloatValue") != null) return XmlUtil.Value(de, "FloatValue", 0.0);
-            if (de.SelectSingleNode("DateTimeValue") != null) return XmlUtil.Value(de, "DateTimeValue", DateTime.MinValue);
+            // DateTime.MinValue, the record's "no date" (and out of SQL Server's datetime range), is stored as NULL.
+            if (de.SelectSingleNode("DateTimeValue") != null)
+            {
+                DateTime value = XmlUtil.Value(de, "DateTimeValue", DateTime.MinValue);
+                return value == DateTime.MinValue ? (object)DBNull.Value : value;
+            }
             if (de.SelectSingleNode("BooleanValue") != null) return XmlUtil.Value(de, "BooleanValue", false);
             return DBNull.Value;
         }

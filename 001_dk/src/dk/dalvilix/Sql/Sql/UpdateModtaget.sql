@@ -1,0 +1,17 @@
+-- Sets the empty Modtaget (received) of every table that has both Modtaget and Opdateret to its Opdateret.
+DECLARE @tablename nvarchar(128), @Statement nvarchar(4000)
+DECLARE TableCursor CURSOR LOCAL FOR
+  SELECT o.name FROM sysobjects o
+  WHERE o.type = 'U'
+    AND EXISTS (SELECT 1 FROM syscolumns c WHERE c.id = o.id AND c.name = 'Modtaget')
+    AND EXISTS (SELECT 1 FROM syscolumns c WHERE c.id = o.id AND c.name = 'Opdateret')
+OPEN TableCursor
+FETCH NEXT FROM TableCursor INTO @tablename
+WHILE @@FETCH_STATUS = 0
+BEGIN
+  SET @Statement = N'UPDATE ' + QUOTENAME(@tablename) + N' SET [Modtaget] = [Opdateret] WHERE [Modtaget] IS NULL'
+  EXEC sp_executesql @Statement
+  FETCH NEXT FROM TableCursor INTO @tablename
+END
+CLOSE TableCursor
+DEALLOCATE TableCursor
