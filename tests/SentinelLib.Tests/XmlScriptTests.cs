@@ -224,5 +224,78 @@ namespace SentinelLib.Tests
                 Assert.Equal("abc", ctx["navne"]);
             }
         }
+        [Fact]
+        public void ComparisonsOnNumbersBooleansAndNull()
+        {
+            var ctx = new Context();
+            Run(@"<Script>
+  <Set lhs='$tal' rhs='#EQ(#Int(3),#Int(3))'/>
+  <Set lhs='$bool' rhs='#EQ(#Bool(true),#Bool(false))'/>
+  <Set lhs='$ulig' rhs='#UEQ(#Int(3),#Int(4))'/>
+  <Set lhs='$null' rhs='#EQ($ingen,$ingen)'/>
+  <Set lhs='$mindre' rhs='#LT($ingen,#Int(1))'/>
+  <Set lhs='$div' rhs='#Div(#Int(7),#Int(2))'/>
+  <Set lhs='$minus' rhs='#Sub(#Int(5))'/>
+  <Set lhs='$cmp'><Compare><Int>1</Int><Int>2</Int></Compare></Set>
+</Script>", ctx);
+            Assert.Equal(new object[] { true, false, true, true, false, 3, -5, -1 },
+                new[] { "tal", "bool", "ulig", "null", "mindre", "div", "minus", "cmp" }.Select(k => ctx[k]).ToArray());
+        }
+
+        public class OnlyGetEnumerator
+        {
+            public IEnumerator GetEnumerator() { yield return "x"; yield return "y"; }
+        }
+
+        [Fact]
+        public void ForeachWalksAValueThatOnlyHasGetEnumerator()
+        {
+            var ctx = new Context();
+            ctx["liste"] = new OnlyGetEnumerator();
+            Run("<Script><Set lhs='$s' rhs=''/><Foreach itemname='e' list='$liste'><Set lhs='$s' rhs='#Add($s,$e)'/></Foreach></Script>", ctx);
+            Assert.Equal("xy", ctx["s"]);
+        }
+
+        public class Clicker
+        {
+            public event EventHandler Click;
+            public void Raise() { Click?.Invoke(this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void NamedEventAndMethodReadBackAfterWriting()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<S><OnClick object='$k'><EventHandler><Set lhs='$n' rhs='klikket'/></EventHandler></OnClick><FctAppend object='$sb' param1='x'/></S>");
+            var script = XmlUtil.ReadXStmts(doc.DocumentElement, new Context());
+            foreach (var options in new[] { XmlWriteOptions.No, XmlWriteOptions.MakeAttributes })
+            {
+                var copy = new XmlDocument();
+                copy.LoadXml(script.WriteToXml(null, options).ToString());
+                var ctx = new Context();
+                var clicker = new Clicker();
+                ctx["k"] = clicker;
+                ctx["sb"] = new System.Text.StringBuilder();
+                XmlUtil.ScriptValue(copy.DocumentElement, ctx);
+                clicker.Raise();
+                Assert.Equal("klikket", ctx["n"]);
+                Assert.Equal("x", ctx["sb"].ToString());
+            }
+        }
+
+        [Fact]
+        public void LiteralsWriteBackInAFormTheyReadAgain()
+        {
+            foreach (var value in new object[] { new DateTime(2024, 3, 5, 10, 20, 30), 1.5f, TimeSpan.FromMinutes(90),
+                typeof(Button), new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Cursors.Hand })
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml(XFunction.AsXFunc(value).WriteToXml().ToString());
+                Assert.Equal(value, XFunction.Create(doc.DocumentElement, new Context()).Get(null));
+            }
+            var image = new XmlDocument();
+            image.LoadXml(XFunction.AsXFunc(new System.Drawing.Bitmap(3, 2)).WriteToXml().ToString());
+            Assert.Equal(new System.Drawing.Size(3, 2), ((System.Drawing.Image)XFunction.Create(image.DocumentElement, null).Get(null)).Size);
+        }
     }
 }
