@@ -1,5 +1,4 @@
 using Sentinel.Database.Common.Interfaces;
-using dk.dalvilix.sentinel.Settings;
 
 #nullable enable
 

@@ -4,22 +4,13 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Timers;
-using dk.dalvilix.sentinel.abonnement.Entities;
-using dk.dalvilix.Utilities;
 using Sentinel.Database;
 using Sentinel.Database.Common.Interfaces;
-using Sentinel.Database.SentinelLocalDatabase;
 using System.Xml.Serialization;
-using dk.dalvilix.sentinel.Core;
 using System.Data;
-using Sentinel.Database.SQLiteDatabase;
 using System.Runtime.InteropServices;
 using System.Data.Common;
-using dk.dalvilix.sentinel.abonnement.Entities.Models;
-using dk.dalvilix.sentinel.utils;
 using System.Resources;
-using dk.dalvilix.sentinel.abonnement.Entities.Models.Entities;
-using Sentinel.Database.SQLiteDatabase.Entities_Classes;
 
 #nullable enable
 

@@ -170,9 +170,8 @@ namespace dk.dalvilix.sentinel.abonnement
 
                     laboratorieVaerdiRows.ForEach(delegate (DataRow r)
                     {
-                        // A cast to string, so a DBNull in Initialer throws here; empty initials
-                        // collapse to the no-initials entry.
-                        var initialers = GetBehandlerInitialer((string)r["Initialer"]);
+                        // A DBNull or empty Initialer collapses to the no-initials entry.
+                        var initialers = GetBehandlerInitialer(r["Initialer"] as string);
                         // The set already ignores duplicates; the Contains check only keeps the
                         // add explicit.
                         if (!initialer.Contains(initialers)) initialer.Add(initialers);
@@ -180,13 +179,13 @@ namespace dk.dalvilix.sentinel.abonnement
 
                     diagnoseRows.ForEach(delegate (DataRow r)
                     {
-                        var initialers = GetBehandlerInitialer((string)r["Initialer"]);
+                        var initialers = GetBehandlerInitialer(r["Initialer"] as string);
                         if (!initialer.Contains(initialers)) initialer.Add(initialers);
                     });
 
                     medicinRows.ForEach(delegate (DataRow r)
                     {
-                        var initialers = GetBehandlerInitialer((string)r["Initialer"]);
+                        var initialers = GetBehandlerInitialer(r["Initialer"] as string);
                         if (!initialer.Contains(initialers)) initialer.Add(initialers);
                     });
 
@@ -399,8 +398,8 @@ namespace dk.dalvilix.sentinel.abonnement
                     // PO Id + beskrivelse
                     bool harProducentkode = !r.IsNull("ProducentKode") && !"".Equals(r["ProducentKode"]?.ToString() ?? "");
                     bool harProducent = !r.IsNull("Producent") && !"".Equals(r["Producent"]?.ToString() ?? "");
-                    // A direct unbox, so _Operator must be a non-null int column.
-                    int _Operator = (int)r["_Operator"];
+                    // A DBNull _Operator (no operator) counts as 0.
+                    int _Operator = r.IsNull("_Operator") ? 0 : (int)r["_Operator"];
                     bool harAfvigelse = !r.IsNull("Abnorm") && !"".Equals(r["Abnorm"]?.ToString() ?? "");
 
                     Guid uid = CreateGuid(r, RowType.LaboratorieVaerdi);

@@ -268,10 +268,9 @@ namespace dk.dalvilix.sentinel.abonnement
         internal static string CreateIdentifier_string_20(string aIdentifier_PatientCPR, DateTime aDatoTid)
         {
             var aIdentifier_PatientCPR_Left10 = aIdentifier_PatientCPR.PadLeft(10, '0').Substring(0, 10);
-            // "hh" is the 12-hour clock with no AM/PM marker, so 09:30 and 21:30 on the same day
-            // give the same identifier. For example, 2016-06-01 21:30 with CPR "0101901234" gives
-            // "16060109300101901234".
-            return String.Format("{0:yyMMddhhmm}{1}", aDatoTid, aIdentifier_PatientCPR_Left10);
+            // "HH" is the 24-hour clock. For example, 2016-06-01 21:30 with CPR "0101901234" gives
+            // "16060121300101901234".
+            return String.Format("{0:yyMMddHHmm}{1}", aDatoTid, aIdentifier_PatientCPR_Left10);
         }
 
         internal static string CreateIdentifier_string_35(string aIdentifier_string_20, string aIdentifer)
