@@ -13,7 +13,7 @@ namespace dk.dalvilix.LabPortal
         private int _S_Id;
         private string _DB_Id;
         private string _Abnorm;
-        private string _Cpr;
+        private int? _Cpr;
         private string _EgenLaegeInitialer;
         private string _EgenLaegeYdernr;
         private string _Enhed;
@@ -52,7 +52,7 @@ namespace dk.dalvilix.LabPortal
             _S_Id = (int)dr["S_Id"];
             _DB_Id = (string)dr["DB_Id"];
             _Abnorm = SafeStringFromDb(dr["Abnorm"]);
-            _Cpr = SafeStringFromDb(dr["Cpr"]);
+            _Cpr = SafeNullableFromDb<int>(dr["Cpr"]);
             _EgenLaegeInitialer = SafeStringFromDb(dr["EgenLaegeInitialer"]);
             _EgenLaegeYdernr = SafeStringFromDb(dr["EgenLaegeYdernr"]);
             _Enhed = SafeStringFromDb(dr["Enhed"]);
@@ -274,9 +274,10 @@ namespace dk.dalvilix.LabPortal
         }
 
         /// <summary>
-        /// Held as text, as the Cpr column is (varchar).
+        /// Held as an int, so values that do not fit in an int cannot be stored here, and any
+        /// leading zeros in the source are not kept.
         /// </summary>
-        public string Cpr
+        public int? Cpr
         {
             get { return _Cpr; }
             set

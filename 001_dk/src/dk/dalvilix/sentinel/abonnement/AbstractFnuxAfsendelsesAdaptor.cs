@@ -19,12 +19,12 @@ namespace dk.dalvilix.sentinel.abonnement
         protected static Encoding FnuxEncodingWithoutBom = new UTF8Encoding(false);
         private static string NO_INITIALER = null;
 
-        protected abstract void SendMessage(Sentinel.Database.Common.Interfaces.IS__Abonnement abonnement, string Ydernummer, Patient validPatient, Func<string, string> ydernr2ydernavn, Func<string, string> ydernr2spec,
+        protected abstract void SendMessage(global::Sentinel.Database.Common.Interfaces.IS__Abonnement abonnement, string Ydernummer, Patient validPatient, Func<string, string> ydernr2ydernavn, Func<string, string> ydernr2spec,
                                                                  byte[] FnuxMessage, string PakkeIdentifier, DateTime DatoTid);
 
         protected abstract dk.dalvilix.Fnux.FnuxXml.Options GetFnuxXmlOptions();
 
-        protected override List<int> UpdatePatient(Sentinel.Database.Common.Interfaces.IS__Abonnement abonnement, DateTime start, DateTime end, string Ydernummer, Patient validPatient, Dictionary<ForloebsDef, ForloebsData> data, Sentinel.Database.SentinelCommonDatabase db, Func<string, string> ydernr2ydernavn, Func<string, string> ydernr2spec, Func<string, string> spec2specnavn)
+        protected override List<int> UpdatePatient(global::Sentinel.Database.Common.Interfaces.IS__Abonnement abonnement, DateTime start, DateTime end, string Ydernummer, Patient validPatient, Dictionary<ForloebsDef, ForloebsData> data, global::Sentinel.Database.SentinelCommonDatabase db, Func<string, string> ydernr2ydernavn, Func<string, string> ydernr2spec, Func<string, string> spec2specnavn)
         {
             // Ids of the definitions whose filtered rows are non-empty; returned even when nothing
             // is sent, and empty in that case.
