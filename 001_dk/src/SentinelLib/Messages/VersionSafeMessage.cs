@@ -3,7 +3,7 @@ namespace SentinelLib.Messages
     using System.Collections;
     using System.Xml;
 
-    using dk.dalvilix.Util;
+    using global::dk.dalvilix.Util;
 
     public abstract class VersionSafeMessage : IXmlRead, IIsXmlNodeRelated
     {
