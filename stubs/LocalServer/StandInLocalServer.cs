@@ -1,6 +1,6 @@
 // Stands in for the host of the Sentinel local server (not in the repository): it serves StandInServerInterface as
-// "ServerInterface" over an HTTP remoting channel of the application "SentinelLocalServer", on 127.0.0.1 only, at a
-// port the system picks. Made in an AppDomain of its own, as the server is another program.
+// "ServerInterface" over an HTTP remoting channel of the application "SentinelLocalServer", on 127.0.0.1 only. The
+// tests make it in an AppDomain of its own, as the server is another program; examples/BridgeHost runs it alone.
 using System;
 using System.Collections;
 using System.Runtime.Remoting;
@@ -20,13 +20,13 @@ namespace SentinelStubs.LocalServer
         }
 
         /// <summary>
-        /// Serves the stand-in; returns the port.
+        /// Serves the stand-in on the port (0: one the system picks); returns the port.
         /// </summary>
-        public int Start(string logPath)
+        public int Start(string logPath, int port)
         {
             IDictionary props = new Hashtable();
             props["name"] = "SentinelLocalServer";
-            props["port"] = 0;
+            props["port"] = port;
             props["bindTo"] = "127.0.0.1";
             props["machineName"] = "127.0.0.1";
             channel = new HttpChannel(props,

@@ -38,7 +38,7 @@ namespace SentinelLib.Tests
         {
             ServerDomain = AppDomain.CreateDomain("StandInLocalServer", null, new AppDomainSetup { ApplicationBase = NetTests.BinDir });
             Server = (StandInLocalServer)ServerDomain.CreateInstanceAndUnwrap(typeof(StandInLocalServer).Assembly.FullName, typeof(StandInLocalServer).FullName);
-            int httpPort = Server.Start(Path.Combine(Path.GetTempPath(), "net-standin-" + Guid.NewGuid() + ".log"));
+            int httpPort = Server.Start(Path.Combine(Path.GetTempPath(), "net-standin-" + Guid.NewGuid() + ".log"), 0);
 
             // the far side's host listens too, so the server can answer through the IAsyncReply it was given
             callbackChannel = new HttpChannel(new Hashtable { { "name", "NetTestsBridge" }, { "port", 0 }, { "bindTo", "127.0.0.1" }, { "machineName", "127.0.0.1" } }, null, null);
