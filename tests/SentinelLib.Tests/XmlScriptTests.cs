@@ -63,8 +63,22 @@ namespace SentinelLib.Tests
             public int SqlExecuteNonQuery(string statement) { Calls.Add("Sql " + statement); return statement.Length; }
             public DataRecords SqlQuery(string tablename, string query) => throw new NotSupportedException();
             public DataRecord SqlQuerySingle(string tablename, string query) => throw new NotSupportedException();
-            public DataRecord SqlCreate(string tablename) => throw new NotSupportedException();
-            public bool SqlInsert(DataRecord dataRecord) => throw new NotSupportedException();
+            // A new record of the table, with the one column the test's table has.
+            public DataRecord SqlCreate(string tablename)
+            {
+                Calls.Add("SqlCreate " + tablename);
+                var doc = new XmlDocument();
+                doc.LoadXml("<DataRecord><TableName/><DataElements><DataElement><FieldName>Navn</FieldName><StringValue/></DataElement></DataElements></DataRecord>");
+                doc.DocumentElement["TableName"].InnerText = tablename;
+                var record = new DataRecord();
+                record.Read(doc.DocumentElement, new Hashtable());
+                return record;
+            }
+            public bool SqlInsert(DataRecord dataRecord)
+            {
+                Calls.Add($"SqlInsert {dataRecord.tablename} Navn={dataRecord.getData("Navn").asobject}");
+                return true;
+            }
             public bool SqlUpdate(DataRecord dataRecord) => throw new NotSupportedException();
             public DataRecord SqlGetOrCreate(string tablename, string query) => throw new NotSupportedException();
             public bool SqlInsertOrUpdate(DataRecord dataRecord) => throw new NotSupportedException();
@@ -185,6 +199,9 @@ namespace SentinelLib.Tests
             ctx["ydernr"] = "012345";
             Run(@"<Script>
   <Set lhs='$rows'><SqlExecuteNonQuery statement='update s__properties set IntVaerdi=1'/></Set>
+  <Set lhs='$rec'><SqlCreate tablename='P_Test'/></Set>
+  <SqlDataField datarecord='$rec' fieldname='Navn' fromdata='true' fromwhere='false' value='#Format(nr {0},$ydernr)'/>
+  <Set lhs='$indsat'><SqlInsert datarecord='$rec'/></Set>
   <Set lhs='$foer'><IsSignedUp ydernr='$ydernr' initialer='AB' projectname='KOL'/></Set>
   <Set lhs='$efter'><IsSignedUp ydernr='$ydernr' initialer='AB' projectname='KOL' value='true'/></Set>
   <Set lhs='$ver'><Version/></Set>
@@ -193,11 +210,14 @@ namespace SentinelLib.Tests
   <RegistrerHaendelse haendelsestidspunkt='2024-01-01T10:00:00' ydernr='$ydernr' initialer='AB' egenlaegeydernr='' egenlaegeinitialer='' cpr='0101011234' haendelseskode='K1' haendelsesdata='x'/>
 </Script>", ctx);
             Assert.Equal(36, ctx["rows"]);
+            Assert.Equal(true, ctx["indsat"]);
             Assert.Equal(false, ctx["foer"]);
             Assert.Equal(true, ctx["efter"]);
             Assert.Equal(typeof(XFunction).Assembly.GetName().Version, ctx["ver"]);
             Assert.Equal(new[] {
                 "Sql update s__properties set IntVaerdi=1",
+                "SqlCreate P_Test",
+                "SqlInsert P_Test Navn=nr 012345",
                 "IsSignedUp 012345 AB KOL",
                 "IsSignedUp 012345 AB KOL",
                 "ChangeSignUp 012345 AB KOL True",
