@@ -44,7 +44,7 @@ namespace dk.dalvilix.Status {
         public static void ShowStatus(string title, string text, Font font, Color titleBackColor, Color textBackColor,
             Color titleColor, Color textColor, int seconds, bool autoSize, Control parent, EventHandler onFinish) {
             HideStatus();
-            if (window == null) {
+            if (window == null || window.IsDisposed) {
                 window = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, TopMost = true,
                     StartPosition = FormStartPosition.Manual, Padding = new Padding(6) };
                 textLabel = new Label { Dock = DockStyle.Fill };
@@ -90,7 +90,7 @@ namespace dk.dalvilix.Status {
         /// Hides the window shown, if any, and calls its onFinish.
         /// </summary>
         public static void HideStatus() {
-            if (window == null || !window.Visible) return;
+            if (window == null || window.IsDisposed || !window.Visible) return;
             timer.Stop();
             window.Hide();
             var f = finish;
