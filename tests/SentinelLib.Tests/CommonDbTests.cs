@@ -206,5 +206,66 @@ namespace SentinelLib.Tests
             Assert.Equal(6, merge(StatusFieldUpdateType.NoUpdate, 100));
             Assert.Equal(42, merge(StatusFieldUpdateType.Set, 42));
         }
+    
+        /// <summary>
+        /// A SQL Server address where nothing listens: the caches' reads fail fast and are logged.
+        /// </summary>
+        private const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=Sentinel;User ID=sentinel;Password=x;Connect Timeout=1";
+
+        private static SentinelProjectType Project(string name, string end)
+        {
+            return SentinelProjectType.Create(Xml("<SentinelProject><ProjectDefinition><ProjectName>" + name + "</ProjectName><ProjectEnd>" + end
+                + "</ProjectEnd></ProjectDefinition><TableName>" + name + "</TableName></SentinelProject>"), null);
+        }
+
+        [Fact]
+        public void EnrolledUsersAreKeyedByNormalisedYdernrAndInitials()
+        {
+            string name = "Users" + Guid.NewGuid().ToString("N");
+            ProjectUsers users = ProjectUsers.GetInst(NoServer);
+            users.AddProjectToUser(" 4321 ", " ab ", name, Project(name, "2099-01-01"));
+            users.AddProjectToUser("4321", "CD", name, Project(name, "2099-01-01"));
+            Assert.True(users.UserAssignedForProject("004321", "AB", name));
+            Assert.False(users.UserAssignedForProject("004321", "EF", name));
+            Assert.True(users.YdernrAssignedForProject("4321", name));
+            // the clinic stays enrolled while one of its users is
+            users.RemoveProjectFromUser("4321", "AB", name);
+            Assert.True(users.YdernrAssignedForProject("4321", name));
+            users.RemoveProjectFromUser("4321", "CD", name);
+            Assert.False(users.YdernrAssignedForProject("4321", name));
+        }
+
+        private class StandInCommonDatabase : SentinelCommonDatabase
+        {
+            private readonly DbConnection connection;
+            public StandInCommonDatabase(DbConnection connection) : base("127.0.0.1", null) { this.connection = connection; }
+            public override string GetCpr(Sentinel.Database.Common.Interfaces.IPatientRel patientRelated) { return null; }
+            public override object GetPatientId(Sentinel.Database.Common.Interfaces.IPatientRel patientRelated) { return null; }
+            public override Sentinel.Database.Common.Interfaces.IPatient GetPatient(object patientId) { return null; }
+            public override System.Collections.Generic.List<Sentinel.Database.Common.Interfaces.IS__Abonnement> GetAbonnements() { return null; }
+            protected override System.Collections.Generic.List<T> ExecuteQuery<T>(string query, object[] parameters) { using (var ctx = new DataContext(connection)) return ctx.ExecuteQuery<T>(query, parameters ?? new object[0]).ToList(); }
+            protected override int ExecuteCommand(string stmt, object[] parameters) { using (var ctx = new DataContext(connection)) return ctx.ExecuteCommand(stmt, parameters ?? new object[0]); }
+        }
+
+        [Fact]
+        public void ProjectIsDeletableOnlyWhenNoUserIsEnrolled()
+        {
+            using (var conn = new SqlServerStandInConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                var db = new StandInCommonDatabase(conn);
+                using (var ctx = new DataContext(conn))
+                {
+                    ctx.ExecuteCommand("CREATE TABLE S__ProjektBrugerRettighed (ProjektNavn varchar(50), Ydernr varchar(30), Initialer varchar(10), Opdateret datetime)");
+                    ctx.ExecuteCommand("CREATE TABLE ProjektBrugerTilmeldt (DB_Id varchar(40), ProjektNavn varchar(50), Ydernr varchar(30), Initialer varchar(10), Tilmeldt int, Opdateret datetime)");
+                    ctx.ExecuteCommand("CREATE TABLE Gammel (S_Id int)");
+                }
+                SentinelProjectType project = Project("Gammel", "2001-01-01");
+                Assert.True(db.DeleteProjectIfNotUsed(project));
+                using (var ctx = new DataContext(conn))
+                    ctx.ExecuteCommand("INSERT INTO ProjektBrugerTilmeldt VALUES ('DB1', 'Gammel', '004321', 'AB', 1, NULL)");
+                Assert.False(db.DeleteProjectIfNotUsed(project));
+            }
+        }
     }
 }

@@ -150,7 +150,7 @@ namespace Sentinel.Database
                 {
                     string kY, kI, kP;
                     parseKey(key, out kY, out kI, out kP);
-                    if (kP == projektnavn && kY == ydernummer && kI != null)
+                    if (kP == projektnavn && kY == ComUtil.NormalizeYdernr(ydernummer) && kI != null)
                         return;
                 }
                 projectUsers.Remove(key(ydernummer, null, projektnavn));
