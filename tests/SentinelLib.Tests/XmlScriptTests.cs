@@ -63,8 +63,22 @@ namespace SentinelLib.Tests
             public int SqlExecuteNonQuery(string statement) { Calls.Add("Sql " + statement); return statement.Length; }
             public DataRecords SqlQuery(string tablename, string query) => throw new NotSupportedException();
             public DataRecord SqlQuerySingle(string tablename, string query) => throw new NotSupportedException();
-            public DataRecord SqlCreate(string tablename) => throw new NotSupportedException();
-            public bool SqlInsert(DataRecord dataRecord) => throw new NotSupportedException();
+            // A new record of the table, with the one column the test's table has.
+            public DataRecord SqlCreate(string tablename)
+            {
+                Calls.Add("SqlCreate " + tablename);
+                var doc = new XmlDocument();
+                doc.LoadXml("<DataRecord><TableName/><DataElements><DataElement><FieldName>Navn</FieldName><StringValue/></DataElement></DataElements></DataRecord>");
+                doc.DocumentElement["TableName"].InnerText = tablename;
+                var record = new DataRecord();
+                record.Read(doc.DocumentElement, new Hashtable());
+                return record;
+            }
+            public bool SqlInsert(DataRecord dataRecord)
+            {
+                Calls.Add($"SqlInsert {dataRecord.tablename} Navn={dataRecord.getData("Navn").asobject}");
+                return true;
+            }
             public bool SqlUpdate(DataRecord dataRecord) => throw new NotSupportedException();
             public DataRecord SqlGetOrCreate(string tablename, string query) => throw new NotSupportedException();
             public bool SqlInsertOrUpdate(DataRecord dataRecord) => throw new NotSupportedException();
@@ -185,6 +199,9 @@ namespace SentinelLib.Tests
             ctx["ydernr"] = "012345";
             Run(@"<Script>
   <Set lhs='$rows'><SqlExecuteNonQuery statement='update s__properties set IntVaerdi=1'/></Set>
+  <Set lhs='$rec'><SqlCreate tablename='P_Test'/></Set>
+  <SqlDataField datarecord='$rec' fieldname='Navn' fromdata='true' fromwhere='false' value='#Format(nr {0},$ydernr)'/>
+  <Set lhs='$indsat'><SqlInsert datarecord='$rec'/></Set>
   <Set lhs='$foer'><IsSignedUp ydernr='$ydernr' initialer='AB' projectname='KOL'/></Set>
   <Set lhs='$efter'><IsSignedUp ydernr='$ydernr' initialer='AB' projectname='KOL' value='true'/></Set>
   <Set lhs='$ver'><Version/></Set>
@@ -193,11 +210,14 @@ namespace SentinelLib.Tests
   <RegistrerHaendelse haendelsestidspunkt='2024-01-01T10:00:00' ydernr='$ydernr' initialer='AB' egenlaegeydernr='' egenlaegeinitialer='' cpr='0101011234' haendelseskode='K1' haendelsesdata='x'/>
 </Script>", ctx);
             Assert.Equal(36, ctx["rows"]);
+            Assert.Equal(true, ctx["indsat"]);
             Assert.Equal(false, ctx["foer"]);
             Assert.Equal(true, ctx["efter"]);
             Assert.Equal(typeof(XFunction).Assembly.GetName().Version, ctx["ver"]);
             Assert.Equal(new[] {
                 "Sql update s__properties set IntVaerdi=1",
+                "SqlCreate P_Test",
+                "SqlInsert P_Test Navn=nr 012345",
                 "IsSignedUp 012345 AB KOL",
                 "IsSignedUp 012345 AB KOL",
                 "ChangeSignUp 012345 AB KOL True",
@@ -223,6 +243,79 @@ namespace SentinelLib.Tests
                 Assert.Equal("10 og 20", ctx["tekst"]);
                 Assert.Equal("abc", ctx["navne"]);
             }
+        }
+        [Fact]
+        public void ComparisonsOnNumbersBooleansAndNull()
+        {
+            var ctx = new Context();
+            Run(@"<Script>
+  <Set lhs='$tal' rhs='#EQ(#Int(3),#Int(3))'/>
+  <Set lhs='$bool' rhs='#EQ(#Bool(true),#Bool(false))'/>
+  <Set lhs='$ulig' rhs='#UEQ(#Int(3),#Int(4))'/>
+  <Set lhs='$null' rhs='#EQ($ingen,$ingen)'/>
+  <Set lhs='$mindre' rhs='#LT($ingen,#Int(1))'/>
+  <Set lhs='$div' rhs='#Div(#Int(7),#Int(2))'/>
+  <Set lhs='$minus' rhs='#Sub(#Int(5))'/>
+  <Set lhs='$cmp'><Compare><Int>1</Int><Int>2</Int></Compare></Set>
+</Script>", ctx);
+            Assert.Equal(new object[] { true, false, true, true, false, 3, -5, -1 },
+                new[] { "tal", "bool", "ulig", "null", "mindre", "div", "minus", "cmp" }.Select(k => ctx[k]).ToArray());
+        }
+
+        public class OnlyGetEnumerator
+        {
+            public IEnumerator GetEnumerator() { yield return "x"; yield return "y"; }
+        }
+
+        [Fact]
+        public void ForeachWalksAValueThatOnlyHasGetEnumerator()
+        {
+            var ctx = new Context();
+            ctx["liste"] = new OnlyGetEnumerator();
+            Run("<Script><Set lhs='$s' rhs=''/><Foreach itemname='e' list='$liste'><Set lhs='$s' rhs='#Add($s,$e)'/></Foreach></Script>", ctx);
+            Assert.Equal("xy", ctx["s"]);
+        }
+
+        public class Clicker
+        {
+            public event EventHandler Click;
+            public void Raise() { Click?.Invoke(this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void NamedEventAndMethodReadBackAfterWriting()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<S><OnClick object='$k'><EventHandler><Set lhs='$n' rhs='klikket'/></EventHandler></OnClick><FctAppend object='$sb' param1='x'/></S>");
+            var script = XmlUtil.ReadXStmts(doc.DocumentElement, new Context());
+            foreach (var options in new[] { XmlWriteOptions.No, XmlWriteOptions.MakeAttributes })
+            {
+                var copy = new XmlDocument();
+                copy.LoadXml(script.WriteToXml(null, options).ToString());
+                var ctx = new Context();
+                var clicker = new Clicker();
+                ctx["k"] = clicker;
+                ctx["sb"] = new System.Text.StringBuilder();
+                XmlUtil.ScriptValue(copy.DocumentElement, ctx);
+                clicker.Raise();
+                Assert.Equal("klikket", ctx["n"]);
+                Assert.Equal("x", ctx["sb"].ToString());
+            }
+        }
+
+        [Fact]
+        public void LiteralsWriteBackInAFormTheyReadAgain()
+        {
+            foreach (var value in new object[] { new DateTime(2024, 3, 5, 10, 20, 30), 1.5f, TimeSpan.FromMinutes(90),
+                typeof(Button), new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Cursors.Hand })
+            {
+                var doc = new XmlDocument();
+                doc.LoadXml(XFunction.AsXFunc(value).WriteToXml().ToString());
+                Assert.Equal(value, XFunction.Create(doc.DocumentElement, new Context()).Get(null));
+            }
+            var image = new XmlDocument();
+            image.LoadXml(XFunction.AsXFunc(new System.Drawing.Bitmap(3, 2)).WriteToXml().ToString());
+            Assert.Equal(new System.Drawing.Size(3, 2), ((System.Drawing.Image)XFunction.Create(image.DocumentElement, null).Get(null)).Size);
         }
     }
 }
