@@ -66,6 +66,7 @@ namespace dk.dalvilix.Popup {
             try {
                 name = XmlUtil.Value(node, "Name", "", context);
                 foreach (XmlNode n in node) {
+                    if (n.Name == "Name") continue; // read above, not a record
                     DataRecord rec = new DataRecord();
 
                     rec.Read(n, context);
