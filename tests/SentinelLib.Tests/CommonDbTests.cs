@@ -111,6 +111,9 @@ namespace SentinelLib.Tests
                 "('Proeve','Cpr','int',-1,1,'NULL','NULL')",
                 "('Proeve','Aar','int',0,1,'NULL','year([Opdateret])')",
                 "('Proeve','Opdateret','datetime',0,1,'NULL','NULL')" }, SentinelSql.createColumnDefinitions(tableDef, "DB1"));
+            Assert.Equal("CREATE TABLE [Proeve] ([DB_Id] varchar(40) DEFAULT 'DB1' NOT NULL, [S_Id] int IDENTITY(1,1) NOT NULL, [Besvaret] int DEFAULT 0 NULL, "
+                + "[Cpr] int NULL, [Aar] AS (year([Opdateret])), [Opdateret] datetime NULL, CONSTRAINT [PK_Proeve] PRIMARY KEY ([DB_Id],[S_Id]))",
+                SentinelDatabase.CreateTableStatement(tableDef, "DB1"));
             string columns = SentinelSqlStmts.UpdateTableColumns(tableDef, "DB1");
             Assert.Contains(" INSERT INTO #expectedcolumns VALUES ('Proeve','Cpr','int',-1,1,'NULL','NULL') ", columns);
             Assert.Contains("' AS (' + e.expression + ') PERSISTED '", columns);
@@ -165,14 +168,25 @@ namespace SentinelLib.Tests
             protected override bool UpdateSynkProject(SentinelProjectType project) { return false; }
         }
 
+        /// <summary>
+        /// The tables of the shipped table-definition file, made by the code that makes them on SQL Server.
+        /// </summary>
+        private static void CreateCommonTables(DbConnection conn)
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TableDefinitions.xml"));
+            using (var ctx = new DataContext(conn))
+                foreach (XmlElement tableDef in doc.SelectNodes("//TableDefinition"))
+                    ctx.ExecuteCommand(SentinelDatabase.CreateTableStatement(tableDef, null));
+        }
+
         private static StandInDatabase NewPropertiesDatabase()
         {
             string file = Path.Combine(Path.GetTempPath(), "commondb-" + Guid.NewGuid() + ".db");
             using (var conn = new SqlServerStandInConnection("Data Source=" + file))
             {
                 conn.Open();
-                using (var ctx = new DataContext(conn))
-                    ctx.ExecuteCommand("CREATE TABLE S__Properties (PropertyId varchar(50) NOT NULL, SubPropertyId varchar(50) NOT NULL, SubSubPropertyId varchar(50) NOT NULL, Opdateret datetime, IntVaerdi int, FloatVaerdi float, DatoVaerdi datetime, StrVaerdi varchar(250), TextVaerdi text, PRIMARY KEY (PropertyId, SubPropertyId, SubSubPropertyId))");
+                CreateCommonTables(conn);
             }
             return new StandInDatabase(file);
         }
@@ -254,16 +268,13 @@ namespace SentinelLib.Tests
             {
                 conn.Open();
                 var db = new StandInCommonDatabase(conn);
+                CreateCommonTables(conn);
                 using (var ctx = new DataContext(conn))
-                {
-                    ctx.ExecuteCommand("CREATE TABLE S__ProjektBrugerRettighed (ProjektNavn varchar(50), Ydernr varchar(30), Initialer varchar(10), Opdateret datetime)");
-                    ctx.ExecuteCommand("CREATE TABLE ProjektBrugerTilmeldt (DB_Id varchar(40), ProjektNavn varchar(50), Ydernr varchar(30), Initialer varchar(10), Tilmeldt int, Opdateret datetime)");
                     ctx.ExecuteCommand("CREATE TABLE Gammel (S_Id int)");
-                }
                 SentinelProjectType project = Project("Gammel", "2001-01-01");
                 Assert.True(db.DeleteProjectIfNotUsed(project));
                 using (var ctx = new DataContext(conn))
-                    ctx.ExecuteCommand("INSERT INTO ProjektBrugerTilmeldt VALUES ('DB1', 'Gammel', '004321', 'AB', 1, NULL)");
+                    ctx.ExecuteCommand("INSERT INTO ProjektBrugerTilmeldt (DB_Id, ProjektNavn, Ydernr, Initialer, StartDato, Tilmeldt) VALUES ('DB1', 'Gammel', '004321', 'AB', '2000-01-01', 1)");
                 Assert.False(db.DeleteProjectIfNotUsed(project));
             }
         }

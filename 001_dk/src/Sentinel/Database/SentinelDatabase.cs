@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.IO;
 using System.Xml;
+using System.Xml.Linq;
+using dk.dalvilix.Database.Sql;
+using dk.dalvilix.Sql;
 using dk.welvelio.Log;
 using dk.dalvilix.Util;
 using dk.dalvilix.sentinel.Models.SentinelSchema;
@@ -26,7 +30,7 @@ namespace Sentinel.Database
         private string DB_Id;
 
         public SentinelDatabase(string serverName, string databaseLocationPath)
-            : this(serverName, databaseLocationPath, "Sentinel", null, "sentinel", "PASSWORD_PLACEHOLDER")
+            : this(serverName, databaseLocationPath, "Sentinel", "TableDefinitions.xml", "sentinel", "PASSWORD_PLACEHOLDER")
         {
         }
 
@@ -94,6 +98,80 @@ namespace Sentinel.Database
             projectUsers().SetDB_Id(id);
             projectUsers().Refresh();
             projectPermissions().Refresh();
+        }
+        #endregion
+
+        #region tables
+        /// <summary>
+        /// Creates the tables of the table-definition file (tableDefinitionFileName, beside the program when relative)
+        /// that the database lacks; see the other form.
+        /// </summary>
+        public bool CheckOrCreateTables(bool updateExistingColumns)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tableDefinitionFileName));
+            return CheckOrCreateTables(doc.DocumentElement, updateExistingColumns);
+        }
+
+        /// <summary>
+        /// Creates the tables of the definitions (one TableDefinition or any element holding them) that the
+        /// database lacks, adds missing columns to the others when updateExistingColumns, creates the missing primary
+        /// keys and indexes, and stores each definition in S__TabelDefinition. True when a table was created.
+        /// </summary>
+        public bool CheckOrCreateTables(XmlElement tabledefinitions, bool updateExistingColumns)
+        {
+            string connectionString = GetSqlServerDatabaseConnectionString(false);
+            List<XmlElement> tableDefs = tabledefinitions.LocalName == "TableDefinition"
+                ? new List<XmlElement> { tabledefinitions } : XmlUtil.Elements(tabledefinitions, ".//TableDefinition");
+            bool created = false;
+            BeforeUpdateTables();
+            foreach (XmlElement tableDef in tableDefs)
+            {
+                if (!SqlTable.TableExists(connectionString, SentinelTable.GetTableName(tableDef)))
+                    created |= SqlTable.CreateTable(connectionString, CreateTableStatement(tableDef, null));
+            }
+            if (updateExistingColumns)
+                SqlTable.DoExecuteNonQuery(connectionString, SentinelSqlStmts.UpdateTableColumns(tabledefinitions, GetDB_Id()));
+            SqlTable.DoExecuteNonQuery(connectionString, SentinelSqlStmts.UpdateIndexes(tabledefinitions));
+            TableDefs definitions = sentinelTable();
+            definitions.Refresh();
+            foreach (XmlElement tableDef in tableDefs)
+            {
+                if (definitions.Contains(SentinelTable.GetTableName(tableDef)))
+                    definitions.UpdateTableXmlDef(tableDef);
+                else
+                    definitions.InsertTableXmlDef(tableDef);
+            }
+            return created;
+        }
+
+        /// <summary>
+        /// CREATE TABLE for one TableDefinition element: each column with its type (ColumnDefinition.DBType), IDENTITY,
+        /// its Default (DB_Id columns default to DB_Id when it is given, as in SentinelSql) and NULL or NOT NULL, or
+        /// AS (Expression) when computed; then the primary key of the key columns.
+        /// </summary>
+        public static string CreateTableStatement(XmlElement tableDef, string DB_Id)
+        {
+            string tableName = SentinelTable.GetTableName(tableDef);
+            List<string> columns = new List<string>();
+            List<string> keys = new List<string>();
+            foreach (XmlElement columnDef in SentinelTable.GetColumnDefList(tableDef))
+            {
+                ColumnDefinition column = ColumnDefinition.Read(XElement.Parse(columnDef.OuterXml));
+                string defValue = SentinelTable.HasFieldDefault(columnDef) ? SentinelTable.FieldDefault(columnDef) : null;
+                if (!String.IsNullOrEmpty(DB_Id) && column.FieldName.Equals("DB_Id", StringComparison.OrdinalIgnoreCase))
+                    defValue = "'" + DB_Id.Replace("'", "''") + "'";
+                if (column.IsComputed)
+                    columns.Add(Bracket(column.FieldName) + " AS (" + column.Expression + ")");
+                else
+                    columns.Add(Bracket(column.FieldName) + " " + column.DBType + (column.IsIdentity ? " IDENTITY(1,1)" : "")
+                        + (defValue == null ? "" : " DEFAULT " + defValue) + (column.IsNullable ? " NULL" : " NOT NULL"));
+                if (column.IsInPrimaryKey)
+                    keys.Add(Bracket(column.FieldName));
+            }
+            if (keys.Count > 0)
+                columns.Add("CONSTRAINT " + Bracket("PK_" + tableName) + " PRIMARY KEY (" + String.Join(",", keys) + ")");
+            return "CREATE TABLE " + Bracket(tableName) + " (" + String.Join(", ", columns) + ")";
         }
         #endregion
 
