@@ -3,6 +3,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
 using Sentinel.Database.Common.Interfaces;
+using Sentinel.Database.SentinelCentral;
 using SentinelLib.Database.SentinelCentral;
 using SentinelLib.Database.SentinelKatalog;
 using Stubs;
@@ -149,6 +150,21 @@ namespace SentinelLib.Tests
                     Assert.Equal("T90", ctx.QIsTabelKodeRelateret_Tabel_Kode_B<Katalog>("Diagnose", "R", "U").Single().Kode);
                 }
             }
+        }
+
+        [Fact]
+        public void CentralDatabaseAnswersFromTheRecordAndItsCacheWithoutTheServer()
+        {
+            // the central database opens its context from a SQL Server connection string; none listens here
+            var db = new SentinelCentralDatabase("127.0.0.1", null);
+            using (var ctx = db.GetCentralTabellerContext())
+                Assert.Contains("Initial Catalog=Sentinel", ctx.Connection.ConnectionString);
+            var p = new SamletPatientPopulation { Cpr_Id = 41, Cpr = "0101011234" };
+            Assert.Equal(41, db.GetPatientId(p));
+            Assert.Equal("0101011234", db.GetCpr(p));
+            Assert.Null(db.GetCpr(new SamletPatientPopulation { Cpr = "0202021234" }));
+            // nothing to look up: no query
+            db.EnsureSynkYdernummersInCache(new string[0]);
         }
     }
 }
