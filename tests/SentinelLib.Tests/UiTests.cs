@@ -20,9 +20,30 @@ namespace SentinelLib.Tests
     [CollectionDefinition("WinForms", DisableParallelization = true)]
     public class WinFormsCollection { }
 
-    [Collection("WinForms")]
-    public class UiTests
+    /// <summary>One UI thread for all the screens of these tests, so that every window (the status popup's too) lives
+    /// and is used on the thread that made it; stopped after the last test.</summary>
+    public class UiThread : IDisposable
     {
+        public readonly GuiExecuterThread Ui = GuiExecuterThread.StartSync();
+
+        public void Dispose()
+        {
+            Ui.Stop();
+            Ui.AsyncExec(Application.ExitThread);
+            Ui.TheThread.Join(10000);
+        }
+    }
+
+    [Collection("WinForms")]
+    public class UiTests : IClassFixture<UiThread>
+    {
+        private readonly GuiExecuterThread ui;
+
+        public UiTests(UiThread thread)
+        {
+            ui = thread.Ui;
+        }
+
         const string Definition =
             "<SentinelProject><ProjectDefinition><ProjectName>TestProjekt</ProjectName><ProjectVisibleName>Test af popup</ProjectVisibleName></ProjectDefinition>" +
             "<TableName>P_Test</TableName><PopupDefinition><Controls><Control><ControlType>Form</ControlType><Name>HovedForm</Name><Width>330</Width><Height>170</Height><Controls>" +
@@ -60,8 +81,13 @@ namespace SentinelLib.Tests
             return update.Descendants("DataElement").Single(d => (string)d.Element("FieldName") == name).Element(valueElement).Value;
         }
 
-        /// <summary>Runs the popup built by show, then closes whatever it left open.</summary>
-        static void WithPopup(Func<Form> show, Action<Form> test)
+        /// <summary>Runs the popup built by show on the UI thread, then closes whatever it left open.</summary>
+        void WithPopup(Func<Form> show, Action<Form> test)
+        {
+            ui.SyncExec(() => { ShowAndTest(show, test); return 0; });
+        }
+
+        static void ShowAndTest(Func<Form> show, Action<Form> test)
         {
             Form form = null;
             try
@@ -226,7 +252,6 @@ namespace SentinelLib.Tests
         [Fact]
         public void ToolPanelAttachesAToolAndSlidesOpenWhenTheCursorReachesTheTopEdge()
         {
-            var ui = GuiExecuterThread.StartSync();
             TP.ToolPanel panel = null;
             try
             {
@@ -247,9 +272,6 @@ namespace SentinelLib.Tests
             finally
             {
                 if (panel != null) panel.Dispose();
-                ui.Stop();
-                ui.AsyncExec(Application.ExitThread);
-                Assert.True(ui.TheThread.Join(10000));
             }
         }
     }
