@@ -94,7 +94,7 @@ namespace dk.dalvilix.sentinel.abonnement
                 workingCs = new Regex(@"\{PROP_([^:]+):([^\}]*)\}").Replace(workingCs, match => { changed = true; string key = match.Groups[1].Value; string dflt = match.Groups[2].Value; return dk.welvelio.Property.Props.GetStr(key, dflt); });
 
                 // Then from registry
-                workingCs = new Regex(@"\{REG_([^:]+):([^:]+):([^\}]*)\}").Replace(workingCs, match => { changed = true; string hive = match.Groups[1].Value; string key = match.Groups[2].Value; string dflt = match.Groups[3].Value; return Microsoft.Win32.Registry.GetValue(hive, key, dflt).ToString(); });
+                workingCs = new Regex(@"\{REG_([^:]+):([^:]+):([^\}]*)\}").Replace(workingCs, match => { changed = true; string hive = match.Groups[1].Value; string key = match.Groups[2].Value; string dflt = match.Groups[3].Value; return (Microsoft.Win32.Registry.GetValue(hive, key, dflt) ?? dflt).ToString(); });
 
                 // Then parameters in order of listing in named argument.
                 for (int i = 0; i < namedVariables.Length; i++)
