@@ -12,7 +12,7 @@ using System.Linq;
 
 namespace Sentinel.Database
 {
-    public abstract class SentinelCommonDatabase : SentinelDatabase
+    public abstract partial class SentinelCommonDatabase : SentinelDatabase
     {
         public SentinelCommonDatabase(string serverName, string databaseLocationPath) : base(serverName, databaseLocationPath) { }
         public SentinelCommonDatabase(string serverName, string databaseLocationPath, string databaseName, string tableDefinitionFileName, string userName, string passWord) : base(serverName, databaseLocationPath, databaseName, tableDefinitionFileName, userName, passWord) { }
