@@ -836,7 +836,7 @@ namespace SentinelLib.Database.SentinelLokal
 		/// <summary>
 		/// This is a static flag shared by every context in the process.
 		/// </summary>
-		private static dk.welvelio.Property.CashedProperty<bool> logSqlStmts;
+		private static global::dk.welvelio.Property.CashedProperty<bool> logSqlStmts;
 		
 		/// <summary>
 		/// This is a static predicate over S__AbonnementPatient. Being an expression tree, LINQ to

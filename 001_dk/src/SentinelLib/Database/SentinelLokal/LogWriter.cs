@@ -50,7 +50,7 @@ namespace SentinelLib.Database.SentinelLokal
             // Blank or whitespace-only lines are dropped.
             if (s != null && s.Trim().Length > 0)
             {
-                dk.welvelio.Log.Logs.doLog(s, dk.welvelio.Log.LogSeverity.Important);
+                global::dk.welvelio.Log.Logs.doLog(s, global::dk.welvelio.Log.LogSeverity.Important);
             }
         }
     }

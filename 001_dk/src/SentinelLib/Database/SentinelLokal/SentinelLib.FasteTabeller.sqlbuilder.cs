@@ -13,14 +13,6 @@ public partial class FasteTabellerContext : System.Data.Linq.DataContext
    /// filtering itself lives there, so changing what a filter matches means changing the entity
    /// method, not these wrappers.
    /// </summary>
-   public System.Linq.IQueryable<Diagnose> QDiagnose_Icd10Kode_Ydernr_Cpr_SW(string icd10kode, string ydernr, string cpr)
-   {
-       // This overload has only the prefix form and starts from the whole table; there is no
-       // matching overload that takes an existing query.
-       return Diagnose.Query_Icd10Kode_Ydernr_Cpr_SW(
-               this.GetTable<Diagnose>(),
-               icd10kode, ydernr, cpr);
-   }
    /// <summary>
    /// Methods come in pairs: the overload taking q narrows a query the caller already built, and
    /// the overload without q starts from the whole table via GetTable. Keep both overloads'
