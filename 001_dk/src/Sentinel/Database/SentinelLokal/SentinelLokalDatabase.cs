@@ -548,7 +548,7 @@ From  SyNeedsChange as sy
                 string query = SynkGodkendPatientsSqlFormat + " and (" + regel.PatientFilter + ") ";
                 if( ydernummer != null )
                 {
-                    query = query + SynkFilter_YderNummer;
+                    query = query + " and " + SynkFilter_YderNummer;
                 }
 
                 var sqlfilter = FormatSynkFilter( query, "", "t", regel.S_Id, from, to, "ydernr", ydernummer );
