@@ -417,7 +417,7 @@ namespace SentinelLib.Database.SentinelLokal
 			}
 		}
 
-		[Column(Name = "Operator", Storage = "__Operator", DbType = "int")]
+		[Column(Storage = "__Operator", DbType = "int")]
 		[DataMember(Order = 21)]
 		public int? _Operator
 		{
