@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.Linq;
+using System.IO;
 using System.Linq;
+using Sentinel.Database.SentinelLokal;
 using SentinelLib.Database.SentinelLokal;
 using Sentinel.Database.Common.Interfaces;
 using Stubs;
@@ -19,6 +23,12 @@ namespace SentinelLib.Tests
         {
             var conn = new SqlServerStandInConnection("Data Source=:memory:");
             conn.Open();
+            CreateTables(conn, entities);
+            return conn;
+        }
+
+        internal static void CreateTables(DbConnection conn, params Type[] entities)
+        {
             using (var ctx = new FasteTabellerContext(conn))
             {
                 foreach (var t in entities)
@@ -32,7 +42,6 @@ namespace SentinelLib.Tests
                     ctx.ExecuteCommand("CREATE TABLE [" + table.TableName + "] (" + string.Join(", ", cols) + ")");
                 }
             }
-            return conn;
         }
 
         static readonly DateTime T0 = new DateTime(2020, 3, 1, 12, 0, 0);
@@ -143,6 +152,117 @@ namespace SentinelLib.Tests
             }
             IHasSimpleUniqueId key = FasteTabellerContext.CreateUniqueId<Status>("DB2", 42);
             Assert.Equal(new object[] { typeof(Status), "DB2", 42 }, new object[] { key.GetType(), key.DB_Id, key.S_Id });
+        }
+
+        /// <summary>
+        /// The local database on a SQLite file behind the stand-in. The enrolment update it starts each sync with is
+        /// a CTE with OUTER APPLY, SQL Server's alone, so the commands it hands to ExecuteCommand are kept, not run.
+        /// </summary>
+        class StandInLokalDatabase : SentinelLokalDatabase
+        {
+            readonly string file;
+            internal readonly List<string> SqlServerOnly = new List<string>();
+            internal StandInLokalDatabase(string file) : base("localhost", null) { this.file = file; }
+            protected override DbConnection CreateConnection() { return new SqlServerStandInConnection("Data Source=" + file); }
+            protected override int ExecuteCommand(string stmt, object[] parameters) { SqlServerOnly.Add(stmt); return 0; }
+            internal FasteTabellerContext Context() { return new FasteTabellerContext(CreateConnection()); }
+        }
+
+        static void WithLokalDatabase(Type[] tables, Action<FasteTabellerContext> seed, Action<StandInLokalDatabase> test)
+        {
+            var file = Path.GetTempFileName();
+            try
+            {
+                using (var conn = new SqlServerStandInConnection("Data Source=" + file))
+                {
+                    CreateTables(conn, tables.Concat(new[] { typeof(S__Properties), typeof(Status) }).ToArray());
+                    using (var ctx = new FasteTabellerContext(conn)) { seed(ctx); ctx.SubmitChanges(); }
+                }
+                test(new StandInLokalDatabase(file));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void PracticeEnrolmentIntoRulesIsMirroredInStatus()
+        {
+            WithLokalDatabase(new[] { typeof(SynkYdernr) }, ctx =>
+            {
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "100", Slettet = false, Initialiseret = T0 });
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 2, Ydernr = "100", Slettet = false, Tilmeldt = true });
+            }, db =>
+            {
+                Assert.True(db.TilmeldYdernummerTilRegel(1, "100", "AB"));
+                Assert.False(db.FrameldYdernummerTilRegel(3, "100", "AB"));
+                Assert.True(db.TryCopyRegelYdernrTilmeldingTilStatus());
+                Assert.True(db.FrameldYdernummerTilRegel(1, "100", "CD"));
+                Assert.True(db.TryCopyRegelYdernrTilmeldingTilStatus());
+                using (var ctx = db.Context())
+                {
+                    var sy = ctx.SynkYdernrs.Single(r => r.Regel_Id == 1);
+                    Assert.Equal(new object[] { false, "CD", null }, new object[] { sy.Tilmeldt, sy.TilmeldingAendretAf, sy.Initialiseret });
+                    var status = ctx.Statuss.ToList().OrderBy(r => r.Undertype1).Select(r => r.DB_Id + "/" + r.Statustype + "/" + r.Ydernr + "/" + r.Undertype1 + "/" + r.StatusInt + "/" + r.StatusTekst);
+                    var id = db.GetDB_Id();
+                    Assert.Equal(new[] { id + "/RegelTilmelding/100/1/0/CD", id + "/RegelTilmelding/100/2/1/" }, status);
+                }
+            });
+        }
+
+        [Fact]
+        public void SyncApprovalEnrolsThePatientsOfTheRuleInTheWindow()
+        {
+            WithLokalDatabase(new[] { typeof(SynkRegel), typeof(SynkYdernr), typeof(SynkPatient), typeof(SynkFilter), typeof(S__PatientSidstOpdateret) }, ctx =>
+            {
+                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 1, Slettet = false, Opdateret = T0, Initialiseret = T0, PatientFilter = "t.cpr like '01%'" });
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "100", Slettet = false, Tilmeldt = true, Opdateret = T0, Initialiseret = T0 });
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "200", Slettet = false, Tilmeldt = false });
+                // a deleted rule: its patients go, and the active rules are initialised again
+                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 2, Slettet = true, Opdateret = T0 });
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 2, Ydernr = "100", Slettet = false, Tilmeldt = true });
+                ctx.SynkPatients.InsertOnSubmit(new SynkPatient { Regel_Id = 2, Ydernr = "100", Cpr = "0101" });
+                ctx.SynkPatients.InsertOnSubmit(new SynkPatient { Regel_Id = 1, Ydernr = "100", Cpr = "0104", Opdateret = T0 });
+                foreach (var (ydernr, cpr, days) in new[] { ("100", "0101", 1), ("100", "0202", 1), ("100", "0102", 10), ("200", "0103", 1), ("100", "0104", 1), ("100", "0105", -1) })
+                    ctx.S__PatientSidstOpdaterets.InsertOnSubmit(new S__PatientSidstOpdateret { Ydernr = ydernr, Cpr = cpr, SidstOpdateret = T0.AddDays(days) });
+            }, db =>
+            {
+                Assert.True(db.SynkUpdateGodkendelseOfRecordsAccordingToRules(T0, T0.AddDays(5)));
+                Assert.Contains("update sy", Assert.Single(db.SqlServerOnly));
+                using (var ctx = db.Context())
+                {
+                    Assert.Equal(new[] { "1/100/0101", "1/100/0104", "1/100/0105" },
+                        ctx.SynkPatients.ToList().Select(p => p.Regel_Id + "/" + p.Ydernr + "/" + p.Cpr).OrderBy(p => p));
+                    Assert.Equal(T0, ctx.SynkRegels.Single(r => r.S_Id == 2).Initialiseret);
+                    Assert.Equal(3, ctx.Statuss.Count());
+                }
+            });
+        }
+
+        [Fact]
+        public void ProjectPatientTriggersAreRebuiltFromTheProjectTable()
+        {
+            WithLokalDatabase(new[] { typeof(S__ProjektBaseTabel), typeof(S__ProjektPatientTrigget) }, ctx => { }, db =>
+            {
+                var id = db.GetDB_Id();
+                using (var ctx = db.Context())
+                {
+                    ctx.S__ProjektBaseTabels.InsertAllOnSubmit(new[] {
+                        new S__ProjektBaseTabel { DB_Id = id, Ydernr = "100", Cpr = "0101", Trigget = T0 },
+                        new S__ProjektBaseTabel { DB_Id = id, Ydernr = "100", Cpr = "0102", Trigget = T0, Besvaret = 1 },
+                        new S__ProjektBaseTabel { DB_Id = "other", Ydernr = "100", Cpr = "0103" } });
+                    ctx.SubmitChanges();
+                    ctx.ExecuteCommand("ALTER TABLE [S__ProjektBaseTabel] RENAME TO [P1]");
+                }
+                Assert.True(db.UpdateProjectPatientTrigget("P1"));
+                using (var ctx = db.Context())
+                {
+                    ctx.ExecuteCommand("UPDATE [P1] SET [Besvaret] = 1 WHERE [S_Id] = 1");
+                    ctx.ExecuteCommand("UPDATE [P1] SET [Besvaret] = 2 WHERE [S_Id] = 2");
+                }
+                Assert.True(db.UpdateProjektPatientTrigget("P1", null, 1));
+                using (var ctx = db.Context())
+                    Assert.Equal(new[] { "P1/1/0101/1", "P1/2/0102/1" }, ctx.S__ProjektPatientTriggets.ToList()
+                        .Select(t => t.ProjektNavn + "/" + t.S_Id + "/" + t.Cpr + "/" + t.Besvaret).OrderBy(t => t));
+            });
         }
     }
 }

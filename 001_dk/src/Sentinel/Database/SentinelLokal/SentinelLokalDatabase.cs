@@ -83,7 +83,7 @@ From  SyNeedsChange as sy
 
         public SentinelLib.Database.SentinelLokal.FasteTabellerContext GetLokalTabellerContext()
         {
-            return new SentinelLib.Database.SentinelLokal.FasteTabellerContext( GetSqlServerDatabaseConnectionString( false ) );
+            return new SentinelLib.Database.SentinelLokal.FasteTabellerContext( CreateConnection() );
         }
 
         // execute select returning result
