@@ -245,26 +245,28 @@ namespace Sentinel.Database
                 using (DbConnection connection = CreateConnection())
                 {
                     connection.Open();
-                    DbCommand command = NewCommand(connection, sql);
-                    for (int i = 0; i < nameValues.Length; i += 2)
-                        AddParameter(command, (string)nameValues[i], nameValues[i + 1]);
-                    XmlElement result = new XmlDocument().CreateElement("DataRecords");
-                    result.OwnerDocument.AppendChild(result);
-                    using (DbDataReader reader = command.ExecuteReader())
+                    using (DbCommand command = NewCommand(connection, sql))
                     {
-                        while (reader.Read())
+                        for (int i = 0; i < nameValues.Length; i += 2)
+                            AddParameter(command, (string)nameValues[i], nameValues[i + 1]);
+                        XmlElement result = new XmlDocument().CreateElement("DataRecords");
+                        result.OwnerDocument.AppendChild(result);
+                        using (DbDataReader reader = command.ExecuteReader())
                         {
-                            string[] names = new string[reader.FieldCount];
-                            object[] values = new object[reader.FieldCount];
-                            for (int i = 0; i < reader.FieldCount; i++)
+                            while (reader.Read())
                             {
-                                names[i] = reader.GetName(i);
-                                values[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                                string[] names = new string[reader.FieldCount];
+                                object[] values = new object[reader.FieldCount];
+                                for (int i = 0; i < reader.FieldCount; i++)
+                                {
+                                    names[i] = reader.GetName(i);
+                                    values[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                                }
+                                ComUtil.addRecord(result, tableName, names, values, true);
                             }
-                            ComUtil.addRecord(result, tableName, names, values, true);
                         }
+                        return result;
                     }
-                    return result;
                 }
             }
             catch (Exception e)
@@ -361,11 +363,13 @@ namespace Sentinel.Database
                 using (DbConnection connection = CreateConnection())
                 {
                     connection.Open();
-                    DbCommand command = NewCommand(connection, sql);
-                    for (int i = 0; i < values.Count; i++)
-                        AddParameter(command, "@p" + i, values[i]);
-                    command.ExecuteNonQuery();
-                    return 0;
+                    using (DbCommand command = NewCommand(connection, sql))
+                    {
+                        for (int i = 0; i < values.Count; i++)
+                            AddParameter(command, "@p" + i, values[i]);
+                        command.ExecuteNonQuery();
+                        return 0;
+                    }
                 }
             }
             catch (Exception e)
