@@ -6,8 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using dk.dalvilix.sentinel.abonnement;
-using Sentinel.Database;
-using Sentinel.Database.Common.Interfaces;
+using Sentinel.Database.SentinelCentral;
 using SentinelLib.Database.SentinelCentral;
 using Stubs;
 using Xunit;
@@ -19,20 +18,12 @@ namespace SentinelLib.Tests
         private const string Ydernr = "012345";
         private static readonly DateTime Start = new DateTime(2024, 3, 1), End = new DateTime(2024, 3, 2);
 
-        /// <summary>the database (as the central one keeps the rows) over the SQL Server stand-in, a SQLite file</summary>
-        private class StandInDatabase : SentinelCommonDatabase
+        /// <summary>the central database over the SQL Server stand-in (a SQLite file)</summary>
+        private class StandInCentralDatabase : SentinelCentralDatabase
         {
             private readonly string file;
-            public StandInDatabase(string file) : base("stand-in", null) { this.file = file; }
+            public StandInCentralDatabase(string file) : base("stand-in", null) { this.file = file; }
             protected override DbConnection CreateConnection() { return new SqlServerStandInConnection("Data Source=" + file); }
-            public override string GetCpr(IPatientRel patientRelated) { return null; }
-            public override object GetPatientId(IPatientRel patientRelated) { return null; }
-            public override IPatient GetPatient(object patientId) { return null; }
-            public override List<IS__Abonnement> GetAbonnements() { return null; }
-            protected override List<T> ExecuteQuery<T>(string query, object[] parameters) { throw new NotSupportedException(); }
-            protected override int ExecuteCommand(string stmt, object[] parameters) { throw new NotSupportedException(); }
-            public override bool SletAlleYdelser() { return false; }
-            protected override bool UpdateSynkProject(global::dk.dalvilix.sentinel.Models.SentinelSchema.SentinelProjectType project) { return false; }
             public void Execute(string sql, params object[] values)
             {
                 using (var c = CreateConnection())
@@ -53,14 +44,14 @@ namespace SentinelLib.Tests
         }
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "abonnement-" + Guid.NewGuid().ToString("N"));
-        private readonly StandInDatabase db;
+        private readonly StandInCentralDatabase db;
         private readonly Patient patient = new Patient { CPR = "0101901234", Foedselsdag = new DateTime(1990, 1, 1), Koen = Koen.K, Fornavn = "Anne", Efternavn = "Hansen" };
         private readonly ForloebsDef diabetes = new ForloebsDef { Id = 7, DiagnoseUdvalg = "[IcpcKode]='T90'", LaboratorieVaerdiUdvalg = "[Kode]='NPU02319'", MedicinUdvalg = "[AtcKode] LIKE 'A10%'" };
 
         public AbonnementTests()
         {
             Directory.CreateDirectory(dir);
-            db = new StandInDatabase(Path.Combine(dir, "central.db"));
+            db = new StandInCentralDatabase(Path.Combine(dir, "central.db"));
             const string common = "[DB_Id] varchar(40), [S_Id] int, [Modtaget] datetime, [Opdateret] datetime, [Brev_Id] int, [LokalId] varchar(70), [Slettet] int, [HaendelsesTidspunkt] datetime, [Ydernr] varchar(30), [Speciale] varchar(3), [Initialer] varchar(10), [EgenLaegeYdernr] varchar(30), [EgenLaegeInitialer] varchar(30), [Cpr] int";
             db.Execute("CREATE TABLE [SamletPatientPopulation] ([S_Id] int, [Cpr_Id] int, [Cpr] varchar(20))");
             db.Execute("CREATE TABLE [LaboratorieVaerdi] (" + common + ", [Kode] varchar(20), [KodeAnsvarlig] varchar(20), [KodeBetydning] varchar(70), [ProducentKode] varchar(20), [Producent] varchar(70), [_Operator] int, [Vaerdi] varchar(70), [Enhed] varchar(20), [RefFra] varchar(70), [RefTil] varchar(70), [RefTekst] varchar(70), [Abnorm] varchar(70), [ProevetagningsTidspunkt] datetime)");
@@ -177,6 +168,35 @@ namespace SentinelLib.Tests
             Assert.Equal(new[] { "http://r/", "ru", "rp" }, new[] { url, user, password });
             Assert.Equal("out/012345_20240301", String.Format(ConnectionStringHelper.GetValue(replaced, "folder"), Ydernr, Start));
             Assert.False(ConnectionStringHelper.GetAfsendelsesCredentials("user=u", out url, out user, out password));
+        }
+
+        [Fact]
+        public void SubscriptionIsTakenAndReleasedAtTheService()
+        {
+            using (var soap = new SoapServiceStandIn())
+            {
+                var abonnement = new S__Abonnement { Id = "A1", AbonnementForbindelse = "server=" + soap.BaseUrl + "subscribe;user=u3;password=p3;replyserver=http://127.0.0.1:1/advis;replyuser=r3;replypassword=rp3" };
+                var adaptor = AbonnementServiceAdaptorRegistry.GetAdaptor(AbonnementServiceAdaptorRegistry.SentinelSubscribeServiceAdaptor);
+
+                Assert.True(adaptor.TakeSubscription(abonnement, Ydernr, null));
+                Assert.True(adaptor.ReleaseSubscription(abonnement, Ydernr, null));
+
+                Assert.Equal(new[] { "subscribe", "unsubscribe" }, soap.Calls.Select(c => c.Operation));
+                Assert.Equal(Ydernr, soap.Calls[0].Arguments["ydernr"]);
+                Assert.Equal("http://127.0.0.1:1/advis", soap.Calls[0].Arguments["replyurl"]);
+                Assert.Equal("u3", soap.Calls[1].Arguments["username"]);
+            }
+        }
+
+        [Fact]
+        public void SubscriptionAtAServiceThatCannotBeReachedReportsFalse()
+        {
+            string url;
+            using (var soap = new SoapServiceStandIn())
+                url = soap.BaseUrl;
+            var abonnement = new S__Abonnement { Id = "A1", AbonnementForbindelse = "server=" + url + "subscribe;user=u;password=p" };
+
+            Assert.False(new SentinelSubscribeServiceAdaptor().TakeSubscription(abonnement, Ydernr, null));
         }
     }
 }
