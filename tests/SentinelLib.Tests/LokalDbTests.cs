@@ -45,6 +45,8 @@ namespace SentinelLib.Tests
         }
 
         static readonly DateTime T0 = new DateTime(2020, 3, 1, 12, 0, 0);
+        // a rule is initialised week by week from 2005 on: an early date keeps that walk short
+        static readonly DateTime T2005 = new DateTime(2005, 3, 1, 12, 0, 0);
 
         [Fact]
         public void PatientRecordsAreStoredAndReadBackByKey()
@@ -209,29 +211,47 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void PatientAndSubscriptionLookupsOfTheLocalDatabase()
+        {
+            WithLokalDatabase(new[] { typeof(PatientPopulation), typeof(S__Abonnement) }, ctx =>
+            {
+                ctx.PatientPopulations.InsertOnSubmit(new PatientPopulation { DB_Id = "DB1", Cpr = "0101011234", Efternavn = "Hansen" });
+                ctx.S__Abonnements.InsertOnSubmit(new S__Abonnement { Id = "A", Navn = "Aktiv", Aktivt = 1 });
+            }, db =>
+            {
+                Assert.Equal("Hansen", db.GetPatient((object)"0101011234").Efternavn);
+                Assert.Null(db.GetPatient((object)101011234));
+                Assert.Null(db.GetPatient("0202021234"));
+                var diagnose = new Diagnose { Cpr = "0101011234" };
+                Assert.Equal(new object[] { "0101011234", "0101011234" }, new[] { db.GetCpr(diagnose), db.GetPatientId(diagnose) });
+                Assert.Equal(new[] { "Aktiv" }, db.GetAbonnements().Select(a => a.Navn));
+            });
+        }
+
+        [Fact]
         public void SyncApprovalEnrolsThePatientsOfTheRuleInTheWindow()
         {
             WithLokalDatabase(new[] { typeof(SynkRegel), typeof(SynkYdernr), typeof(SynkPatient), typeof(SynkFilter), typeof(S__PatientSidstOpdateret) }, ctx =>
             {
-                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 1, Slettet = false, Opdateret = T0, Initialiseret = T0, PatientFilter = "t.cpr like '01%'" });
-                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "100", Slettet = false, Tilmeldt = true, Opdateret = T0, Initialiseret = T0 });
+                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 1, Slettet = false, Opdateret = T2005, Initialiseret = T2005, PatientFilter = "t.cpr like '01%'" });
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "100", Slettet = false, Tilmeldt = true, Opdateret = T2005, Initialiseret = T2005 });
                 ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "200", Slettet = false, Tilmeldt = false });
                 // a deleted rule: its patients go, and the active rules are initialised again
-                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 2, Slettet = true, Opdateret = T0 });
+                ctx.SynkRegels.InsertOnSubmit(new SynkRegel { S_Id = 2, Slettet = true, Opdateret = T2005 });
                 ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 2, Ydernr = "100", Slettet = false, Tilmeldt = true });
                 ctx.SynkPatients.InsertOnSubmit(new SynkPatient { Regel_Id = 2, Ydernr = "100", Cpr = "0101" });
-                ctx.SynkPatients.InsertOnSubmit(new SynkPatient { Regel_Id = 1, Ydernr = "100", Cpr = "0104", Opdateret = T0 });
+                ctx.SynkPatients.InsertOnSubmit(new SynkPatient { Regel_Id = 1, Ydernr = "100", Cpr = "0104", Opdateret = T2005 });
                 foreach (var (ydernr, cpr, days) in new[] { ("100", "0101", 1), ("100", "0202", 1), ("100", "0102", 10), ("200", "0103", 1), ("100", "0104", 1), ("100", "0105", -1) })
-                    ctx.S__PatientSidstOpdaterets.InsertOnSubmit(new S__PatientSidstOpdateret { Ydernr = ydernr, Cpr = cpr, SidstOpdateret = T0.AddDays(days) });
+                    ctx.S__PatientSidstOpdaterets.InsertOnSubmit(new S__PatientSidstOpdateret { Ydernr = ydernr, Cpr = cpr, SidstOpdateret = T2005.AddDays(days) });
             }, db =>
             {
-                Assert.True(db.SynkUpdateGodkendelseOfRecordsAccordingToRules(T0, T0.AddDays(5)));
+                Assert.True(db.SynkUpdateGodkendelseOfRecordsAccordingToRules(T2005, T2005.AddDays(5)));
                 Assert.Contains("update sy", Assert.Single(db.SqlServerOnly));
                 using (var ctx = db.Context())
                 {
                     Assert.Equal(new[] { "1/100/0101", "1/100/0104", "1/100/0105" },
                         ctx.SynkPatients.ToList().Select(p => p.Regel_Id + "/" + p.Ydernr + "/" + p.Cpr).OrderBy(p => p));
-                    Assert.Equal(T0, ctx.SynkRegels.Single(r => r.S_Id == 2).Initialiseret);
+                    Assert.Equal(T2005, ctx.SynkRegels.Single(r => r.S_Id == 2).Initialiseret);
                     Assert.Equal(3, ctx.Statuss.Count());
                 }
             });
