@@ -47,6 +47,7 @@ namespace SentinelLib.Tests
             int socketPort = NetTests.FreePort();
             FarSide = new SocketCommunicationServer("127.0.0.1", httpPort, socketPort);
             Assert.False(FarSide.hasError(), FarSide.getError());
+            NetTests.WaitListening(socketPort);
             PseudoServer.getInstance().Initialize("127.0.0.1", socketPort);
             Assert.True(PseudoServer.getInstance().Start(), PseudoServer.getInstance().getError());
         }
@@ -76,6 +77,29 @@ namespace SentinelLib.Tests
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// SocketServer starts listening on a thread of its own.
+        /// </summary>
+        public static void WaitListening(int port)
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    using (var probe = new TcpClient())
+                    {
+                        probe.Connect(IPAddress.Loopback, port);
+                        return;
+                    }
+                }
+                catch (SocketException)
+                {
+                    if (i == 50) throw;
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         private class Replies : IAsyncReply
@@ -150,7 +174,7 @@ namespace SentinelLib.Tests
         public void FindServersGetsWhatListenAndSendAnnounces()
         {
             string exe = Path.Combine(BinDir, "NetBroadcastChild-" + Guid.NewGuid().ToString("N") + ".exe");
-            string registry = Path.Combine(Path.GetTempPath(), "net-registry-" + Guid.NewGuid().ToString("N"));
+            string registry = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "net-home-" + Guid.NewGuid().ToString("N"))).FullName;
             try
             {
                 var options = new CompilerParameters(new[] { "System.dll", typeof(NetBroadcastChild).Assembly.Location }, exe) { GenerateExecutable = true };
@@ -165,7 +189,7 @@ namespace SentinelLib.Tests
                     RedirectStandardOutput = true,
                     RedirectStandardError = true,
                 };
-                psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+                psi.EnvironmentVariables["HOME"] = registry; // Mono keeps the registry under ~/.mono/registry
                 using (Process p = Process.Start(psi))
                 {
                     string output = p.StandardOutput.ReadToEnd();
@@ -212,7 +236,7 @@ namespace SentinelLib.Tests
             int port = FreePort();
             var server = new SocketServer("127.0.0.1", port, "test", new ReturnDataDelegate((id, data) => null));
             server.Start();
-            Thread.Sleep(200);
+            WaitListening(port);
             var watch = Stopwatch.StartNew();
             server.Stop();
             Assert.True(watch.ElapsedMilliseconds < 4000, "Stop took " + watch.ElapsedMilliseconds + " ms");
@@ -234,6 +258,7 @@ namespace SentinelLib.Tests
                 using (var client = new TcpClient())
                 {
                     client.NoDelay = true;
+                    WaitListening(port);
                     client.Connect(IPAddress.Loopback, port);
                     client.GetStream().Write(frame, 0, 2);
                     Thread.Sleep(300);
