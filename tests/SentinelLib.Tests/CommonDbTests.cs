@@ -111,6 +111,9 @@ namespace SentinelLib.Tests
                 "('Proeve','Cpr','int',-1,1,'NULL','NULL')",
                 "('Proeve','Aar','int',0,1,'NULL','year([Opdateret])')",
                 "('Proeve','Opdateret','datetime',0,1,'NULL','NULL')" }, SentinelSql.createColumnDefinitions(tableDef, "DB1"));
+            Assert.Equal("CREATE TABLE [Proeve] ([DB_Id] varchar(40) DEFAULT 'DB1' NOT NULL, [S_Id] int IDENTITY(1,1) NOT NULL, [Besvaret] int DEFAULT 0 NULL, "
+                + "[Cpr] int NULL, [Aar] AS (year([Opdateret])), [Opdateret] datetime NULL, CONSTRAINT [PK_Proeve] PRIMARY KEY ([DB_Id],[S_Id]))",
+                SentinelDatabase.CreateTableStatement(tableDef, "DB1"));
             string columns = SentinelSqlStmts.UpdateTableColumns(tableDef, "DB1");
             Assert.Contains(" INSERT INTO #expectedcolumns VALUES ('Proeve','Cpr','int',-1,1,'NULL','NULL') ", columns);
             Assert.Contains("' AS (' + e.expression + ') PERSISTED '", columns);
@@ -165,14 +168,25 @@ namespace SentinelLib.Tests
             protected override bool UpdateSynkProject(SentinelProjectType project) { return false; }
         }
 
+        /// <summary>
+        /// The tables of the shipped table-definition file, made by the code that makes them on SQL Server.
+        /// </summary>
+        private static void CreateCommonTables(DbConnection conn)
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TableDefinitions.xml"));
+            using (var ctx = new DataContext(conn))
+                foreach (XmlElement tableDef in doc.SelectNodes("//TableDefinition"))
+                    ctx.ExecuteCommand(SentinelDatabase.CreateTableStatement(tableDef, null));
+        }
+
         private static StandInDatabase NewPropertiesDatabase()
         {
             string file = Path.Combine(Path.GetTempPath(), "commondb-" + Guid.NewGuid() + ".db");
             using (var conn = new SqlServerStandInConnection("Data Source=" + file))
             {
                 conn.Open();
-                using (var ctx = new DataContext(conn))
-                    ctx.ExecuteCommand("CREATE TABLE S__Properties (PropertyId varchar(50) NOT NULL, SubPropertyId varchar(50) NOT NULL, SubSubPropertyId varchar(50) NOT NULL, Opdateret datetime, IntVaerdi int, FloatVaerdi float, DatoVaerdi datetime, StrVaerdi varchar(250), TextVaerdi text, PRIMARY KEY (PropertyId, SubPropertyId, SubSubPropertyId))");
+                CreateCommonTables(conn);
             }
             return new StandInDatabase(file);
         }
@@ -205,6 +219,64 @@ namespace SentinelLib.Tests
             Assert.Equal(6, merge(StatusFieldUpdateType.Min, 6));
             Assert.Equal(6, merge(StatusFieldUpdateType.NoUpdate, 100));
             Assert.Equal(42, merge(StatusFieldUpdateType.Set, 42));
+        }
+    
+        /// <summary>
+        /// A SQL Server address where nothing listens: the caches' reads fail fast and are logged.
+        /// </summary>
+        private const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=Sentinel;User ID=sentinel;Password=x;Connect Timeout=1";
+
+        private static SentinelProjectType Project(string name, string end)
+        {
+            return SentinelProjectType.Create(Xml("<SentinelProject><ProjectDefinition><ProjectName>" + name + "</ProjectName><ProjectEnd>" + end
+                + "</ProjectEnd></ProjectDefinition><TableName>" + name + "</TableName></SentinelProject>"), null);
+        }
+
+        [Fact]
+        public void EnrolledUsersAreKeyedByNormalisedYdernrAndInitials()
+        {
+            string name = "Users" + Guid.NewGuid().ToString("N");
+            ProjectUsers users = ProjectUsers.GetInst(NoServer);
+            users.AddProjectToUser(" 4321 ", " ab ", name, Project(name, "2099-01-01"));
+            users.AddProjectToUser("4321", "CD", name, Project(name, "2099-01-01"));
+            Assert.True(users.UserAssignedForProject("004321", "AB", name));
+            Assert.False(users.UserAssignedForProject("004321", "EF", name));
+            Assert.True(users.YdernrAssignedForProject("4321", name));
+            // the clinic stays enrolled while one of its users is
+            users.RemoveProjectFromUser("4321", "AB", name);
+            Assert.True(users.YdernrAssignedForProject("4321", name));
+            users.RemoveProjectFromUser("4321", "CD", name);
+            Assert.False(users.YdernrAssignedForProject("4321", name));
+        }
+
+        private class StandInCommonDatabase : SentinelCommonDatabase
+        {
+            private readonly DbConnection connection;
+            public StandInCommonDatabase(DbConnection connection) : base("127.0.0.1", null) { this.connection = connection; }
+            public override string GetCpr(Sentinel.Database.Common.Interfaces.IPatientRel patientRelated) { return null; }
+            public override object GetPatientId(Sentinel.Database.Common.Interfaces.IPatientRel patientRelated) { return null; }
+            public override Sentinel.Database.Common.Interfaces.IPatient GetPatient(object patientId) { return null; }
+            public override System.Collections.Generic.List<Sentinel.Database.Common.Interfaces.IS__Abonnement> GetAbonnements() { return null; }
+            protected override System.Collections.Generic.List<T> ExecuteQuery<T>(string query, object[] parameters) { using (var ctx = new DataContext(connection)) return ctx.ExecuteQuery<T>(query, parameters ?? new object[0]).ToList(); }
+            protected override int ExecuteCommand(string stmt, object[] parameters) { using (var ctx = new DataContext(connection)) return ctx.ExecuteCommand(stmt, parameters ?? new object[0]); }
+        }
+
+        [Fact]
+        public void ProjectIsDeletableOnlyWhenNoUserIsEnrolled()
+        {
+            using (var conn = new SqlServerStandInConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                var db = new StandInCommonDatabase(conn);
+                CreateCommonTables(conn);
+                using (var ctx = new DataContext(conn))
+                    ctx.ExecuteCommand("CREATE TABLE Gammel (S_Id int)");
+                SentinelProjectType project = Project("Gammel", "2001-01-01");
+                Assert.True(db.DeleteProjectIfNotUsed(project));
+                using (var ctx = new DataContext(conn))
+                    ctx.ExecuteCommand("INSERT INTO ProjektBrugerTilmeldt (DB_Id, ProjektNavn, Ydernr, Initialer, StartDato, Tilmeldt) VALUES ('DB1', 'Gammel', '004321', 'AB', '2000-01-01', 1)");
+                Assert.False(db.DeleteProjectIfNotUsed(project));
+            }
         }
     }
 }
