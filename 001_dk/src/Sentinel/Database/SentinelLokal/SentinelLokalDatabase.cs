@@ -83,7 +83,7 @@ From  SyNeedsChange as sy
 
         public SentinelLib.Database.SentinelLokal.FasteTabellerContext GetLokalTabellerContext()
         {
-            return new SentinelLib.Database.SentinelLokal.FasteTabellerContext( GetSqlServerDatabaseConnectionString( false ) );
+            return new SentinelLib.Database.SentinelLokal.FasteTabellerContext( CreateConnection() );
         }
 
         // execute select returning result
@@ -548,7 +548,7 @@ From  SyNeedsChange as sy
                 string query = SynkGodkendPatientsSqlFormat + " and (" + regel.PatientFilter + ") ";
                 if( ydernummer != null )
                 {
-                    query = query + SynkFilter_YderNummer;
+                    query = query + " and " + SynkFilter_YderNummer;
                 }
 
                 var sqlfilter = FormatSynkFilter( query, "", "t", regel.S_Id, from, to, "ydernr", ydernummer );
