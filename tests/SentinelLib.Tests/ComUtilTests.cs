@@ -79,6 +79,25 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void EntitiesBecomeDataRecordsAndComeBack()
+        {
+            var f = new SentinelLib.Database.SentinelLokal.Forloeb { S_Id = 4, Cpr = "0101010101", Opdateret = When, Slettet = false };
+            var s = new SentinelLib.Database.SentinelCentral.Speciale { Speciale_ = "80", Specialenavn = "Almen medicin" };
+            XmlElement records = new object[] { f, s }.AddToDataReords();
+
+            var back = ComUtilExt.FromDataRecords(records).ToList();
+            var f2 = Assert.IsType<SentinelLib.Database.SentinelLokal.Forloeb>(back[0]);
+            Assert.Equal(4, f2.S_Id);
+            Assert.Equal("0101010101", f2.Cpr);
+            Assert.Equal(When, f2.Opdateret);
+            Assert.Equal(false, f2.Slettet);
+            Assert.Null(f2.Privat);
+            // an entity outside the local namespace is found through the Namespace its record names
+            var s2 = Assert.IsType<SentinelLib.Database.SentinelCentral.Speciale>(back[1]);
+            Assert.Equal("Almen medicin", s2.Specialenavn);
+        }
+
+        [Fact]
         public void WrittenValuesReadAsXmlSchemaValues()
         {
             // the data layer reads DataRecords with LINQ to XML's casts, which take only XML Schema forms
