@@ -125,6 +125,13 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void SelectKeepsGroupByAndOrderByApart()
+        {
+            Assert.Equal("select distinct top 5 Ydernr from Status s where s.Speciale='80' group by Ydernr order by Ydernr",
+                SentinelSql.SELECT(true, 5, "Ydernr", "Status s", "s.Speciale='80'", "Ydernr", "Ydernr"));
+        }
+
+        [Fact]
         public void SqlStatementTemplatesAreFilledFromTheirParameters()
         {
             var all = new Func<string>[] {

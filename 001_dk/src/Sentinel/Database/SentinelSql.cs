@@ -149,7 +149,7 @@ namespace Sentinel.Database
 
         public static string SELECT(bool distinct, int maxcount, string fields, string from, string where, string groupby, string orderby)
         {
-            return "select " + ifCond(distinct, "distinct ") + ifCond(maxcount>0, "top "+maxcount.ToString()+" ") + fields  + " from " + from + " " + ifNotEmpty(where, "where "+where+" ") + ifNotEmpty(groupby, "group by " + groupby) + ifNotEmpty(orderby, "order by " + orderby);
+            return "select " + ifCond(distinct, "distinct ") + ifCond(maxcount>0, "top "+maxcount.ToString()+" ") + fields  + " from " + from + " " + ifNotEmpty(where, "where "+where+" ") + ifNotEmpty(groupby, "group by " + groupby + " ") + ifNotEmpty(orderby, "order by " + orderby);
         }
 
         public static string SUBSELECT(string select)
