@@ -10,6 +10,7 @@ using dk.dalvilix.Cryptography;
 using dk.dalvilix.Util;
 using dk.welvelio.Property;
 using Sentinel.Interfaces.SQI;
+using SentinelApi;
 using Xunit;
 
 namespace SentinelLib.Tests
@@ -144,6 +145,53 @@ namespace SentinelLib.Tests
                 if (before == null) props.Remove(DivUtil.DalviLixRapportUrlPropName); else props[DivUtil.DalviLixRapportUrlPropName] = before;
                 http.Close();
             }
+        }
+
+        [Fact]
+        public void LoginTokenIsReadBackAndVerifiedAndAWrongClientIsRefused()
+        {
+            // a configured test login gives the token its system key
+            LoginToken issued = LoginToken.ReadFromToken("<TEST_SYSTEM_LOGIND_TOKEN_1>", "MedicareTestKlient1", "10.1.2.3");
+            string token = issued.ToString();
+
+            LoginToken read = LoginToken.ReadFromToken(token, "MedicareTestKlient1", "10.1.2.3");
+            Assert.Equal("Medicare", read.SystemNavn);
+            Assert.Equal("MedicareTestKlient1", read.KlientId);
+
+            var refused = Assert.Throws<ApiException>(() => LoginToken.ReadFromToken(token, "AndenKlient", "10.1.2.3"));
+            ApiResultat result = ApiResultat.ApiError(refused);
+            Assert.Equal((int)DefApiErrorCode.ikkelovligbrug, result.StatusKode);
+            Assert.Equal("Ikke lovlig brug af systemtoken", result.StatusTekst);
+
+            // a system whose key was not issued for its name is not let in
+            string forged = new LoginToken("EPJ", "EPJ").ToString();
+            Assert.Equal((int)DefApiErrorCode.systemikkegodkendt, Assert.Throws<ApiException>(() => LoginToken.ReadFromToken(forged, null, null)).ErrorCode);
+        }
+
+        [Fact]
+        public void ActionTokensCarryTheirContextThroughToString()
+        {
+            var aktion = new AdministrerAktion { KlientId = "k1", Ydernr = "012345", Cpr = "0101901234" };
+            aktion.SetKontekst(AdminKontekst.tilmelding);
+            var back = Token.ReadFromToken<AdministrerAktion>(aktion.ToString());
+            Assert.Equal(AdminKontekst.tilmelding, back.GetKontekst());
+            Assert.Equal("012345", back.Ydernr);
+
+            // clearing a middle value leaves the later ones in place
+            back.SetKontekst(AdminKontekst.ingen);
+            back = Token.ReadFromToken<AdministrerAktion>(back.ToString());
+            Assert.Equal(AdminKontekst.ingen, back.GetKontekst());
+            Assert.Equal("012345", back.Ydernr);
+            Assert.Null(back.Initialer);
+            Assert.Equal("0101901234", back.Cpr);
+        }
+
+        [Fact]
+        public void BusyResultsReportBusy()
+        {
+            Assert.Equal(ApiStatus.behandlerdata, ApiAktionerResultat.BUSYHENTAKTIONERRESULTAT.Status);
+            Assert.True(ApiResultat.BUSYAPIRESULTAT.StatusKode > 0);
+            Assert.True(ApiMenuResultat.BUSYHENTMENURESULTAT.StatusKode > 0);
         }
     }
 }

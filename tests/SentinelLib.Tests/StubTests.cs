@@ -50,7 +50,7 @@ namespace SentinelLib.Tests
             string[] lines = LogLinesAfter(() => stub.registrerHaendelse4("2026-01-02T03:04:05", "1234", "AB", "5678", "CD", "0101010101", "K1", "data"), out rc);
             Assert.Equal(0, rc);
             // other tests may log through the same hub meanwhile: one line of this call
-            string line = Assert.Single(lines.Where(l => l.Contains("registrerHaendelse4:")));
+            string line = Assert.Single(lines, l => l.Contains("registrerHaendelse4:"));
             Assert.Contains("Informational", line);
             Assert.Contains("cpr=0101010101", line);
             Assert.Contains("haendelsesData=data", line);
@@ -66,7 +66,7 @@ namespace SentinelLib.Tests
             Assert.Equal("", stub.hentData("1234", "AB", "", "", "0101010101", "K", 10));
             Assert.Equal("", stub.hentDataAsynk("a1", "1234", "AB", "", "", "0101010101", "K"));
             int rc;
-            string line = Assert.Single(LogLinesAfter(() => stub.hentAsynkResultat("a1", 5) == "" ? 0 : -1, out rc).Where(l => l.Contains("hentAsynkResultat:")));
+            string line = Assert.Single(LogLinesAfter(() => stub.hentAsynkResultat("a1", 5) == "" ? 0 : -1, out rc), l => l.Contains("hentAsynkResultat:"));
             Assert.Equal(0, rc);
             Assert.Contains("asynkId=a1, timeout=5", line);
             Assert.Equal(0, stub.annullerAsynkData("a1"));

@@ -55,9 +55,8 @@ namespace SentinelApi
                 args.Add(null);
 
             args[argidx] = value;
-            for (int i = args.Count - 1; i >= argidx; i--)
-                if (args[i] == null)
-                    args.RemoveAt(i);
+            for (int i = args.Count - 1; i >= argidx && args[i] == null; i--)
+                args.RemoveAt(i);
         }
         protected bool? GetBool(int idx)
         {
