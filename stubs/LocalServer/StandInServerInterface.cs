@@ -1,7 +1,8 @@
 // Stands in for the Sentinel local server's .NET Remoting object "ServerInterface" (IServerInterface, reached at
 // http://host:port/SentinelLocalServer/ServerInterface), which is not in the repository; the socket bridge's far side
 // (PseudoClient) forwards the workstations' commands to it. It answers each command with the command it got, inside
-// <svar>: sendCommand at once, postCommand afterwards through the sender's IAsyncReply, as the server does. Its log is
+// <svar>: sendCommand at once, postCommand afterwards through the sender's IAsyncReply, as the server does; a command
+// that is not XML fails. Its log is
 // the project's FileLog, its properties the project's Props ("LocalServer").
 using System;
 using System.Threading;
@@ -25,8 +26,12 @@ namespace SentinelStubs.LocalServer
             return null;
         }
 
+        /// <summary>
+        /// A command that is not XML fails, as on the server.
+        /// </summary>
         private static string Answer(string xml)
         {
+            new System.Xml.XmlDocument().LoadXml(xml);
             return "<svar>" + xml + "</svar>";
         }
 
@@ -39,6 +44,7 @@ namespace SentinelStubs.LocalServer
         public object postCommand(AsyncReply sender, string xml)
         {
             log("postCommand from " + sender.getSenderIdentifier() + ": " + xml, LogSeverity.Informational);
+            new System.Xml.XmlDocument().LoadXml(xml);
             ThreadPool.QueueUserWorkItem(state =>
             {
                 try

@@ -231,6 +231,16 @@ namespace SentinelLib.Tests
         // real faults
 
         [Fact]
+        public void AFailedCommandComesBackAsAnExceptionAndTheBridgeGoesOn()
+        {
+            var sender = new AsyncReply(new Replies());
+            Exception ex = Assert.ThrowsAny<Exception>(() => PseudoServer.getInstance().sendCommand(sender, "no xml"));
+            Assert.Contains("XmlException", ex.ToString());
+            Assert.ThrowsAny<Exception>(() => PseudoServer.getInstance().postCommand(sender, "no xml"));
+            Assert.Equal("<svar><echo>2</echo></svar>", PseudoServer.getInstance().sendCommand(sender, "<echo>2</echo>"));
+        }
+
+        [Fact]
         public void SocketServerStopsAtOnceAndFreesItsPort()
         {
             int port = FreePort();
