@@ -27,10 +27,13 @@ namespace dk.dalvilix.Utility
 
         /// <summary>
         /// The date as SQL text without quotes (the statements put them around it), in the form the
-        /// data layer writes dates: yyyy-MM-dd HH:mm:ss.fff.
+        /// data layer writes dates: yyyy-MM-dd HH:mm:ss.fff. A date before SQL Server's datetime range (DateTime.MinValue
+        /// for "from the start") is written as its first day, 1753-01-01.
         /// </summary>
         public static string DateTimeToSqlDB(this DateTime d)
         {
+            if (d < System.Data.SqlTypes.SqlDateTime.MinValue.Value)
+                d = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
             return d.ToString("yyyy-MM-dd HH':'mm':'ss.fff", CultureInfo.InvariantCulture);
         }
     }
