@@ -128,12 +128,15 @@ namespace Sentinel.Database
         #endregion
 
         /// <summary>
-        /// The rows of S__ProjektBrugerRettighed as records of its table definition; a null Ydernr or Initialer
-        /// means any.
+        /// The rows of S__ProjektBrugerRettighed as records of its table definition (the table definitions are read
+        /// first when they do not hold it yet); a null Ydernr or Initialer means any.
         /// </summary>
         public IEnumerable<DRecord> ReadProjectPermissions()
         {
-            TableDefinition tableDef = TableDefs.GetInst(connectionString).GetTableDef("S__ProjektBrugerRettighed");
+            TableDefs tableDefs = TableDefs.GetInst(connectionString);
+            if (!tableDefs.Contains("S__ProjektBrugerRettighed"))
+                tableDefs.Refresh();
+            TableDefinition tableDef = tableDefs.GetTableDef("S__ProjektBrugerRettighed");
             DataTable table = ReadWithParameters("SELECT * FROM [S__ProjektBrugerRettighed]", "ReadProjectPermissions");
             if (tableDef == null)
                 return new List<DRecord>();
