@@ -192,11 +192,15 @@ namespace SentinelLib.Tests
                 psi.EnvironmentVariables["HOME"] = registry; // Mono keeps the registry under ~/.mono/registry
                 using (Process p = Process.Start(psi))
                 {
-                    string output = p.StandardOutput.ReadToEnd();
-                    string errors = p.StandardError.ReadToEnd();
-                    Assert.True(p.WaitForExit(60000), "the child did not end");
-                    Assert.True(p.ExitCode == 0, output + errors);
-                    string[] found = output.Trim().Split('\n').Last().Split(' ');
+                    var output = p.StandardOutput.ReadToEndAsync();
+                    var errors = p.StandardError.ReadToEndAsync();
+                    if (!p.WaitForExit(60000))
+                    {
+                        p.Kill();
+                        Assert.True(false, "the child did not end");
+                    }
+                    Assert.True(p.ExitCode == 0, output.Result + errors.Result);
+                    string[] found = output.Result.Trim().Split('\n').Last().Split(' ');
                     Assert.Equal("found", found[0]);
                     Assert.Equal("127.0.0.1", found[1]);
                     Assert.Equal(found[2], found[3]); // the port announced is the one given to ListenAndSend
