@@ -47,6 +47,7 @@ namespace SentinelLib.Tests
             int socketPort = NetTests.FreePort();
             FarSide = new SocketCommunicationServer("127.0.0.1", httpPort, socketPort);
             Assert.False(FarSide.hasError(), FarSide.getError());
+            NetTests.WaitListening(socketPort);
             PseudoServer.getInstance().Initialize("127.0.0.1", socketPort);
             Assert.True(PseudoServer.getInstance().Start(), PseudoServer.getInstance().getError());
         }
@@ -76,6 +77,29 @@ namespace SentinelLib.Tests
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// SocketServer starts listening on a thread of its own.
+        /// </summary>
+        public static void WaitListening(int port)
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    using (var probe = new TcpClient())
+                    {
+                        probe.Connect(IPAddress.Loopback, port);
+                        return;
+                    }
+                }
+                catch (SocketException)
+                {
+                    if (i == 50) throw;
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         private class Replies : IAsyncReply
@@ -150,7 +174,7 @@ namespace SentinelLib.Tests
         public void FindServersGetsWhatListenAndSendAnnounces()
         {
             string exe = Path.Combine(BinDir, "NetBroadcastChild-" + Guid.NewGuid().ToString("N") + ".exe");
-            string registry = Path.Combine(Path.GetTempPath(), "net-registry-" + Guid.NewGuid().ToString("N"));
+            string registry = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "net-home-" + Guid.NewGuid().ToString("N"))).FullName;
             try
             {
                 var options = new CompilerParameters(new[] { "System.dll", typeof(NetBroadcastChild).Assembly.Location }, exe) { GenerateExecutable = true };
@@ -165,14 +189,18 @@ namespace SentinelLib.Tests
                     RedirectStandardOutput = true,
                     RedirectStandardError = true,
                 };
-                psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+                psi.EnvironmentVariables["HOME"] = registry; // Mono keeps the registry under ~/.mono/registry
                 using (Process p = Process.Start(psi))
                 {
-                    string output = p.StandardOutput.ReadToEnd();
-                    string errors = p.StandardError.ReadToEnd();
-                    Assert.True(p.WaitForExit(60000), "the child did not end");
-                    Assert.True(p.ExitCode == 0, output + errors);
-                    string[] found = output.Trim().Split('\n').Last().Split(' ');
+                    var output = p.StandardOutput.ReadToEndAsync();
+                    var errors = p.StandardError.ReadToEndAsync();
+                    if (!p.WaitForExit(60000))
+                    {
+                        p.Kill();
+                        Assert.True(false, "the child did not end");
+                    }
+                    Assert.True(p.ExitCode == 0, output.Result + errors.Result);
+                    string[] found = output.Result.Trim().Split('\n').Last().Split(' ');
                     Assert.Equal("found", found[0]);
                     Assert.Equal("127.0.0.1", found[1]);
                     Assert.Equal(found[2], found[3]); // the port announced is the one given to ListenAndSend
@@ -207,12 +235,22 @@ namespace SentinelLib.Tests
         // real faults
 
         [Fact]
+        public void AFailedCommandComesBackAsAnExceptionAndTheBridgeGoesOn()
+        {
+            var sender = new AsyncReply(new Replies());
+            Exception ex = Assert.ThrowsAny<Exception>(() => PseudoServer.getInstance().sendCommand(sender, "no xml"));
+            Assert.Contains("XmlException", ex.ToString());
+            Assert.ThrowsAny<Exception>(() => PseudoServer.getInstance().postCommand(sender, "no xml"));
+            Assert.Equal("<svar><echo>2</echo></svar>", PseudoServer.getInstance().sendCommand(sender, "<echo>2</echo>"));
+        }
+
+        [Fact]
         public void SocketServerStopsAtOnceAndFreesItsPort()
         {
             int port = FreePort();
             var server = new SocketServer("127.0.0.1", port, "test", new ReturnDataDelegate((id, data) => null));
             server.Start();
-            Thread.Sleep(200);
+            WaitListening(port);
             var watch = Stopwatch.StartNew();
             server.Stop();
             Assert.True(watch.ElapsedMilliseconds < 4000, "Stop took " + watch.ElapsedMilliseconds + " ms");
@@ -234,6 +272,7 @@ namespace SentinelLib.Tests
                 using (var client = new TcpClient())
                 {
                     client.NoDelay = true;
+                    WaitListening(port);
                     client.Connect(IPAddress.Loopback, port);
                     client.GetStream().Write(frame, 0, 2);
                     Thread.Sleep(300);
