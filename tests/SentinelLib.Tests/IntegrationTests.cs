@@ -19,7 +19,7 @@ namespace SentinelLib.Tests
     {
         private const string SqiNs = "http://schemas.example/sentinel/schemas/integration/1.0/";
 
-        private static XmlDocument Response(string xml)
+        internal static XmlDocument Response(string xml)
         {
             var doc = new XmlDocument();
             doc.LoadXml(xml);
@@ -28,7 +28,7 @@ namespace SentinelLib.Tests
             return doc;
         }
 
-        private static XmlNamespaceManager Ns(XmlDocument doc)
+        internal static XmlNamespaceManager Ns(XmlDocument doc)
         {
             var ns = new XmlNamespaceManager(doc.NameTable);
             ns.AddNamespace("s", SqiNs);
@@ -102,52 +102,6 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
-        public void ReportListAndReportInfoCarryTheReportServersAddress()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/rapporter/");
-            http.Start();
-            string asked = null;
-            Task server = Task.Run(() =>
-            {
-                HttpListenerContext ctx = http.GetContext();
-                asked = ctx.Request.Url.Query;
-                byte[] body = Encoding.UTF8.GetBytes("K77;Diabetes;Årskontrol\nkort\nK78;Astma;Kontrol\n");
-                ctx.Response.OutputStream.Write(body, 0, body.Length);
-                ctx.Response.Close();
-            });
-            IProperties props = Props.GetProps(null);
-            object before = props.Get(DivUtil.DalviLixRapportUrlPropName);
-            props[DivUtil.DalviLixRapportUrlPropName] = "http://127.0.0.1:" + port + "/rapporter/";
-            try
-            {
-                XmlDocument doc = Response(SQIHelper.CreateRapportInfosResponse("r3", null, "db1", "012345", "AB", null));
-                var ns = Ns(doc);
-                Assert.True(server.Wait(10000));
-                string token = Uri.UnescapeDataString(asked.Substring("?token=".Length));
-                Assert.Contains("ydernr=012345&initialer=AB&db_id=db1", CryptUtils.DALVILIX_AES_decrypt(token));
-                XmlNodeList rows = doc.SelectNodes("//s:Rows/s:Row", ns);
-                Assert.Equal(2, rows.Count);
-                Assert.Equal("Årskontrol", rows[0].SelectSingleNode("s:Fields/s:Field[s:ColumnId='RapportBeskrivelse']/s:Text", ns).InnerText);
-                Assert.Equal("K78", SQIToken.Parse(rows[1].SelectSingleNode("s:Fields/s:Field[s:ColumnId='HentRapportInfo']/s:SubRequest/s:RequestToken", ns).InnerText).Params["rapportnavn"]);
-
-                doc = Response(SQIHelper.CreateRapportInfoResponse("r4", "10.0.0.1", "db1", "012345", "AB", "0101901234", "K77"));
-                string url = doc.SelectSingleNode("//s:Field/s:Value/s:UrlValue", Ns(doc)).InnerText;
-                Assert.StartsWith("http://127.0.0.1:" + port + "/rapporter/?token=", url);
-                Assert.Contains("&rapport=K77", CryptUtils.DALVILIX_AES_decrypt(Uri.UnescapeDataString(url.Substring(url.IndexOf('=') + 1))));
-            }
-            finally
-            {
-                if (before == null) props.Remove(DivUtil.DalviLixRapportUrlPropName); else props[DivUtil.DalviLixRapportUrlPropName] = before;
-                http.Close();
-            }
-        }
-
-        [Fact]
         public void LoginTokenIsReadBackAndVerifiedAndAWrongClientIsRefused()
         {
             // a configured test login gives the token its system key
@@ -192,6 +146,65 @@ namespace SentinelLib.Tests
             Assert.Equal(ApiStatus.behandlerdata, ApiAktionerResultat.BUSYHENTAKTIONERRESULTAT.Status);
             Assert.True(ApiResultat.BUSYAPIRESULTAT.StatusKode > 0);
             Assert.True(ApiMenuResultat.BUSYHENTMENURESULTAT.StatusKode > 0);
+        }
+    }
+
+    [CollectionDefinition("Registry", DisableParallelization = true)]
+    public class RegistryCollection
+    {
+    }
+
+    /// <summary>
+    /// Mono's registry (behind Props) loses a key's values when two threads open and close it at once: tests that set
+    /// a property run apart from the others.
+    /// </summary>
+    [Collection("Registry")]
+    public class ReportServerTests
+    {
+        [Fact]
+        public void ReportListAndReportInfoCarryTheReportServersAddress()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:" + port + "/rapporter/");
+            http.Start();
+            string asked = null;
+            Task server = Task.Run(() =>
+            {
+                HttpListenerContext ctx = http.GetContext();
+                asked = ctx.Request.Url.Query;
+                byte[] body = Encoding.UTF8.GetBytes("K77;Diabetes;Årskontrol\nkort\nK78;Astma;Kontrol\n");
+                ctx.Response.OutputStream.Write(body, 0, body.Length);
+                ctx.Response.Close();
+            });
+            IProperties props = Props.GetProps(null);
+            object before = props.Get(DivUtil.DalviLixRapportUrlPropName);
+            props[DivUtil.DalviLixRapportUrlPropName] = "http://127.0.0.1:" + port + "/rapporter/";
+            try
+            {
+                XmlDocument doc = IntegrationTests.Response(SQIHelper.CreateRapportInfosResponse("r3", null, "db1", "012345", "AB", null));
+                var ns = IntegrationTests.Ns(doc);
+                Assert.True(server.Wait(10000));
+                string token = Uri.UnescapeDataString(asked.Substring("?token=".Length));
+                Assert.Contains("ydernr=012345&initialer=AB&db_id=db1", CryptUtils.DALVILIX_AES_decrypt(token));
+                XmlNodeList rows = doc.SelectNodes("//s:Rows/s:Row", ns);
+                Assert.Equal(2, rows.Count);
+                Assert.Equal("Årskontrol", rows[0].SelectSingleNode("s:Fields/s:Field[s:ColumnId='RapportBeskrivelse']/s:Text", ns).InnerText);
+                Assert.Equal("K78", SQIToken.Parse(rows[1].SelectSingleNode("s:Fields/s:Field[s:ColumnId='HentRapportInfo']/s:SubRequest/s:RequestToken", ns).InnerText).Params["rapportnavn"]);
+
+                doc = IntegrationTests.Response(SQIHelper.CreateRapportInfoResponse("r4", "10.0.0.1", "db1", "012345", "AB", "0101901234", "K77"));
+                string url = doc.SelectSingleNode("//s:Field/s:Value/s:UrlValue", IntegrationTests.Ns(doc)).InnerText;
+                Assert.StartsWith("http://127.0.0.1:" + port + "/rapporter/?token=", url);
+                Assert.Contains("&rapport=K77", CryptUtils.DALVILIX_AES_decrypt(Uri.UnescapeDataString(url.Substring(url.IndexOf('=') + 1))));
+            }
+            finally
+            {
+                if (before == null) props.Remove(DivUtil.DalviLixRapportUrlPropName); else props[DivUtil.DalviLixRapportUrlPropName] = before;
+                http.Close();
+            }
         }
     }
 }
