@@ -6,6 +6,7 @@ using Xunit;
 
 namespace SentinelLib.Tests
 {
+    [Collection("WinForms")]
     public class GuiTests
     {
         [Fact]

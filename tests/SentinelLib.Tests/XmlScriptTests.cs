@@ -12,6 +12,7 @@ using Xunit;
 
 namespace SentinelLib.Tests
 {
+    [Collection("WinForms")]
     public class XmlScriptTests
     {
         // Runs a script element the way hosts do (popup BeforeCreation/AfterCreation/Evaluation).
