@@ -2,75 +2,27 @@
 // not in the repository).
 namespace SentinelLib.dk.welvelio.sentinel.webservice.client.medcom.fea.sentinelrestore {
 
-    /// <remarks/>
     public partial class buildDataToRestoreCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal buildDataToRestoreCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal buildDataToRestoreCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class getDataToRestoreCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getDataToRestoreCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getDataToRestoreCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class setRestoreDataStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal setRestoreDataStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal setRestoreDataStatusCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class getRestoreDataPermissionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getRestoreDataPermissionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getRestoreDataPermissionCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 }

@@ -2,75 +2,27 @@
 // not in the repository).
 namespace SentinelLib.dk.welvelio.sentinel.webservice.client.medcom.fea.sentinelupdate {
 
-    /// <remarks/>
     public partial class getNewSentinelVersionNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getNewSentinelVersionNumberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getNewSentinelVersionNumberCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class getSentinelPacketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getSentinelPacketCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getSentinelPacketCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class getNewServiceVersionNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getNewServiceVersionNumberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getNewServiceVersionNumberCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 
-    /// <remarks/>
     public partial class getServicePacketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal getServicePacketCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal getServicePacketCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 }

@@ -2,21 +2,9 @@
 // not in the repository).
 namespace SentinelLib.Integration.Clients.dk.medcom.dguws._1._0.wsdl.DenGodeUploadWebService {
 
-    /// <remarks/>
     public partial class uploadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-
-        internal uploadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal uploadCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public object Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return this.results[0];
-            }
         }
     }
 }
