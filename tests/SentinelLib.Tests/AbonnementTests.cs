@@ -13,6 +13,7 @@ using Xunit;
 
 namespace SentinelLib.Tests
 {
+    [Collection("Database")]
     public class AbonnementTests : IDisposable
     {
         private const string Ydernr = "012345";

@@ -15,6 +15,7 @@ namespace SentinelLib.Tests
     /// The central and catalogue contexts over the SQL Server stand-in; each test makes the tables it
     /// needs from the context's own mapping.
     /// </summary>
+    [Collection("Database")]
     public class CentralDbTests
     {
         static SqlServerStandInConnection Open()

@@ -17,6 +17,16 @@ using Xunit;
 
 namespace SentinelLib.Tests
 {
+    /// <summary>
+    /// The LINQ to SQL contexts over SQLite are used by one test at a time: run side by side, Mono's runtime now and
+    /// then failed ("Method has zero rva") or the test host crashed.
+    /// </summary>
+    [CollectionDefinition("Database")]
+    public class DatabaseCollection
+    {
+    }
+
+    [Collection("Database")]
     public class CommonDbTests
     {
         [Table(Name = "Probe")]

@@ -154,8 +154,9 @@ namespace SentinelLib.Tests
     }
 
     /// <summary>
-    /// Mono's registry (behind Props) loses a key's values when two threads open and close it at once: tests that set
-    /// a property run apart from the others.
+    /// Tests that set properties (Mono's registry behind Props loses a key's values when two threads open and close it
+    /// at once) or listen on a port chosen beforehand (another test's socket may take it meanwhile) run apart from the
+    /// others.
     /// </summary>
     [Collection("Registry")]
     public class ReportServerTests

@@ -12,6 +12,7 @@ using Xunit;
 
 namespace SentinelLib.Tests
 {
+    [Collection("Database")]
     public class LokalDbTests
     {
         /// <summary>

@@ -62,7 +62,7 @@ namespace SentinelLib.Tests
         }
     }
 
-    [Collection("Logs")]
+    [Collection("Registry")]
     public class NetTests : IClassFixture<BridgeFixture>
     {
         public static string BinDir
@@ -70,13 +70,30 @@ namespace SentinelLib.Tests
             get { return Path.GetDirectoryName(new Uri(typeof(NetTests).Assembly.CodeBase).LocalPath); }
         }
 
+        private static readonly Random ports = new Random();
+
+        /// <summary>
+        /// A free port below the system's ephemeral range (32768 up), so that no outgoing connection takes it as its
+        /// own port before the server under test binds it.
+        /// </summary>
         public static int FreePort()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
+            while (true)
+            {
+                int port;
+                lock (ports)
+                    port = ports.Next(20000, 32000);
+                var l = new TcpListener(IPAddress.Loopback, port);
+                try
+                {
+                    l.Start();
+                    l.Stop();
+                    return port;
+                }
+                catch (SocketException)
+                {
+                }
+            }
         }
 
         /// <summary>

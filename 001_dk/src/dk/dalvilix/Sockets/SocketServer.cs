@@ -100,7 +100,8 @@ namespace dk.dalvilix.Sockets
             this.ShuttingDown = true;
             Socket o = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             IPEndPoint ipep = new IPEndPoint(Dns.Resolve(ipAddr).AddressList[0], portNumber);
-            o.Connect(ipep);
+            // wakes the accept loop; refused when the loop has already seen ShuttingDown and closed the listener
+            try { o.Connect(ipep); } catch (SocketException) { }
             for (int i = 0; i < numThreads; i++)
             {
                 this.threadEnd[i].WaitOne(5000, false);
