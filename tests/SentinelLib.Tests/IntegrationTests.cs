@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
@@ -155,8 +154,9 @@ namespace SentinelLib.Tests
     }
 
     /// <summary>
-    /// Mono's registry (behind Props) loses a key's values when two threads open and close it at once: tests that set
-    /// a property run apart from the others.
+    /// Tests that set properties (Mono's registry behind Props loses a key's values when two threads open and close it
+    /// at once) or listen on a port chosen beforehand (another test's socket may take it meanwhile) run apart from the
+    /// others.
     /// </summary>
     [Collection("Registry")]
     public class ReportServerTests
@@ -164,10 +164,7 @@ namespace SentinelLib.Tests
         [Fact]
         public void ReportListAndReportInfoCarryTheReportServersAddress()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = NetTests.FreePort();
             var http = new HttpListener();
             http.Prefixes.Add("http://127.0.0.1:" + port + "/rapporter/");
             http.Start();
