@@ -40,7 +40,7 @@ namespace Sentinel
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in SentinelInterface(): {0}", e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in SentinelInterface(): {0}", e.ToString()), LogSeverity.Error);
 				this.initialized = false;
 			}
 		}
@@ -71,20 +71,20 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("systemLogin: BØR IKKE BENYTTES LÆNGERE BENYT ISTEDET 'SystemLogin2' systemname={0}, systemkey={1} {2}", systemname, "***", ""), LogSeverity.Level1);
+				trylog(String.Format("systemLogin: BØR IKKE BENYTTES LÆNGERE BENYT ISTEDET 'SystemLogin2' systemname={0}, systemkey={1} {2}", systemname, "***", ""), LogSeverity.Informational);
 				systemok = systemname.Equals(systemkey);
                 systemok |= CryptUtils.VerifySystemName(systemname, systemkey);
             }
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in systemLogin: systemname={0}, systemkey={1} {2}", systemname, "***", e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in systemLogin: systemname={0}, systemkey={1} {2}", systemname, "***", e.ToString()), LogSeverity.Error);
 				systemok = false;
 				return 2;
 			}
 
 			if (!systemok)
 			{
-				trylog(String.Format("Error in systemLogin: systemname={0}, systemkey={1}  IKKE LOVLIG SYSTEMNAME,SYSTEMKEY (HUSK AT STUBBEN SKAL KALDES ANDERLEDES)", systemname, "***"), LogSeverity.Level4);
+				trylog(String.Format("Error in systemLogin: systemname={0}, systemkey={1}  IKKE LOVLIG SYSTEMNAME,SYSTEMKEY (HUSK AT STUBBEN SKAL KALDES ANDERLEDES)", systemname, "***"), LogSeverity.Error);
 				return 1;
 			}
 			return 0;
@@ -102,19 +102,19 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("systemLogin2: systemname={0}, systemkey={1}, systemversion={2}  {3}", systemname, "***", systemversion, ""), LogSeverity.Level1);
+				trylog(String.Format("systemLogin2: systemname={0}, systemkey={1}, systemversion={2}  {3}", systemname, "***", systemversion, ""), LogSeverity.Informational);
 				systemok = systemname.Equals(systemkey);
                 systemok |= CryptUtils.VerifySystemName(systemname, systemkey);
             }
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in systemLogin2: systemname={0}, systemkey={1}, systemversion={2}, {3}", systemname, "***", systemversion, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in systemLogin2: systemname={0}, systemkey={1}, systemversion={2}, {3}", systemname, "***", systemversion, e.ToString()), LogSeverity.Error);
 				systemok = false;
 				return 2;
 			}
 			if (!systemok)
 			{
-				trylog(String.Format("Error in systemLogin2: systemname={0}, systemkey={1}, systemversion={2} (HUSK: I Stubben er kravet systemname=systemkey, hvor det i det rigtige sentinel interface er de udleverede værdier)", systemname, "***", systemversion), LogSeverity.Level4);
+				trylog(String.Format("Error in systemLogin2: systemname={0}, systemkey={1}, systemversion={2} (HUSK: I Stubben er kravet systemname=systemkey, hvor det i det rigtige sentinel interface er de udleverede værdier)", systemname, "***", systemversion), LogSeverity.Error);
 				return 1;
 			}
 			return 0;
@@ -132,13 +132,13 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("PaaVegneAf: ClientIdentifier={0}", ClientIdentifier), LogSeverity.Level1);
+                trylog(String.Format("PaaVegneAf: ClientIdentifier={0}", ClientIdentifier), LogSeverity.Informational);
                 this.ClientIdentifier = ClientIdentifier;
                 return 0;
             }
             catch (Exception)
             {
-                trylog(String.Format("Exception in PaaVegneAf: ClientIdentifier={0}", ClientIdentifier), LogSeverity.Level4);
+                trylog(String.Format("Exception in PaaVegneAf: ClientIdentifier={0}", ClientIdentifier), LogSeverity.Error);
                 return 2;
             }
         }
@@ -153,12 +153,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("login: ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Level1);
+				trylog(String.Format("login: ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in login: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in login: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -171,12 +171,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("logUd: ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Level1);
+				trylog(String.Format("logUd: ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in logUd: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in logUd: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -189,12 +189,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("logind2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, ""), LogSeverity.Level1);
+				trylog(String.Format("logind2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in login2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in login2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -207,12 +207,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("logUd2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, ""), LogSeverity.Level1);
+				trylog(String.Format("logUd2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in logUd2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in logUd2: ydernr={0}, initialer={1}, logindId={2}, {3}", ydernr, initialer, logindId, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -226,19 +226,19 @@ namespace Sentinel
 
 			try
 			{
-				trylog(String.Format("administrer: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'administrer2' MED TOMT CPR, ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Level1);
+				trylog(String.Format("administrer: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'administrer2' MED TOMT CPR, ydernr={0}, initialer={1}, {2}", ydernr, initialer, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in administrer: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in administrer: ydernr={0}, initialer={1}, {2}", ydernr, initialer, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
 
 		public String sayhello(String who)
 		{
-			trylog("Hello " + who + " ", LogSeverity.Level1);
+			trylog("Hello " + who + " ", LogSeverity.Informational);
 			return "Hello " + who + " ";
 		}
 
@@ -250,12 +250,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("startStamdata: version={0}, {1}", version, ""), LogSeverity.Level1);
+				trylog(String.Format("startStamdata: version={0}, {1}", version, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in startStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in startStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -268,12 +268,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("indsaetStamdata: version={0}, cpr={1}, fornavn={2}, efternavn={3}, egenLaegeYdernr={4}, amtsKode={5}", version, cpr, fornavn, efternavn, egenLaegeYdernr, amtsKode), LogSeverity.Level1);
+				trylog(String.Format("indsaetStamdata: version={0}, cpr={1}, fornavn={2}, efternavn={3}, egenLaegeYdernr={4}, amtsKode={5}", version, cpr, fornavn, efternavn, egenLaegeYdernr, amtsKode), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in indsaetStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in indsaetStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -286,12 +286,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("slutStamdata: version={0}, {1}", version, ""), LogSeverity.Level1);
+				trylog(String.Format("slutStamdata: version={0}, {1}", version, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in slutStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in slutStamdata: version={0}, {1}", version, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -304,12 +304,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("indsaetAnalyse: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetAnalyse2' lokalid={0}, ydernr={1}, initialer={2}, cpr={3}, kode={4}, kodeansvarlig={5}, kodebetydning={6}, operator={7}, vaerdi={8}, enhed={9}, refFra={10}, refTil={11}, refText={12}, abnorm={13}", lokalid, ydernr, initialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm), LogSeverity.Level1);
+				trylog(String.Format("indsaetAnalyse: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetAnalyse2' lokalid={0}, ydernr={1}, initialer={2}, cpr={3}, kode={4}, kodeansvarlig={5}, kodebetydning={6}, operator={7}, vaerdi={8}, enhed={9}, refFra={10}, refTil={11}, refText={12}, abnorm={13}", lokalid, ydernr, initialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in indsaetAnalyse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in indsaetAnalyse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -322,12 +322,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog("indsaetMedicin: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetMedicin2' lokalid=" + lokalid, LogSeverity.Level1);
+				trylog("indsaetMedicin: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetMedicin2' lokalid=" + lokalid, LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog("Exception in indsaetMedicin: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+				trylog("Exception in indsaetMedicin: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -340,12 +340,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("indsaetDiagnose: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetDiagnose3' lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("indsaetDiagnose: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetDiagnose3' lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in indsaetDiagnose: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in indsaetDiagnose: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -358,12 +358,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("indsaetYdelse: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetYdelse2' lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("indsaetYdelse: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetYdelse2' lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in indsaetYdelse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in indsaetYdelse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -376,12 +376,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("sletAnalyse: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("sletAnalyse: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in sletAnalyse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in sletAnalyse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -394,12 +394,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("sletMedicin: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("sletMedicin: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in sletMedicin: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in sletMedicin: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -413,12 +413,12 @@ namespace Sentinel
 
 			try
 			{
-				trylog(String.Format("sletDiagnose: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("sletDiagnose: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in sletDiagnose: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in sletDiagnose: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -431,12 +431,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("sletYdelse: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("sletYdelse: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in sletYdelse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in sletYdelse: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -449,12 +449,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("lukSentinel"), LogSeverity.Level1);
+				trylog(String.Format("lukSentinel"), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in lukSentinel: {1}", e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in lukSentinel: {1}", e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -467,12 +467,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("indsaetPost: lokalid={0}, ydernr={1}, initialer={2}, udgaaende={3}, fraFil={4}, paaServer={5}, sletEfterImport={6}, postEllerFilNavn={7}", lokalid, ydernr, initialer, udgaaende, fraFil, paaServer, sletEfterImport, postEllerFilNavn), LogSeverity.Level1);
+				trylog(String.Format("indsaetPost: lokalid={0}, ydernr={1}, initialer={2}, udgaaende={3}, fraFil={4}, paaServer={5}, sletEfterImport={6}, postEllerFilNavn={7}", lokalid, ydernr, initialer, udgaaende, fraFil, paaServer, sletEfterImport, postEllerFilNavn), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in indsaetPost: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in indsaetPost: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -485,12 +485,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("sletPost: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+				trylog(String.Format("sletPost: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in sletPost: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in sletPost: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
 				return 2;
 			}
 		}
@@ -503,12 +503,12 @@ namespace Sentinel
 			}
 			try
 			{
-				trylog(String.Format("registrerHaendelse: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, heandelsesKode={5}, haendelsesData={6}",ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, haendelsesKode, haendelsesData), LogSeverity.Level1);
+				trylog(String.Format("registrerHaendelse: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, heandelsesKode={5}, haendelsesData={6}",ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, haendelsesKode, haendelsesData), LogSeverity.Informational);
 				return 0;
 			}
 			catch (Exception e)
 			{
-				trylog(String.Format("Exception in registrerHaendelse: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+				trylog(String.Format("Exception in registrerHaendelse: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
 			}
 		}
@@ -520,14 +520,14 @@ namespace Sentinel
             }
             try
             {
-                    trylog(String.Format("aabnerJournal: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Level1);
+                    trylog(String.Format("aabnerJournal: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Informational);
                 
                 
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in aabnerJournal: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in aabnerJournal: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -540,7 +540,7 @@ namespace Sentinel
             try
             {
                 
-                trylog(String.Format("lukkerJournal: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Level1);
+                trylog(String.Format("lukkerJournal: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Informational);
                 
                 
                 
@@ -548,7 +548,7 @@ namespace Sentinel
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in lukkerJournal: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in lukkerJournal: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -560,7 +560,7 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("skifterJournal50: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Level1);
+                trylog(String.Format("skifterJournal50: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Informational);
 
 
 
@@ -568,7 +568,7 @@ namespace Sentinel
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in skifterJournal50: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in skifterJournal50: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -582,14 +582,14 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("medicinOpdateret: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Level1);
+                trylog(String.Format("medicinOpdateret: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr), LogSeverity.Informational);
 
 
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in medicinOpdateret: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in medicinOpdateret: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -601,12 +601,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("administrer2: ydernr={0}, initialer={1}, cpr={2} ", ydernr, initialer, cpr), LogSeverity.Level1);
+                trylog(String.Format("administrer2: ydernr={0}, initialer={1}, cpr={2} ", ydernr, initialer, cpr), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in administrer2: ydernr={0}, initialer={1}, cpr={2}, {3}", ydernr, initialer, cpr,  e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in administrer2: ydernr={0}, initialer={1}, cpr={2}, {3}", ydernr, initialer, cpr,  e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -619,12 +619,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("indsaetAnalyse2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm), LogSeverity.Level1);
+                trylog(String.Format("indsaetAnalyse2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetAnalyse2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetAnalyse2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -636,12 +636,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("indsaetMedicin2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, varenummer={6}, atckode={7}, form={8}, styrke={9}, styrkeEnhed={10}, styrkeTekst={11}, pakning={12}, dosKode={13}, dosKort={14}, dosLang={15}, dosPeriodeIDage={16}, indKode={17}, indikation={18}, antalPakn={19}, antalIte={20}, iteInterval={21} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, varenummer, atckode, form, styrke, styrkeEnhed, styrkeTekst, pakning, dosKode, dosKort, dosLang, dosPeriodeIDage, indKode, indikation, antalPakn, antalIte, IteIntervalIDage), LogSeverity.Level1);
+                trylog(String.Format("indsaetMedicin2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, varenummer={6}, atckode={7}, form={8}, styrke={9}, styrkeEnhed={10}, styrkeTekst={11}, pakning={12}, dosKode={13}, dosKort={14}, dosLang={15}, dosPeriodeIDage={16}, indKode={17}, indikation={18}, antalPakn={19}, antalIte={20}, iteInterval={21} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, varenummer, atckode, form, styrke, styrkeEnhed, styrkeTekst, pakning, dosKode, dosKort, dosLang, dosPeriodeIDage, indKode, indikation, antalPakn, antalIte, IteIntervalIDage), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetMedicin2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetMedicin2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -653,12 +653,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("indsaetDiagnose2: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetDiagnose3' lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+                trylog(String.Format("indsaetDiagnose2: BØR IKKE BENYTTES LÆNGERE, BENYT ISTEDET 'indsaetDiagnose3' lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetDiagnose2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetDiagnose2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -670,12 +670,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("indsaetYdelse2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, ydelseskode={6}, ydelsestekst={7} ",lokalid,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,ydelseskode,ydelsestekst), LogSeverity.Level1);
+                trylog(String.Format("indsaetYdelse2: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, ydelseskode={6}, ydelsestekst={7} ",lokalid,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,ydelseskode,ydelsestekst), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetYdelse2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetYdelse2: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -688,12 +688,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("opdaterStamdata: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, fornavn={5},efternavn={6},regionsKode={7} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, fornavn, efternavn, regionsKode), LogSeverity.Level1);
+                trylog(String.Format("opdaterStamdata: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, fornavn={5},efternavn={6},regionsKode={7} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, fornavn, efternavn, regionsKode), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in opdaterStamdata: cpr={0}, {1}", cpr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in opdaterStamdata: cpr={0}, {1}", cpr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -706,12 +706,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("indsaetDiagnose3: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, icpckode={6}, kodebetydning={7}, icd10kode={8}, icd10kodebetydning={9}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, icpckode, kodebetydning, icd10kode, icd10kodebetydning), LogSeverity.Level1);
+                trylog(String.Format("indsaetDiagnose3: lokalid={0}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, icpckode={6}, kodebetydning={7}, icd10kode={8}, icd10kodebetydning={9}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, icpckode, kodebetydning, icd10kode, icd10kodebetydning), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetDiagnose3: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetDiagnose3: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -739,12 +739,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("opdaterStamdata4: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, fornavn={5},efternavn={6},regionsKode={7},emailadresse={8} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, fornavn, efternavn, regionsKode, emailadresse), LogSeverity.Level1);
+                trylog(String.Format("opdaterStamdata4: ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, fornavn={5},efternavn={6},regionsKode={7},emailadresse={8} ", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, fornavn, efternavn, regionsKode, emailadresse), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in opdaterStamdata4: cpr={0}, {1}", cpr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in opdaterStamdata4: cpr={0}, {1}", cpr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -758,12 +758,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetAnalyse4: lokalid={0}, haendelsestidspunkt={16}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, producentKode={17},operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm, haendelsestidspunkt, producentKode), LogSeverity.Level1);
+                trylog(String.Format("indsaetAnalyse4: lokalid={0}, haendelsestidspunkt={16}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, producentKode={17},operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm, haendelsestidspunkt, producentKode), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetAnalyse4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetAnalyse4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -792,12 +792,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetAnalyse5: lokalid={0}, haendelsestidspunkt={16}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, producentKode={17},producent={18}, operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}, proevetagningstidspunkt={19}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm, haendelsestidspunkt, producentKode, producent, proevetagningsTidspunkt), LogSeverity.Level1);
+                trylog(String.Format("indsaetAnalyse5: lokalid={0}, haendelsestidspunkt={16}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, kode={6}, kodeansvarlig={7}, kodebetydning={8}, producentKode={17},producent={18}, operator={9}, vaerdi={10}, enhed={11}, refFra={12}, refTil={13}, refText={14}, abnorm={15}, proevetagningstidspunkt={19}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kode, kodeansvarlig, kodebetydning, _operator, vaerdi, enhed, refFra, refTil, refText, abnorm, haendelsestidspunkt, producentKode, producent, proevetagningsTidspunkt), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetAnalyse5: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetAnalyse5: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -812,12 +812,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetMedicin4: lokalid={0}, haendelsestidspunkt={22}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, varenummer={6}, atckode={7}, form={8}, styrke={9}, styrkeEnhed={10}, styrkeTekst={11}, pakning={12}, dosKode={13}, dosKort={14}, dosLang={15}, dosPeriodeIDage={16}, indKode={17}, indikation={18}, antalPakn={19}, antalIte={20}, iteInterval={21} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, varenummer, atckode, form, styrke, styrkeEnhed, styrkeTekst, pakning, dosKode, dosKort, dosLang, dosPeriodeIDage, indKode, indikation, antalPakn, antalIte, IteIntervalIDage, haendelsestidspunkt), LogSeverity.Level1);
+                trylog(String.Format("indsaetMedicin4: lokalid={0}, haendelsestidspunkt={22}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, varenummer={6}, atckode={7}, form={8}, styrke={9}, styrkeEnhed={10}, styrkeTekst={11}, pakning={12}, dosKode={13}, dosKort={14}, dosLang={15}, dosPeriodeIDage={16}, indKode={17}, indikation={18}, antalPakn={19}, antalIte={20}, iteInterval={21} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, varenummer, atckode, form, styrke, styrkeEnhed, styrkeTekst, pakning, dosKode, dosKort, dosLang, dosPeriodeIDage, indKode, indikation, antalPakn, antalIte, IteIntervalIDage, haendelsestidspunkt), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetMedicin4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetMedicin4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -831,12 +831,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetDiagnose4: lokalid={0}, haendelsestidspunkt={10}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, icpckode={6}, kodebetydning={7}, icpckilde={11}, icd10kode={8}, icd10kodebetydning={9}, icd10kilde={12}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, icpckode, kodebetydning, icd10kode, icd10kodebetydning, haendelsestidspunkt, icpckilde, icd10kilde), LogSeverity.Level1);
+                trylog(String.Format("indsaetDiagnose4: lokalid={0}, haendelsestidspunkt={10}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, icpckode={6}, kodebetydning={7}, icpckilde={11}, icd10kode={8}, icd10kodebetydning={9}, icd10kilde={12}", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, icpckode, kodebetydning, icd10kode, icd10kodebetydning, haendelsestidspunkt, icpckilde, icd10kilde), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetDiagnose4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetDiagnose4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -851,12 +851,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetYdelse4: lokalid={0}, haendelsestidspunkt={8}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, ydelseskode={6}, ydelsestekst={7} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, ydelseskode, ydelsestekst, haendelsestidspunkt), LogSeverity.Level1);
+                trylog(String.Format("indsaetYdelse4: lokalid={0}, haendelsestidspunkt={8}, ydernr={1}, initialer={2}, egenlaegeYdernr={3}, egenlaegeInitialer={4}, cpr={5}, ydelseskode={6}, ydelsestekst={7} ", lokalid, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, ydelseskode, ydelsestekst, haendelsestidspunkt), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in indsaetYdelse4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in indsaetYdelse4: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -871,12 +871,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("registrerHaendelse4: haendelsestidspunkt={7}, ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, heandelsesKode={5}, haendelsesData={6}", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, haendelsesKode, haendelsesData, haendelsestidspunkt), LogSeverity.Level1);
+                trylog(String.Format("registrerHaendelse4: haendelsestidspunkt={7}, ydernr={0}, initialer={1}, egenlaegeYdernr={2}, egenlaegeInitialer={3}, cpr={4}, heandelsesKode={5}, haendelsesData={6}", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, haendelsesKode, haendelsesData, haendelsestidspunkt), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in registrerHaendelse4: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in registrerHaendelse4: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -929,12 +929,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("administrer5: ydernr={0}, initialer={1}, cpr={2}, kontekst={3} ", ydernr, initialer, cpr, kontekst), LogSeverity.Level1);
+                trylog(String.Format("administrer5: ydernr={0}, initialer={1}, cpr={2}, kontekst={3} ", ydernr, initialer, cpr, kontekst), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in administrer5: ydernr={0}, initialer={1}, cpr={2}, kontekst={3}, {4}", ydernr, initialer, cpr, kontekst, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in administrer5: ydernr={0}, initialer={1}, cpr={2}, kontekst={3}, {4}", ydernr, initialer, cpr, kontekst, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -949,12 +949,12 @@ namespace Sentinel
             {
                 haendelsestidspunkt = checkAndInitHaendelsestidspunkt(haendelsestidspunkt);
 
-                trylog(String.Format("indsaetAnalyse6: lokalid={0}, haendelsestidspunkt={1}, ydernr={2}, initialer={3}, egenlaegeYdernr={4}, egenlaegeInitialer={5}, cpr={6}, kode={7}, kodeansvarlig={8}, kodebetydning={9}, producentKode={10},producent={11}, operator={12}, vaerdi={13}, enhed={14}, refFra={15}, refTil={16}, refText={17}, abnorm={18}, proevetagningstidspunkt={19}, kommentarer{20}",lokalid,haendelsestidspunkt,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,kode,kodeansvarlig,kodebetydning,producentKode,producent,_operator,vaerdi,enhed,refFra,refTil,refText,abnorm,proevetagningsTidspunkt,kommentarer), LogSeverity.Level1);
+                trylog(String.Format("indsaetAnalyse6: lokalid={0}, haendelsestidspunkt={1}, ydernr={2}, initialer={3}, egenlaegeYdernr={4}, egenlaegeInitialer={5}, cpr={6}, kode={7}, kodeansvarlig={8}, kodebetydning={9}, producentKode={10},producent={11}, operator={12}, vaerdi={13}, enhed={14}, refFra={15}, refTil={16}, refText={17}, abnorm={18}, proevetagningstidspunkt={19}, kommentarer{20}",lokalid,haendelsestidspunkt,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,kode,kodeansvarlig,kodebetydning,producentKode,producent,_operator,vaerdi,enhed,refFra,refTil,refText,abnorm,proevetagningsTidspunkt,kommentarer), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetAnalyse6: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetAnalyse6: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -971,7 +971,7 @@ namespace Sentinel
             }
             catch (Exception e)
             {
-                trylog("Exception in hentData " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in hentData " + e.ToString(), LogSeverity.Error);
                 return null;
             }
         }
@@ -984,12 +984,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("hentDataAsynk: asynkId={0}, ydernr={1}, initialer={2}, egenlaegeydernr={3}, egenlaegeinitialer={4}, cpr={5}, forespoergselsKode={6}", asynkId, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, forespoergselsKode), LogSeverity.Level1);
+                trylog(String.Format("hentDataAsynk: asynkId={0}, ydernr={1}, initialer={2}, egenlaegeydernr={3}, egenlaegeinitialer={4}, cpr={5}, forespoergselsKode={6}", asynkId, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, forespoergselsKode), LogSeverity.Informational);
                 return "";
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in hentDataAsynk: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in hentDataAsynk: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Error);
                 return null;
             }
         }
@@ -1002,12 +1002,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("hentAsynkResultat: asynkId={0}, timeout={1}", asynkId, timeout), LogSeverity.Level1);
+                trylog(String.Format("hentAsynkResultat: asynkId={0}, timeout={1}", asynkId, timeout), LogSeverity.Informational);
                 return "";
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in hentAsynkResultat: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in hentAsynkResultat: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Error);
                 return null;
             }
         }
@@ -1020,12 +1020,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("annullerAsynkData: asynkId={0}", asynkId), LogSeverity.Level1);
+                trylog(String.Format("annullerAsynkData: asynkId={0}", asynkId), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in annullerAsynkData: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in annullerAsynkData: asynkId={0}, {1}", asynkId, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1038,12 +1038,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("udfoerKommando: ydernr={0}, initialer={1}, egenlaegeydernr={2}, egenlaegeinitialer={3}, cpr={4}, kommandoKode={5}", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kommandoKode), LogSeverity.Level1);
+                trylog(String.Format("udfoerKommando: ydernr={0}, initialer={1}, egenlaegeydernr={2}, egenlaegeinitialer={3}, cpr={4}, kommandoKode={5}", ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, kommandoKode), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in udfoerKommando: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in udfoerKommando: ydernr={0}, {1}", ydernr, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1085,12 +1085,12 @@ namespace Sentinel
                     String.Format(
                     "{0}: lokalid={1}, haendelsestidspunkt={2}, ydernr={3}, initialer={4}, egenlaegeYdernr={5}, egenlaegeInitialer={6}, cpr={7}, forloebsid={8}, kode={9}, kodeansvarlig={10}, kodebetydning={11}, producentKode={12},producent={13}, operator={14}, vaerdi={15}, enhed={16}, refFra={17}, refTil={18}, refText={19}, abnorm={20}, proevetagningstidspunkt={21}, kommentarer{22}",
                     "indsaetAnalyse50", lokalid, haendelsestidspunkt, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, forloebsid, kode, kodeansvarlig, kodebetydning, producentKode, producent, _operator, vaerdi, enhed, reffra, reftil, reftext, abnorm, proevetagningstidspunkt, kommentarer),
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetAnalyse50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetAnalyse50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
 
@@ -1138,12 +1138,12 @@ namespace Sentinel
                                     "icd10kodebetydning=" + icd10kodebetydning + ", " +
                                     "icd10kilde=" + icd10kilde,
                                     
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetDiagnose50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetDiagnose50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1186,12 +1186,12 @@ namespace Sentinel
 
                 trylog(String.Format("{0}: lokalid={1}, haendelsestidspunkt={2}, ydernr={3}, initialer={4}, egenlaegeYdernr={5}, egenlaegeInitialer={6}, cpr={7}, forloebsid={8}, varenummer={9}, atckode={10}, form={11}, styrke={12}, styrkeEnhed={13}, styrkeTekst={14}, pakning={15}, dosKode={16}, dosKort={17}, dosLang={18}, dosPeriodeIDage={19}, indKode={20}, indikation={21}, antalPakn={22}, antalIte={23}, iteInterval={24}",
                                     "indsaetMedicin50",lokalid, haendelsestidspunkt, ydernr, initialer, egenlaegeydernr, egenlaegeinitialer, cpr, forloebsid, varenummer, atckode, form,styrke, styrkeenhed, styrketekst, pakning, doskode, doskort, doslang, dosperiodeidage, indKode, indikation, antalpakn, antalite, iteintervalidage),
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetMedicin50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetMedicin50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1227,12 +1227,12 @@ namespace Sentinel
                                      "forloebsid=" + forloebsid + ", " +
                                      "ydelseskode=" + ydelseskode + ", " +
                                      "ydelsestekst=" + ydelsestekst + " ",
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetYdelse50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetYdelse50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
 
@@ -1258,12 +1258,12 @@ namespace Sentinel
             {
                 trylog(String.Format("{0}: lokalid={1}, ydernr={2}, initialer={3}, udgaaende={4}, fraFil={5}, paaServer={6}, sletEfterImport={7}, postEllerFilNavn={8}, forloebsid={9}",
                                 "indsaetPost50",lokalid, ydernr, initialer, udgaaende, frafil, paaserver, sletefterimport, postellerfilnavn, forloebsid),
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in¨indsaetPost50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in¨indsaetPost50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1301,12 +1301,12 @@ namespace Sentinel
                                     "kodeansvarlig=" + kodeansvarlig + ", " +
                                     "kodebetydning=" + kodebetydning + ", " +
                                     "kommentarer=" + kommentarer + " ",
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetBehandling50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetBehandling50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
 
@@ -1345,12 +1345,12 @@ namespace Sentinel
                                     "notattype=" + notattype + ", " +
                                     "overskrift=" + overskrift + ", " +
                                     "notat=" + notat + " ",
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetNotat50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetNotat50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1362,12 +1362,12 @@ namespace Sentinel
             }
             try
             {
-                trylog("sletBehandling50: lokalid=" + lokalid, LogSeverity.Level1);
+                trylog("sletBehandling50: lokalid=" + lokalid, LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in sletBehandling50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in sletBehandling50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1379,12 +1379,12 @@ namespace Sentinel
             }
             try
             {
-                trylog("sletNotat50: lokalid=" + lokalid, LogSeverity.Level1);
+                trylog("sletNotat50: lokalid=" + lokalid, LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in sletNotat50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in sletNotat50: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1419,12 +1419,12 @@ namespace Sentinel
                 trylog(
                     String.Format("{0}: lokalid={1}, haendelsestidspunkt={2}, ydernr={3}, initialer={4}, egenlaegeYdernr={5}, egenlaegeInitialer={6}, cpr={7},  forloebsid={8},  forloebsrolle={9}, privat={10}, icpckode={11}, kodebetydning={12}, icpckilde={13}, icd10kode={14}, icd10kodebetydning={15}, icd10kilde={16}",
                     "indsaetDiagnose51",lokalid,haendelsestidspunkt,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,forloebsid,forloebsrolle,privat,icpckode,kodebetydning,icpckilde,icd10kode,icd10kodebetydning,icd10kilde),
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetDiagnose51: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetDiagnose51: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
         }
@@ -1453,12 +1453,12 @@ namespace Sentinel
                 trylog(
                     String.Format("{0}: lokalid={1}, haendelsestidspunkt={2}, ydernr={3}, initialer={4}, egenlaegeYdernr={5}, egenlaegeInitialer={6}, cpr={7},  forloebsid={8}, privat={9}, sluttidspunkt={10}",
                     "indsaetForloeb51",lokalid,haendelsestidspunkt,ydernr,initialer,egenlaegeydernr,egenlaegeinitialer,cpr,forloebsid,privat,sluttidspunkt),
-                LogSeverity.Level1);
+                LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog("Exception in indsaetForloeb51: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Level4);
+                trylog("Exception in indsaetForloeb51: lokalid=" + lokalid + ", " + e.ToString(), LogSeverity.Error);
                 return 2;
             }
 
@@ -1473,12 +1473,12 @@ namespace Sentinel
             }
             try
             {
-                trylog(String.Format("sletForloeb51: lokalid={0}, {1}", lokalid, ""), LogSeverity.Level1);
+                trylog(String.Format("sletForloeb51: lokalid={0}, {1}", lokalid, ""), LogSeverity.Informational);
                 return 0;
             }
             catch (Exception e)
             {
-                trylog(String.Format("Exception in sletForloeb51: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Level4);
+                trylog(String.Format("Exception in sletForloeb51: lokalid={0}, {1}", lokalid, e.ToString()), LogSeverity.Error);
                 return 2;
             }
         }

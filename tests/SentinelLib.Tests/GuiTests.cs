@@ -35,8 +35,8 @@ namespace SentinelLib.Tests
         public void GuiThreadRunsWorkOnTheThreadOfItsForm()
         {
             int cleanedUpOn = 0;
-            // the handle is made at once so that work sent before the loop runs waits for it
-            var gt = GuiThread.SyncStart(() => { var f = new Form(); f.Handle.ToString(); return f; },
+            // the first call, sent before the loop runs, goes to the form's thread too
+            var gt = GuiThread.SyncStart(() => new Form(),
                 Cleanup: g => cleanedUpOn = Thread.CurrentThread.ManagedThreadId);
             var thread = gt.TheThread;
             Assert.Equal(thread.ManagedThreadId, gt.SyncExec(() => Thread.CurrentThread.ManagedThreadId));

@@ -31,6 +31,17 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void AJobThatHasEndedReportsItsEnd()
+        {
+            for (int i = 0; i < 2000; i++)
+            {
+                var job = JobQueue.Default.AsyncExec(() => i, 0);
+                Assert.Equal(i, job.Result);
+                Assert.Equal(JobQueue.JobState.Succeeded, job.State);
+            }
+        }
+
+        [Fact]
         public void SingleThreadedQueueRunsHigherPrioritiesFirst()
         {
             var q = new JobQueue(1);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using dk.dalvilix.Util;
+using dk.welvelio.Log;
 using Microsoft.Win32;
 using Sentinel;
 using Xunit;
@@ -54,6 +55,16 @@ namespace SentinelLib.Tests
             Assert.Contains("Informational", line);
             Assert.Contains("cpr=0101010101", line);
             Assert.Contains("haendelsesData=data", line);
+        }
+
+        [Fact]
+        public void EachSeverityIsWrittenUnderItsOwnName()
+        {
+            string path = Path.GetTempFileName();
+            var log = new FileLog(path);
+            foreach (LogSeverity severity in Enum.GetValues(typeof(LogSeverity))) log.log("m", severity);
+            Assert.Equal(Enum.GetNames(typeof(LogSeverity)), File.ReadAllLines(path).Select(l => l.Split(' ')[2]));
+            File.Delete(path);
         }
 
         [Fact]

@@ -101,6 +101,15 @@ namespace SentinelLib.Tests
             Assert.True(pairs.Remove(new KeyValuePair<int, string>(10, "v10")));
             Assert.False(tree.ContainsKey(10));
             Assert.True(tree.TestRBTreeRequirements());
+
+            // a range above the last key walks nothing
+            Assert.Empty(tree.CreateNavigator(1000, 2000).GetKeys());
+            // an existing key: the value replaced, or the update function given the old and the new value
+            Assert.False(tree.InsertOrUpdate(12, "new"));
+            Assert.False(tree.InsertOrUpdate(12, "+", (o, n) => o + n));
+            Assert.Equal("new+", tree[12]);
+            Assert.True(tree.InsertOrUpdate(13, "v13", (o, n) => o + n));
+            Assert.Equal("v13", tree[13]);
         }
     }
 }

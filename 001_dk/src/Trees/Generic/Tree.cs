@@ -95,8 +95,7 @@ namespace Trees.Generic
 
         /// <summary>
         /// Returns true only when a new node was created. DoInsert returns null for an existing
-        /// key, so updateValueFunc runs only on a freshly inserted node, where it sees the same
-        /// value as both arguments.
+        /// key; updateValueFunc then gets its old value and the new one.
         /// </summary>
         public bool Insert(TKEY key, TVALUE value, Func<TVALUE, TVALUE, TVALUE>? updateValueFunc = null, bool throwKeyViolationException = true)
         {
@@ -104,14 +103,13 @@ namespace Trees.Generic
 
 	        if (node != null)
 	        {
-		        if (updateValueFunc != null)
-		        {
-			        // The node already holds value here, so the function result overwrites it;
-			        // with ReplaceValueFunc this leaves it unchanged.
-			        node.value = updateValueFunc(node.value, value);
-		        }
 		        this.mCount++;
 		        return true;
+	        }
+
+	        if (updateValueFunc != null && SearchNode(key, out node, out Side side))
+	        {
+		        node.value = updateValueFunc(node.value, value);
 	        }
 
 	        return false;
@@ -813,7 +811,7 @@ namespace Trees.Generic
 
             /// <summary>
             /// The first call positions on the first entry in range, later calls step forward. It
-            /// relies on EOF, and GotoFirst sets EOF only for an empty tree.
+            /// ends at EOF, or when no entry lies in range.
             /// </summary>
             public bool MoveNext()
             {
@@ -827,7 +825,7 @@ namespace Trees.Generic
                     GotoNext();
                 }
 
-                return !EOF;
+                return !EOF && mCurrent != null;
             }
 
             public void Reset()

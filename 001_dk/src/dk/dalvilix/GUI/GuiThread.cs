@@ -31,6 +31,8 @@ namespace dk.dalvilix.GUI {
                 () => {
                     try {
                         GT.MainForm = CreateMainForm(); //This action needs to run within the new thread
+                        // The handle is made here, so work sent before the loop runs goes to this thread.
+                        IntPtr handle = GT.MainForm.Handle;
                         if (Init != null) Init(GT);
                         result.SetSuccess(GT);
                         Application.Run(GT.MainForm);

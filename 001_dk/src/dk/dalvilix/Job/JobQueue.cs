@@ -581,10 +581,8 @@ namespace dk.dalvilix.Job
             {
                 // If Enqueue throws, for example when the queue is full or terminated, the job
                 // fails at once instead of the exception going to the caller.
-                this.Enqueue(job, priority);
-                // Set after Enqueue, so an executer may already have marked it Executing by now,
-                // and this sets it back to Queued.
                 job.State = JobState.Queued;
+                this.Enqueue(job, priority);
             }
             catch (Exception e)
             {

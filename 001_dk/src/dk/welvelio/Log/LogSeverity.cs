@@ -18,13 +18,7 @@ namespace dk.welvelio.Log
         Important,
         Warning,
         Error,
-        Failure,
-        Level0 = Debug,
-        Level1 = Informational,
-        Level2 = Important,
-        Level3 = Warning,
-        Level4 = Error,
-        Level5 = Failure
+        Failure
     }
 
 }
