@@ -1,6 +1,8 @@
 using System;
+using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
+using System.IO;
 using System.Linq;
 using Sentinel.Database.Common.Interfaces;
 using Sentinel.Database.SentinelCentral;
@@ -153,19 +155,65 @@ namespace SentinelLib.Tests
             }
         }
 
-        [Fact]
-        public void CentralDatabaseAnswersFromTheRecordAndItsCacheWithoutTheServer()
+        /// <summary>The central database on a SQLite file behind the stand-in.</summary>
+        class StandInCentralDatabase : SentinelCentralDatabase
         {
-            // the central database opens its context from a SQL Server connection string; none listens here
-            var db = new SentinelCentralDatabase("127.0.0.1", null);
-            using (var ctx = db.GetCentralTabellerContext())
-                Assert.Contains("Initial Catalog=Sentinel", ctx.Connection.ConnectionString);
-            var p = new SamletPatientPopulation { Cpr_Id = 41, Cpr = "0101011234" };
-            Assert.Equal(41, db.GetPatientId(p));
-            Assert.Equal("0101011234", db.GetCpr(p));
-            Assert.Null(db.GetCpr(new SamletPatientPopulation { Cpr = "0202021234" }));
-            // nothing to look up: no query
-            db.EnsureSynkYdernummersInCache(new string[0]);
+            readonly string file;
+            internal StandInCentralDatabase(string file) : base("localhost", null) { this.file = file; }
+            protected override DbConnection CreateConnection() { return new SqlServerStandInConnection("Data Source=" + file); }
+        }
+
+        static void WithCentralDatabase(Action<CentralTabellerContext> seed, Action<SentinelCentralDatabase> test)
+        {
+            var file = Path.GetTempFileName();
+            try
+            {
+                using (var conn = new SqlServerStandInConnection("Data Source=" + file))
+                using (var ctx = new CentralTabellerContext(conn))
+                {
+                    foreach (var t in new[] { typeof(SynkYdernr), typeof(S__Abonnement), typeof(SamletPatientPopulation) }) CreateTable(ctx, t);
+                    ctx.SamletPatientPopulations.InsertOnSubmit(new SamletPatientPopulation { S_Id = 1, Cpr_Id = 41, Cpr = "0101011234", Fornavn = "Anne" });
+                    seed(ctx);
+                    ctx.SubmitChanges();
+                }
+                test(new StandInCentralDatabase(file));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void ARecordSyncsUnderItsRuleToTheSubscriptionsWithItsPatient()
+        {
+            var day = new DateTime(2024, 3, 10);
+            WithCentralDatabase(ctx =>
+            {
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 1, Ydernr = "9100", Slettet = false });
+                // a deleted entry still allows records approved up to a day after its update
+                ctx.SynkYdernrs.InsertOnSubmit(new SynkYdernr { Regel_Id = 2, Ydernr = "9100", Slettet = true, Opdateret = day.AddDays(-1) });
+                ctx.S__Abonnements.InsertOnSubmit(new S__Abonnement { Id = "A", Navn = "Aktiv", Aktivt = 1 });
+            }, db =>
+            {
+                var d = new Diagnose { Ydernr = "9100", SynkGodkendtRegel = 1, SynkGodkendtTidspunkt = day, Cpr = 41 };
+                Assert.True(db.CanSynkRecord(d.Ydernr, d.SynkGodkendtRegel.Value, d.SynkGodkendtTidspunkt.Value));
+                Assert.Equal(new[] { "Aktiv" }, db.GetAbonnements().Select(a => a.Navn));
+                Assert.Equal("Anne", db.GetPatient(db.GetPatientId(d)).Fornavn);
+                // the number's rules are cached: later checks ask no query
+                using (var ctx = db.GetCentralTabellerContext()) ctx.ExecuteCommand("DELETE FROM SynkYdernr");
+                Assert.Equal(new[] { true, false, false }, new[] { db.CanSynkRecord("9100", 2, day), db.CanSynkRecord("9100", 2, day.AddDays(1)), db.CanSynkRecord("9100", 3, day) });
+            });
+        }
+
+        [Fact]
+        public void CentralRecordsGiveTheirPatientsIdAndCpr()
+        {
+            WithCentralDatabase(ctx => { }, db =>
+            {
+                // a record holds the patient's id, and its CPR is looked up; a patient carries both
+                var d = new Diagnose { Cpr = 41 };
+                var p = new SamletPatientPopulation { Cpr_Id = 42, Cpr = "0202021234" };
+                Assert.Equal(new object[] { 41, "0101011234", 42, "0202021234" }, new[] { db.GetPatientId(d), db.GetCpr(d), db.GetPatientId(p), db.GetCpr(p) });
+                Assert.Null(db.GetCpr(new Ydelse()));
+            });
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Sentinel.Database.SentinelCentral {
         /// </summary>
         protected override int ExecuteCommand(string stmt, object[] parameters)                           { using (var context = GetCentralTabellerContext()) { var o = context.CommandTimeout; try { context.CommandTimeout = 60 * 60 * 24; return parameters == null ? context.ExecuteCommand(stmt) : context.ExecuteCommand(stmt, parameters); } finally { context.CommandTimeout = o; }  } } 
 
-        public CentralTabellerContext GetCentralTabellerContext() { return new CentralTabellerContext(GetSqlServerDatabaseConnectionString(false)); }
+        public CentralTabellerContext GetCentralTabellerContext() { return new CentralTabellerContext(CreateConnection()); }
 
         public void EnsureSynkYdernummersInCache(IEnumerable<string> ydernumre) {
             lock (cashedsynkydernrs) {

@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class Diagnose : INotifyPropertyChanging, INotifyPropertyChanged, IDiagnose_Local, IDiagnose_Common
+    public class Diagnose : INotifyPropertyChanging, INotifyPropertyChanged, IDiagnose_Local, IDiagnose_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

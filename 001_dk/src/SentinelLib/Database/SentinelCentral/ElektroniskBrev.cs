@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class ElektroniskBrev : INotifyPropertyChanging, INotifyPropertyChanged, IElektroniskBrev_Local, IElektroniskBrev_Common
+    public class ElektroniskBrev : INotifyPropertyChanging, INotifyPropertyChanged, IElektroniskBrev_Local, IElektroniskBrev_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

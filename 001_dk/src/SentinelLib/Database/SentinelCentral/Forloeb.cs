@@ -25,7 +25,7 @@ namespace SentinelLib.Database.SentinelCentral
 	[Table()]
 	[DataContract()]
 	public class Forloeb
-		: INotifyPropertyChanging, INotifyPropertyChanged, ISynchPatientRequiresApproval<Forloeb>, ISynchPatientRequiresApproval, IForloeb_Local, IForloeb_Common
+		: INotifyPropertyChanging, INotifyPropertyChanged, ISynchPatientRequiresApproval<Forloeb>, ISynchPatientRequiresApproval, IForloeb_Local, IForloeb_Common, IPatientRelated
 	{
 
 		/// <summary>

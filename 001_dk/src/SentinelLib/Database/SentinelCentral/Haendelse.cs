@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class Haendelse : INotifyPropertyChanging, INotifyPropertyChanged, IHaendelse_Local, IHaendelse_Common
+    public class Haendelse : INotifyPropertyChanging, INotifyPropertyChanged, IHaendelse_Local, IHaendelse_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class LaboratorieVaerdi : INotifyPropertyChanging, INotifyPropertyChanged, ILaboratorieVaerdi_Local, ILaboratorieVaerdi_Common
+    public class LaboratorieVaerdi : INotifyPropertyChanging, INotifyPropertyChanged, ILaboratorieVaerdi_Local, ILaboratorieVaerdi_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

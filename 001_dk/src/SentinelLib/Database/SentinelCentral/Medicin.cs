@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class Medicin : INotifyPropertyChanging, INotifyPropertyChanged, IMedicin_Local, IMedicin_Common
+    public class Medicin : INotifyPropertyChanging, INotifyPropertyChanged, IMedicin_Local, IMedicin_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

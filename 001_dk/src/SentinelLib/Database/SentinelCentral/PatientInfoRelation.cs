@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class PatientInfoRelation : INotifyPropertyChanging, INotifyPropertyChanged, IPatientInfoRelation_Local, IPatientInfoRelation_Common
+    public class PatientInfoRelation : INotifyPropertyChanging, INotifyPropertyChanged, IPatientInfoRelation_Local, IPatientInfoRelation_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

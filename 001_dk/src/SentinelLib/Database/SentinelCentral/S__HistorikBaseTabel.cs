@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class S__HistorikBaseTabel : INotifyPropertyChanging, INotifyPropertyChanged, IS__HistorikBaseTabel_Local, IS__HistorikBaseTabel_Common
+    public class S__HistorikBaseTabel : INotifyPropertyChanging, INotifyPropertyChanged, IS__HistorikBaseTabel_Local, IS__HistorikBaseTabel_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

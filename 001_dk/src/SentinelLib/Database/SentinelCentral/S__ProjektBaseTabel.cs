@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class S__ProjektBaseTabel : INotifyPropertyChanging, INotifyPropertyChanged, IS__ProjektBaseTabel_Local, IS__ProjektBaseTabel_Common
+    public class S__ProjektBaseTabel : INotifyPropertyChanging, INotifyPropertyChanged, IS__ProjektBaseTabel_Local, IS__ProjektBaseTabel_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 

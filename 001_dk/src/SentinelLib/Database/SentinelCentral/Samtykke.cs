@@ -10,7 +10,7 @@ namespace SentinelLib.Database.SentinelCentral
 	/// <Table Name="Samtykke" Type="SentinelLib.Database.SentinelCentral.Samtykke" />
     [Table]
     [DataContract]
-    public class Samtykke : INotifyPropertyChanging, INotifyPropertyChanged, ISamtykke_Local, ISamtykke_Common
+    public class Samtykke : INotifyPropertyChanging, INotifyPropertyChanged, ISamtykke_Local, ISamtykke_Common, IPatientRelated
 	{
 		public const string TableName = "Samtykke";
 

@@ -16,7 +16,7 @@ namespace SentinelLib.Database.SentinelCentral
 {
     [Table]
     [DataContract]
-    public class Ydelse : INotifyPropertyChanging, INotifyPropertyChanged, IYdelse_Local, IYdelse_Common
+    public class Ydelse : INotifyPropertyChanging, INotifyPropertyChanged, IYdelse_Local, IYdelse_Common, IPatientRelated
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
 
