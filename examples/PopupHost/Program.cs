@@ -34,7 +34,10 @@ static class Program
             popup.Popup();
         }
         else
-            new PopupControl(null).showProject(project, (p, command) => Answer(command), p => Closed());
+            // GeneratePopup is what showProject runs; showProject only shows a load error in a status window, and Closing
+            // never comes, so the host takes the error itself and ends.
+            try { new PopupControl(null).GeneratePopup(project, (p, command) => Answer(command), p => Closed(), true, false); }
+            catch (Exception ex) { Console.Error.WriteLine("Fejl i indlæsning af projekt: " + ex.Message); return 1; }
         Application.Run();
         return 0;
     }
