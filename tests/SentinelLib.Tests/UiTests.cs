@@ -250,6 +250,17 @@ namespace SentinelLib.Tests
         }
 
         [Fact]
+        public void StatusPopupWithATitleIsSizedForTitleAndText()
+        {
+            const string reason = "Projektfilen kunne ikke læses";
+            WithPopup(() => { StatusPopup.ShowInformation("Fejl i indlæsning af projekt", reason); return null; }, _ =>
+            {
+                var text = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<Label>()).Single(l => l.Text == reason);
+                Assert.True(text.Height >= TextRenderer.MeasureText(reason, text.Font).Height, "text label " + text.Height + " high");
+            });
+        }
+
+        [Fact]
         public void ToolPanelAttachesAToolAndSlidesOpenWhenTheCursorReachesTheTopEdge()
         {
             TP.ToolPanel panel = null;
@@ -268,6 +279,34 @@ namespace SentinelLib.Tests
                 var until = DateTime.Now.AddSeconds(5);
                 while (ui.SyncExec(() => form.Height) < 40 && DateTime.Now < until) Thread.Sleep(50);
                 Assert.Equal(40, ui.SyncExec(() => form.Height));
+            }
+            finally
+            {
+                if (panel != null) panel.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ToolPanelCollapsesWhenTheCursorLeavesAndOpensAgain()
+        {
+            TP.ToolPanel panel = null;
+            try
+            {
+                Cursor.Position = new System.Drawing.Point(20, 300);
+                panel = ui.SyncExec(() => new TP.ToolPanel());
+                var attached = new ManualResetEvent(false);
+                var button = ui.SyncExec(() => new Button { Text = "Afslut", Width = 80, Height = 30 });
+                panel.AddTool(new TP.Tool { Name = "t", Ctrl = button, DoAfterAttach = () => attached.Set() });
+                Assert.True(attached.WaitOne(5000));
+                var form = ui.SyncExec(() => button.FindForm());
+                foreach (var y in new[] { 0, 300, 0 })
+                {
+                    Cursor.Position = new System.Drawing.Point(20, y);
+                    Func<bool> done = () => ui.SyncExec(() => form.Visible && (y == 0 ? form.Height == 40 : form.Height < 10));
+                    var until = DateTime.Now.AddSeconds(5);
+                    while (!done() && DateTime.Now < until) Thread.Sleep(50);
+                    Assert.True(done(), "y=" + y); // Mono's frame made the collapsed client height negative: painting threw, the form was gone
+                }
             }
             finally
             {

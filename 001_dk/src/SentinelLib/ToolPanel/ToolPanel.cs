@@ -84,7 +84,7 @@ namespace SentinelLib.ToolPanel
 				DoubleBuffered = true;
 				this.Visible = false;
 				ShowInTaskbar = false;
-				ShowIcon = false;
+				ShowIcon = Type.GetType("Mono.Runtime") != null; // Mono frames a form without icon (3 px): collapsed, its client height went negative and painting threw
 				StartPosition = FormStartPosition.Manual;
 				
 				TransparencyKey = Sentinel.Constants.TransparencyKey;

@@ -71,7 +71,7 @@ namespace dk.dalvilix.Status {
                 Size max = new Size(400, 0);
                 Size t = TextRenderer.MeasureText(titleLabel.Text, titleLabel.Font, max, TextFormatFlags.WordBreak);
                 Size b = TextRenderer.MeasureText(textLabel.Text, textLabel.Font, max, TextFormatFlags.WordBreak);
-                size = new Size(Math.Max(t.Width, b.Width) + 20, (titleLabel.Visible ? t.Height + 4 : 0) + b.Height + 20);
+                size = new Size(Math.Max(t.Width, b.Width) + 20, (!string.IsNullOrEmpty(title) ? t.Height + 4 : 0) + b.Height + 20);
             }
             titleLabel.Height = TextRenderer.MeasureText("X", titleLabel.Font).Height + 4;
             window.Size = size;
