@@ -20,7 +20,7 @@ namespace SentinelLib.Tests
         private static readonly DateTime Start = new DateTime(2024, 3, 1), End = new DateTime(2024, 3, 2);
 
         /// <summary>the central database over the SQL Server stand-in (a SQLite file)</summary>
-        private class StandInCentralDatabase : SentinelCentralDatabase
+        internal class StandInCentralDatabase : SentinelCentralDatabase
         {
             private readonly string file;
             public StandInCentralDatabase(string file) : base("stand-in", null) { this.file = file; }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.IO;
@@ -155,14 +154,6 @@ namespace SentinelLib.Tests
             }
         }
 
-        /// <summary>The central database on a SQLite file behind the stand-in.</summary>
-        class StandInCentralDatabase : SentinelCentralDatabase
-        {
-            readonly string file;
-            internal StandInCentralDatabase(string file) : base("localhost", null) { this.file = file; }
-            protected override DbConnection CreateConnection() { return new SqlServerStandInConnection("Data Source=" + file); }
-        }
-
         static void WithCentralDatabase(Action<CentralTabellerContext> seed, Action<SentinelCentralDatabase> test)
         {
             var file = Path.GetTempFileName();
@@ -176,7 +167,7 @@ namespace SentinelLib.Tests
                     seed(ctx);
                     ctx.SubmitChanges();
                 }
-                test(new StandInCentralDatabase(file));
+                test(new AbonnementTests.StandInCentralDatabase(file));
             }
             finally { File.Delete(file); }
         }
