@@ -23,7 +23,8 @@ namespace Gma.UserActivityMonitor
                 lock (typeof(HookManager))
                 {
                     mouseMove += value;
-                    if (poller == null) poller = new System.Threading.Timer(_ => Poll(), null, 0, pollInterval);
+                    // a new listener starts from an unknown position: its first poll reports where the cursor is
+                    if (poller == null) { last = new System.Drawing.Point(int.MinValue, int.MinValue); poller = new System.Threading.Timer(_ => Poll(), null, 0, pollInterval); }
                 }
             }
             remove
