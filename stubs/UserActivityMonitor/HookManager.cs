@@ -1,8 +1,9 @@
 // Stand-in for Gma.UserActivityMonitor.HookManager, the public global mouse/keyboard hook library
 // (SetWindowsHookEx, Windows only). Only the events SentinelLib uses: MouseMove polls the cursor position while
 // someone listens and reports each change in screen coordinates, with the buttons held anywhere on the screen (under
-// Mono the X pointer's own state: Control.MouseButtons only knows this program's windows there); KeyDown reports key presses that reach this
-// program's own windows (a message filter: X11 has no global hook); DisplaySettingsChanged is the system's event.
+// Mono the X pointer's own state: Control.MouseButtons only knows this program's windows there); KeyDown reports key
+// presses that reach this program's own windows (a message filter: X11 has no global hook); DisplaySettingsChanged is
+// the system's event.
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
