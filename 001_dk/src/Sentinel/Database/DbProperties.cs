@@ -465,17 +465,16 @@ namespace Sentinel.Database
       }
 
       /// <summary>
-      /// Deletes by PropertyId only, without going through SetId, so every row under that top-level
-      /// id is removed, including all sub levels, even when DefPropertyId is set.
+      /// Deletes the rows addressed through SetId, so without defaults every row under that top-level
+      /// id is removed, including all sub levels; with defaults only the matching sub level goes.
       /// </summary>
       public void Remove(object key)
       {
          string[] columns = { };
          object[] values = { };
          XmlElement newRecord = ComUtil.addRecord(new XmlDocument(), this.tablename, columns, values, true);
-         XmlElement whereNode = (XmlElement)newRecord.OwnerDocument.CreateElement("WhereElements");
-         newRecord.AppendChild(whereNode);
-         ComUtil.addDataElement(whereNode, "PropertyId", key.ToString(), false);
+         SetId(key.ToString());
+         SetWhereNode(newRecord, CurrentPropertyId, CurrentSubPropertyId, CurrentSubSubPropertyId);
 
          db.DeleteDataRecords(newRecord);
       }
