@@ -167,7 +167,7 @@ namespace Sentinel.Database
 
 
         /// <summary>
-        /// Reads every definition before taking the lock, then replaces both maps. The parsed
+        /// Reads every definition before taking the lock, then replaces the contents of both maps. The parsed
         /// projects are emptied so they are rebuilt from the new XML.
         /// </summary>
         public void Refresh()
@@ -178,8 +178,12 @@ namespace Sentinel.Database
             {
                 lock (newDic)
                 {
-                    projectName2projectXmlDef = newDic;
-                    projektName2SentinelProject = new Dictionary<string, SentinelProjectType>(StringComparer.OrdinalIgnoreCase);
+                    projectName2projectXmlDef.Clear();
+                    foreach (KeyValuePair<string, XmlElement> entry in newDic)
+                    {
+                        projectName2projectXmlDef[entry.Key] = entry.Value;
+                    }
+                    projektName2SentinelProject.Clear();
                 }
             }
             // TickCount is in milliseconds, so end minus start gives the elapsed time that is

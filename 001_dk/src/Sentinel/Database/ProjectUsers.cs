@@ -161,8 +161,8 @@ namespace Sentinel.Database
         {
             IDictionary<string, SentinelProjectType> sentinelProjects = projectDefinitions.GetSentinelProjects();
             Dictionary<string, SentinelProjectType> sqlProjectUsers = sentinelTable.ReadProjectUsers(sentinelProjects);
-            // The new map is filled completely before the swap. Readers therefore see either the
-            // old map or the new one, never a partly filled one.
+            // The new map is filled completely before it is copied in under the lock. Readers therefore
+            // see either the old entries or the new ones, never a partly filled map.
             Dictionary<string, SentinelProjectType> tempProjectUsers = new Dictionary<string, SentinelProjectType>(StringComparer.OrdinalIgnoreCase);
 
             foreach (string key in sqlProjectUsers.Keys)
@@ -174,9 +174,11 @@ namespace Sentinel.Database
             }
             lock (projectUsers)
             {
-                // This replaces the shared static map, so refreshing any one instance changes the
+                // This refills the shared static map, so refreshing any one instance changes the
                 // result for all of them.
-                projectUsers = tempProjectUsers;
+                projectUsers.Clear();
+                foreach (KeyValuePair<string, SentinelProjectType> entry in tempProjectUsers)
+                    projectUsers[entry.Key] = entry.Value;
             }
         }
 
