@@ -147,7 +147,7 @@ ORDER BY
         private const string UpdateSynkProjectAktivRegelFormat = "Insert into @SynkRegler(Regel_id) VALUES({0})";
         /// <summary>
         /// Order matters: new rules are inserted, then previously deleted ones are reactivated,
-        /// then every rule not in the list is marked deleted. The primary key on the table variable
+        /// then every still-active rule not in the list is marked deleted. The primary key on the table variable
         /// rejects a duplicate rule id.
         /// </summary>
         private const string UpdateSynkProjectStmtFormat =
@@ -178,6 +178,7 @@ SET Slettet=1,Opdateret=GETDATE()
 WHERE 
 	ProjektNavn =  @ProjektNavn
 	AND Regel_Id not in (select Regel_Id from @SynkRegler)
+	AND ISNULL(Slettet,0)=0
 
 ";
         protected override bool UpdateSynkProject(dk.dalvilix.sentinel.Models.SentinelSchema.SentinelProjectType project)
