@@ -60,7 +60,8 @@ namespace Sentinel.Database
 
             IWshRuntimeLibrary.WshShellClass wshShell = new IWshRuntimeLibrary.WshShellClass();
 
-            foreach (string lnkfile in Directory.GetFiles(desktopDir, "*.lnk"))
+            foreach (string dir in new String[] { desktopDir, EnvironmentEx.GetFolderPathEx(EnvironmentEx.SpecialFolderEx.COMMON_DESKTOPDIRECTORY) })
+            foreach (string lnkfile in Directory.GetFiles(dir, "*.lnk"))
             {
                 IWshRuntimeLibrary.IWshShortcut shortcut =
                     (IWshRuntimeLibrary.IWshShortcut)wshShell.CreateShortcut(lnkfile);
@@ -69,7 +70,7 @@ namespace Sentinel.Database
                 {
 
                     String[] args = CommandLineParser.Parse(shortcut.Arguments);
-                    if (("-b".Equals(args[0])))
+                    if (args.Length > 0 && ("-b".Equals(args[0])))
                     {
                         result.Add(shortcut);
                     }
