@@ -519,7 +519,7 @@ From  SyNeedsChange as sy
         private bool SynkResetDeltaGodkendelseForTableAccordingToSynkYder( TableDefinition tableDef, SynkYdernr synkYdernr, DateTime from, DateTime to )
         {
             var allOk = true;
-            if( SynkGodkendelseNeeded( tableDef ) )
+            if( SynkGodkendelseNeeded( tableDef ) && GetYdernummerColumn( tableDef ) != null )
             {
                 var ydernrCol = GetYdernummerColumn( tableDef );
                 var query = FormatSynkFilter( ResetGodkendelseDeltaStmtFormat, tableDef.TableName, null, synkYdernr.Regel_Id, from, to, ydernrCol.FieldName, synkYdernr.Ydernr );
@@ -751,18 +751,18 @@ From  SyNeedsChange as sy
             {
                 // With a patient filter, two passes run. The first pass approves records of any
                 // age for patients who were added to SynkPatient after 'from'. The second pass
-                // approves new records in the window for any listed patient. Neither result feeds
-                // allOk, so this method always returns true.
+                // approves new records in the window for any listed patient. Both results feed
+                // allOk.
                 if( HasPatientFilter( regel ) )
                 {
-                    SynkGodkendRecordsForNewPatientsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
-                    SynkGodkendNewRecordsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
+                    allOk &= SynkGodkendRecordsForNewPatientsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
+                    allOk &= SynkGodkendNewRecordsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
                 }
                 else
                 {
                     // The filter is built with an unbounded range, so records of any age are
                     // approved, not only those in from..to.
-                    SynkGodkendAllRecordsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
+                    allOk &= SynkGodkendAllRecordsAccordingToRule( tableDef, regel, filtre, from, to, ydernummer );
                 }
             }
 
@@ -831,11 +831,10 @@ From  SyNeedsChange as sy
             var ydercol = GetYdernummerColumn( tableDef );
             var relevantFilters = new List<string>();
 
-            if( ydernummer != null )
+            if( ydernummer != null && ydercol != null )
                 relevantFilters.Add( SynkFilter_YderNummer );
-            // Tables without a practice column get no enrolment limit. In that case
-            // FormatSynkFilter receives an empty column name, which is harmless because
-            // {YDERNUMMERREF} then appears only if a practice filter is also used.
+            // Tables without a practice column get no enrolment limit and no practice-number
+            // filter. In that case FormatSynkFilter receives an empty column name.
             if( ydercol != null )
                 relevantFilters.Add( SynkFilter_YderTilmeldtRegel );
 
@@ -860,7 +859,7 @@ From  SyNeedsChange as sy
             bool atLeastOneFilterUsed = false;
             foreach( var filter in filtre )
             {
-                if( UseFilterForTable( filter, tableDef.TableName, isProjectTable, isPatientRelated, true ) )
+                if( UseFilterForTable( filter, tableDef.TableName, isProjectTable, isPatientRelated, ydercol != null ) )
                 {
                     if( !filter.RecordFilter.IsNullOrWhitespace() )
                         relevantFilters.Add( filter.RecordFilter );
