@@ -119,11 +119,19 @@ namespace Sentinel.Database
             // The database read happens before any lock is taken, so lookups are not blocked while
             // the query runs.
             Dictionary<string, XmlElement> tableName2tableXmlDef = ReadTableXmlDefs();
+            if (tableName2tableXmlDef == null)
+            {
+                return;
+            }
             lock (this.tableName2tableXmlDef)
             {
                 lock (tableName2tableXmlDef)
                 {
-                    this.tableName2tableXmlDef = tableName2tableXmlDef;
+                    this.tableName2tableXmlDef.Clear();
+                    foreach (KeyValuePair<string, XmlElement> kvp in tableName2tableXmlDef)
+                    {
+                        this.tableName2tableXmlDef.Add(kvp.Key, kvp.Value);
+                    }
                     // Parsed entries built from the old XML are dropped, so the next GetTableDef
                     // parses the freshly read XML.
                     this.tableName2tableDef = new Dictionary<string, TableDefinition>(StringComparer.OrdinalIgnoreCase);
@@ -197,13 +205,16 @@ namespace Sentinel.Database
         private Dictionary<string, XmlElement> ReadTableXmlDefs()
         {
             Dictionary<string, XmlElement> result = new Dictionary<string, XmlElement>(StringComparer.OrdinalIgnoreCase);
-            // On any failure the error is only logged, and the rows read so far are returned. Two
-            // names differing only in case make Add throw, which ends the read there.
+            // On any failure the error is logged and null is returned, so the cache is kept. Two
+            // names differing only in case make Add throw, so the whole read is discarded.
             try
             {
                 string xmlTableName = "TabelDefinition";
                 string sql = "SELECT [TabelNavn] as TabelNavn,[Tabel] as Tabel FROM [dbo].[S__TabelDefinition]";
-                XmlElement ds = SqlTable.ReadDataAsSqlXml(this.connectionString, sql, xmlTableName);
+                int rowcount;
+                XmlElement ds = SqlTable.ReadDataAsSqlXml(this.connectionString, sql, xmlTableName, out rowcount);
+                if (rowcount < 0)
+                    return null;
                 foreach (XmlElement tblDefXml in ds.SelectNodes("TabelDefinition"))
                 {
                     string tablename = tblDefXml.SelectSingleNode("TabelNavn").InnerText;
@@ -214,6 +225,7 @@ namespace Sentinel.Database
             catch (Exception ex)
             {
                 Logs.doTryLog("SentinelTable.NewReadTableDefintions.Exception-->" + ex.Message, LogSeverity.Error);
+                result = null;
             }
             return result;
         }
@@ -252,9 +264,9 @@ namespace Sentinel.Database
             string tabelnavn = TableDefs.GetTableNameFromTableXmlDef(tabelDefinition);
             const string sql = @"UPDATE [dbo].[S__TabelDefinition] SET [Tabel] = '{0}' WHERE [TabelNavn] = '{1}'";
             string execSql = string.Format(sql, UtilityClass.SqlEscape(tabelDefinition.OuterXml), UtilityClass.SqlEscape(tabelnavn));
-            // Only -1 counts as failure, so an update matching zero rows still counts as success
-            // and is still cached.
-            success = !(SqlTable.UpdateData(connectionString, execSql) == -1);
+            // An update matching zero rows counts as failure, so nothing is cached for a table
+            // without a stored row.
+            success = SqlTable.UpdateData(connectionString, execSql) > 0;
             if (success)
             {
                 lock (tableName2tableXmlDef)
