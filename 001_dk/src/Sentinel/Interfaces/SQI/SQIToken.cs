@@ -113,7 +113,7 @@ namespace Sentinel.Interfaces.SQI
                 return new SQIToken("");
             }
             Token = CryptUtils.MagicDecrypt(Token);
-            string[] params0 = Token.Split(new char[] { SQIToken.tokensep }, 2, StringSplitOptions.RemoveEmptyEntries);
+            string[] params0 = Token.Split(new char[] { SQIToken.tokensep }, 2, StringSplitOptions.None);
             SQIToken tkn = new SQIToken(params0[0]);
             if (params0.Count() > 1)
             {
