@@ -13,6 +13,7 @@ namespace Sentinel.PseudoSentinel
       private string remoteLogType;
       private string remoteLogId;
       private Exception lastException;
+      private readonly object stateLock = new object();
       private ILog remoteLog;
       private SocketClient client;
       private Guid requestId = Guid.NewGuid();
@@ -118,7 +119,7 @@ namespace Sentinel.PseudoSentinel
             headers.Add("RequestId", requestId.ToString());
             PseudoHelper.PasteHeaders(ref outBuffer, headers);
 
-            lastException = null;
+            lock (stateLock) lastException = null;
             try
             {
                bool connectionAlive = false;
@@ -151,15 +152,18 @@ namespace Sentinel.PseudoSentinel
             }
             catch (Exception e)
             {
-               SetFailure(e);
+               lock (stateLock) SetFailure(e);
             }
             finally
             {
-               requestId = Guid.NewGuid();
-               requestReceived.Reset();
-               sendDone.Reset();
-               sendDoneStatus.Reset();
-               HandlePossibleLastException();
+               lock (stateLock)
+               {
+                  requestId = Guid.NewGuid();
+                  requestReceived.Reset();
+                  sendDone.Reset();
+                  sendDoneStatus.Reset();
+                  HandlePossibleLastException();
+               }
             }
          }
          return this;
@@ -167,6 +171,7 @@ namespace Sentinel.PseudoSentinel
 
       public void SetResult(Byte[] result, PseudoHeaders headers)
       {
+         lock (stateLock)
          try
          {
             ByteStream byteStream;
@@ -237,7 +242,7 @@ namespace Sentinel.PseudoSentinel
          {
             headers.Add("RequestId", requestId.ToString());
             PseudoHelper.PasteHeaders(ref outBuffer, headers);
-            lastException = null;
+            lock (stateLock) lastException = null;
             try
             {
                bool connectionAlive = false;
@@ -270,15 +275,18 @@ namespace Sentinel.PseudoSentinel
             }
             catch (Exception e)
             {
-               SetFailure(e);
+               lock (stateLock) SetFailure(e);
             }
             finally
             {
-               requestId = Guid.NewGuid();
-               requestReceived.Reset();
-               sendDone.Reset();
-               sendDoneStatus.Reset();
-               HandlePossibleLastException();
+               lock (stateLock)
+               {
+                  requestId = Guid.NewGuid();
+                  requestReceived.Reset();
+                  sendDone.Reset();
+                  sendDoneStatus.Reset();
+                  HandlePossibleLastException();
+               }
             }
          }
       }

@@ -15,6 +15,7 @@ namespace Sentinel.PseudoSentinel
       private string remotePropertiesObjectType;
       private string remotePropertiesObjectId;
       private Exception lastException;
+      private readonly object stateLock = new object();
       private IProperties remoteProperties;
       private object result;
       private SocketClient client;
@@ -203,7 +204,7 @@ namespace Sentinel.PseudoSentinel
          bwriter.Write(this.propertiesObjectId);
 
          Byte[] outBuffer = byteStream.ReadAll();
-         lastException = null;
+         lock (stateLock) lastException = null;
          lock (client.SyncObj)
          {
             headers.Add("RequestId", requestId.ToString());
@@ -240,13 +241,16 @@ namespace Sentinel.PseudoSentinel
             }
             catch (Exception e)
             {
-               SetFailure(e);
+               lock (stateLock) SetFailure(e);
             }
             finally
             {
-               requestId = Guid.NewGuid();
-               sendDone.Reset();
-               HandlePossibleLastException();
+               lock (stateLock)
+               {
+                  requestId = Guid.NewGuid();
+                  sendDone.Reset();
+                  HandlePossibleLastException();
+               }
             }
          }
          return this;
@@ -254,6 +258,7 @@ namespace Sentinel.PseudoSentinel
 
       public void SetResult(Byte[] result, PseudoHeaders headers)
       {
+         lock (stateLock)
          try
          {
             ByteStream byteStream = new ByteStream(result);
@@ -370,7 +375,7 @@ namespace Sentinel.PseudoSentinel
             headers.Add("RequestId", requestId.ToString());
             PseudoHelper.PasteHeaders(ref outBuffer, headers);
 
-            lastException = null;
+            lock (stateLock) lastException = null;
             try
             {
                bool connectionAlive = false;
@@ -419,15 +424,18 @@ namespace Sentinel.PseudoSentinel
             }
             catch (Exception e)
             {
-               SetFailure(e);
+               lock (stateLock) SetFailure(e);
             }
             finally
             {
-               requestId = Guid.NewGuid();
-               requestReceived.Reset();
-               sendDone.Reset();
-               sendDoneStatus.Reset();
-               HandlePossibleLastException();
+               lock (stateLock)
+               {
+                  requestId = Guid.NewGuid();
+                  requestReceived.Reset();
+                  sendDone.Reset();
+                  sendDoneStatus.Reset();
+                  HandlePossibleLastException();
+               }
             }
          }
       }

@@ -17,6 +17,7 @@ namespace Sentinel.PseudoSentinel
       private string serverObjectId;
       private string serverObjectType;
       private Exception lastException;
+      private readonly object stateLock = new object();
       private object result;
       private SocketClient client;
       private Guid requestId = Guid.NewGuid();
@@ -84,7 +85,7 @@ namespace Sentinel.PseudoSentinel
          {
             headers.Add("RequestId", requestId.ToString());
             PseudoHelper.PasteHeaders(ref outBuffer, headers);
-            lastException = null;
+            lock (stateLock) lastException = null;
             result = null;
             try
             {
@@ -123,15 +124,18 @@ namespace Sentinel.PseudoSentinel
             }
             catch (Exception e)
             {
-               SetFailure(e);
+               lock (stateLock) SetFailure(e);
             }
             finally
             {
-               requestId = Guid.NewGuid();
-               requestReceived.Reset();
-               sendDone.Reset();
-               sendDoneStatus.Reset();
-               HandlePossibleLastException();
+               lock (stateLock)
+               {
+                  requestId = Guid.NewGuid();
+                  requestReceived.Reset();
+                  sendDone.Reset();
+                  sendDoneStatus.Reset();
+                  HandlePossibleLastException();
+               }
             }
             return result;
          }
@@ -139,6 +143,7 @@ namespace Sentinel.PseudoSentinel
 
       public void SetResult(Byte[] result, PseudoHeaders headers)
       {
+         lock (stateLock)
          try
          {
             ByteStream byteStream;
