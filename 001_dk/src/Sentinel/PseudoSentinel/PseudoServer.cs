@@ -109,6 +109,8 @@ namespace Sentinel.PseudoSentinel
       public object GetOrCreatePseudoObject(String objectType, SocketClient client, AsyncReply sender)
       {
          object obj = null;
+         lock (synchRoot)
+         {
          switch (objectType)
          {
             case "PseudoLogObject":
@@ -172,6 +174,7 @@ namespace Sentinel.PseudoSentinel
                   serverObjects.Add(objectId, obj);
                }
                break;
+         }
          }
          return obj;
       }
@@ -256,21 +259,29 @@ namespace Sentinel.PseudoSentinel
          BinaryReader br = new BinaryReader(byteStream);
          string typeId = br.ReadString();
          string objectId = br.ReadString();
-         if (serverObjects.ContainsKey(objectId))
+         object target = null;
+         lock (synchRoot)
+         {
+            if (serverObjects.ContainsKey(objectId))
+            {
+               target = serverObjects[objectId];
+            }
+         }
+         if (target != null)
          {
             switch (typeId)
             {
                case "PseudoLogObject":
                   Byte[] outBuffer1 = byteStream.ReadAll();
-                  ((PseudoLogObject)serverObjects[objectId]).SetResult(outBuffer1, headers);
+                  ((PseudoLogObject)target).SetResult(outBuffer1, headers);
                   break;
                case "PseudoPropertiesObject":
                   Byte[] outBuffer2 = byteStream.ReadAll();
-                  ((PseudoPropertiesObject)serverObjects[objectId]).SetResult(outBuffer2, headers);
+                  ((PseudoPropertiesObject)target).SetResult(outBuffer2, headers);
                   break;
                default:
                   Byte[] outBuffer3 = byteStream.ReadAll();
-                  ((PseudoServerObject)serverObjects[objectId]).SetResult(outBuffer3, headers);
+                  ((PseudoServerObject)target).SetResult(outBuffer3, headers);
                   break;
             }
          }
