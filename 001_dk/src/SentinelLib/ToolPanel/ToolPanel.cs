@@ -243,6 +243,7 @@ namespace SentinelLib.ToolPanel
 				var maxheight = controls.Values.Select(ctinfo => ctinfo.Ctrl.Height).DefaultIfEmpty(0).Max();
 				if (Width < totalwidth) Width = totalwidth;
 				if (totalwidth < Width) Width = Math.Max(totalwidth, MinWidth);
+				RefreshPosition();
 				if (ButtonPanel.Height < maxheight) ButtonPanel.Height = maxheight;
 				if (maxheight < ButtonPanel.Height) ButtonPanel.Height = Math.Max(maxheight, MinButtonPanelHeight);
 				var d = 0;
@@ -314,9 +315,9 @@ namespace SentinelLib.ToolPanel
 					}
 				}
 
-				// Height is animated over one unit of the easing transition rather than set, so
+				// Height is animated over the size animation time rather than set, so
 				// the form slides open or shut.
-				Transition.run(this, "Height", btnh, new TransitionType_EaseInEaseOut(1));
+				Transition.run(this, "Height", btnh, new TransitionType_EaseInEaseOut(sizeanimationtime));
 			}
 
 			void StartShow()
