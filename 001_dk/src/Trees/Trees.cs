@@ -313,7 +313,7 @@ namespace Trees
             // shows all children in a TreeView, starting with "mothernode"
         {
             // generate a new node for this parent node, and add it to the mothernodes tree
-            System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(key.ToString() + "=" + data.ToString());
+            System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(key.ToString() + "=" + data);
             mothernode.Nodes.Add(node);
 
             // show all children
@@ -767,6 +767,7 @@ namespace Trees
         {
             if (mCurrent != null)
             {
+                mEof = false;
                 Node prev = mCurrent.Prev();
                 if (prev == null)
                 {
@@ -825,6 +826,7 @@ namespace Trees
         {
             if (mCurrent != null)
             {
+                mBof = false;
                 Node next = mCurrent.Next();
                 if (next == null)
                 {

@@ -864,8 +864,8 @@ namespace Trees.Generic
 
         public void showInTreeView(System.Windows.Forms.TreeNode mothernode)
         {
-	        // Throws NullReferenceException when the key or value is null.
-	        System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(this.key.ToString() + "=" + this.value.ToString());
+	        // Throws NullReferenceException when the key is null.
+	        System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(this.key.ToString() + "=" + this.value);
 
             mothernode.Nodes.Add(node);
 

@@ -1056,7 +1056,7 @@ namespace Trees.Generic
 
                 if (mCurrent != null)
                 {
-
+                    this.mBof = false;
                     Node<TK, TV>? next = mCurrent.Next;
 
 
@@ -1113,7 +1113,7 @@ namespace Trees.Generic
 
                 if (mCurrent != null)
                 {
-
+                    this.mEof = false;
                     Node<TK, TV>? p = mCurrent.Prev;
 
                     if (p == null)
