@@ -489,7 +489,7 @@ From  SyNeedsChange as sy
         {
             using( var dbLokal = GetLokalTabellerContext() )
             {
-                return dbLokal.ExecuteCommand( "ALTER TABLE " + tablename + " REBUILD" ) >= 0;
+                return dbLokal.ExecuteCommand( "ALTER TABLE " + tablename + " REBUILD" ) >= -1;
             }
         }
 

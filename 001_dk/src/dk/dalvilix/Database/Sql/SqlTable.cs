@@ -341,7 +341,7 @@ namespace dk.dalvilix.Database.Sql
 
 		public static int DeleteData(string connectionString, string commandString)
 		{
-			return SetData(connectionString, commandString);
+			return ExecuteNonQuery(connectionString, commandString, def:-1, changeResult:null, exceptionstring:"SqlTable.SetData.Exception", timeout:null, handleSqlException:(se)=>HandledWithResult<int>.HandledIf((se.Number == 2627) || (se.Number == 2601), result:-2), handleException:null);
 		}
 
 		public static int SoftDeleteData(string connectionString, string commandString)
@@ -356,7 +356,7 @@ namespace dk.dalvilix.Database.Sql
 
 		public static int UpdateData(string connectionString, string commandString)
 		{
-			return SetData(connectionString, commandString);
+			return ExecuteNonQuery(connectionString, commandString, def:-1, changeResult:null, exceptionstring:"SqlTable.SetData.Exception", timeout:null, handleSqlException:(se)=>HandledWithResult<int>.HandledIf((se.Number == 2627) || (se.Number == 2601), result:-2), handleException:null);
 		}
 
 		public static int AlterData(string connectionString, string commandString)
@@ -518,8 +518,8 @@ namespace dk.dalvilix.Database.Sql
 
 		public static bool DoExecuteNonQuery(string connectionString, string commandString, int timeout)
 		{
-			// Any failure gives -1 as def, so success means a result of 0 or more.
-			return DoStatement(connectionString, commandString, timeout) >= 0;
+			// Any failure gives -2 as def, so success means a result of -1 or more.
+			return ExecuteNonQuery(connectionString, commandString, def:-2, changeResult:null, exceptionstring:"DoStatement", timeout:timeout>0?(int?)timeout:(int?)null, handleSqlException:null, handleException:null) >= -1;
 		}
 	}
 }
