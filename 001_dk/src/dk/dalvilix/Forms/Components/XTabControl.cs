@@ -31,6 +31,11 @@ namespace dk.dalvilix.Forms.Components
             
             // buffer is only assigned in OnResize, and only when both sides are non-zero, so
             // painting before the first non-empty resize has no bitmap to draw on.
+            if (buffer == null)
+            {
+                SetStyle(ControlStyles.UserPaint, true);
+                return;
+            }
             Graphics g = Graphics.FromImage(buffer);            
             g.Clear(SystemColors.Control);                                    
 
@@ -41,6 +46,7 @@ namespace dk.dalvilix.Forms.Components
                 DrawToBitmap(buffer, new Rectangle(0,0, Width, r.Height));
             }
 
+            g.Dispose();
             var pg = pevent.Graphics;
             pg.DrawImageUnscaled(buffer, 0, 0);
             
@@ -57,6 +63,8 @@ namespace dk.dalvilix.Forms.Components
 
             // The bitmap is recreated at the new size, so the buffer always matches the most
             // recent non-empty control size.
+            if (buffer != null)
+                buffer.Dispose();
             buffer = new Bitmap(this.Width, this.Height);
         }
     }
