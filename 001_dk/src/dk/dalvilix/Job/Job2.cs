@@ -90,34 +90,44 @@ namespace dk.dalvilix.Job {
         /// <summary>
         /// The job is wrapped before it is handed to the inner queue, so the inner queue and its
         /// consumers only ever see JobWrapper instances. WaitOne without a timeout waits
-        /// indefinitely, so the first branch is only skipped if the wait itself fails.
+        /// indefinitely; a queue found full under the lock is waited for again.
         /// </summary>
         public bool Enqueue(IJob job, TPriority priority) {
-            if (this.notFull.WaitOne()) {
+            while (this.notFull.WaitOne()) {
                 lock (this.synchRoot) {
+                    if (this.count.Value >= this.maxCount) {
+                        this.notFull.Reset();
+                        continue;
+                    }
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (this.jobQueue.Enqueue(jobWrapper, priority)) {
                         this.jobEnqueued(jobWrapper);
                         return true;
                     }
                 }
+                break;
             }
             return false;
         }
 
         /// <summary>
-        /// The same timeout is spent once on notFull and again inside the inner queue, so a call
-        /// can wait up to about twice the timeout before returning false.
+        /// The same timeout is spent on each wait for notFull and again inside the inner queue, so a
+        /// call can wait longer than the timeout before returning false.
         /// </summary>
         public bool Enqueue(IJob job, TPriority priority, int timeout) {
-            if (this.notFull.WaitOne(timeout)) {
+            while (this.notFull.WaitOne(timeout)) {
                 lock (this.synchRoot) {
+                    if (this.count.Value >= this.maxCount) {
+                        this.notFull.Reset();
+                        continue;
+                    }
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (this.jobQueue.Enqueue(jobWrapper, priority, timeout)) {
                         this.jobEnqueued(jobWrapper);
                         return true;
                     }
                 }
+                break;
             }
             return false;
         }
@@ -131,14 +141,19 @@ namespace dk.dalvilix.Job {
         /// own default priority.
         /// </summary>
         public bool Enqueue(IJob job) {
-            if (this.notFull.WaitOne()) {
+            while (this.notFull.WaitOne()) {
                 lock (this.synchRoot) {
+                    if (this.count.Value >= this.maxCount) {
+                        this.notFull.Reset();
+                        continue;
+                    }
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (((IJobQueue)this.jobQueue).Enqueue(jobWrapper)) {
                         this.jobEnqueued(jobWrapper);
                         return true;
                     }
                 }
+                break;
             }
             return false;
         }
@@ -148,14 +163,19 @@ namespace dk.dalvilix.Job {
         /// inner enqueue.
         /// </summary>
         public bool Enqueue(IJob job, int timeout) {
-            if (this.notFull.WaitOne(timeout)) {
+            while (this.notFull.WaitOne(timeout)) {
                 lock (this.synchRoot) {
+                    if (this.count.Value >= this.maxCount) {
+                        this.notFull.Reset();
+                        continue;
+                    }
                     JobWrapper jobWrapper = new JobWrapper(this, job);
                     if (((IJobQueue)(this.jobQueue)).Enqueue(jobWrapper, timeout)) {
                         this.jobEnqueued(jobWrapper);
                         return true;
                     }
                 }
+                break;
             }
             return false;
         }
@@ -425,11 +445,15 @@ namespace dk.dalvilix.Job {
         /// invoked at once by the add accessor.
         /// </summary>
         private void inner_finished(object sender, T result, Exception error) {
-            this.result = result;
-            this.error = error;
-            asyncWaitHandle.Set();
-            if (this.f != null) {
-                f(this, result, error);
+            AsyncResEventHandler<T> handlers;
+            lock (this) {
+                this.result = result;
+                this.error = error;
+                asyncWaitHandle.Set();
+                handlers = this.f;
+            }
+            if (handlers != null) {
+                handlers(this, result, error);
             }
         }
 
@@ -439,11 +463,15 @@ namespace dk.dalvilix.Job {
         /// </summary>
         public event AsyncResEventHandler<T> finished {
             add {
-                this.f += value;
-                if (this.asyncWaitHandle.IsSet)
+                bool done;
+                lock (this) {
+                    this.f += value;
+                    done = this.asyncWaitHandle.IsSet;
+                }
+                if (done)
                     value(this, this.result, this.error);
             }
-            remove { this.f -= value; }
+            remove { lock (this) this.f -= value; }
         }
 
         #endregion
@@ -889,7 +917,7 @@ namespace dk.dalvilix.Job {
 
         /// <summary>
         /// Internal because PooledResource.Dispose calls it. A resource not in the in-use set is
-        /// still added to the free queue, which is how Get adds new ones. The limit is checked
+        /// still added to the free queue, unless it is already free, which is how Get adds new ones. The limit is checked
         /// before the events, so a resource that is closed at once never signals a waiter.
         /// </summary>
         internal void Release(PooledResource<TYPE, STATE> resource) {
@@ -897,7 +925,7 @@ namespace dk.dalvilix.Job {
             lock (this) {
                 dk.welvelio.Log.Logs.doTryLogState(this.GetType(), "Release", "Locked this", "");
                 if (resource == null) throw new Exception("Can't release null resource");
-                if (this.inuse.Contains(resource)) this.inuse.Remove(resource);
+                if (!this.inuse.Remove(resource) && this.free.Contains(resource)) return;
                 this.free.Enqueue(resource);
                 dk.welvelio.Log.Logs.doTryLogState(this.GetType(), "Release", "Calling CheckMaxCount", "");
                 this.CheckMaxCount();
