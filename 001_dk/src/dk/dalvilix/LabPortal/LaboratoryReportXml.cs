@@ -33,6 +33,7 @@ namespace dk.dalvilix.LabPortal
         /// </summary>
         public LaboratoryReportXml(System.Xml.ConformanceLevel conformanceLevel) : base(conformanceLevel)
         {
+            Namespace = sLaboratoryReportNS;
             if (conformanceLevel == System.Xml.ConformanceLevel.Fragment)
             {
                 Namespace = string.Empty;
