@@ -30,12 +30,16 @@ namespace dk.dalvilix.Script.XmlScript
         public void handleevent(object sender, EventArgs e, IDictionary context)
         {
 
+            object _sender = null;
+            object _eventargs = null;
+            bool saved = false;
             try
             {
                 // Previous sender and args are saved so nested or recursive events restore them
                 // afterwards.
-                var _sender = context[senderargname];
-                var _eventargs = context[eventargsname];                
+                _sender = context[senderargname];
+                _eventargs = context[eventargsname];                
+                saved = true;
 
                 context[senderargname] = sender;
                 context[eventargsname] = e;
@@ -45,10 +49,7 @@ namespace dk.dalvilix.Script.XmlScript
                 {
                     ((XFunction)x).Get(context);
                 }
-                // Restore happens only when no statement throws; after an error the event values
-                // stay in the context.
-                context[senderargname] = _sender;
-                context[eventargsname] = _eventargs;
+                // Restore happens in the finally block, also after an error.
             }
             catch (Exception)
             {
@@ -56,6 +57,11 @@ namespace dk.dalvilix.Script.XmlScript
             }
             finally
             {
+                if (saved)
+                {
+                    context[senderargname] = _sender;
+                    context[eventargsname] = _eventargs;
+                }
             }
         }
 
@@ -124,6 +130,7 @@ namespace dk.dalvilix.Script.XmlScript
             // create a delegate of the correct method type for the event handler,
             // with this instance as "this" for the generated method.
             var m = GetType().GetMethod("theEventHandler", handlerTypeParameterTypes);
+            if (m == null) return null;
             var d = Delegate.CreateDelegate(handlerType, this, m);
             return d;
         }
