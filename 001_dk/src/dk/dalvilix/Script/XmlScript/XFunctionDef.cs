@@ -181,7 +181,7 @@ namespace dk.dalvilix.Script.XmlScript
             this[0].AsString(w, options, context);
             w.Write("(");
             bool first = true;
-            foreach (String paramname in paramnames)
+            foreach (String paramname in paramnames ?? ((String)this[1].Get(context)).Split(new char[] { ',' }))
             {
                 if (!first)
                     w.Write(",");
@@ -189,7 +189,7 @@ namespace dk.dalvilix.Script.XmlScript
                 w.Write(paramname);
             }
             w.Write("){");
-            foreach (String localvar in localvars)
+            foreach (String localvar in localvars ?? ((String)this[2].Get(context)).Split(new char[] { ',' }))
             {
                 w.Write("var " + localvar+";");
             }
