@@ -256,10 +256,16 @@ namespace dk.dalvilix.Script.XmlScript
             return UMinus(x);
         }
         /// <summary>
-        /// Assumes two operands; printing a unary Sub accesses this[1], which is not there.
+        /// Prints x - y with two operands, and -x for a unary Sub.
         /// </summary>
         internal override void AsString(IndentedTextWriter w, XFunction.ToStringOptions options, IDictionary context)
         {
+            if (Operands.Count < 2)
+            {
+                w.Write("-");
+                this[0].AsString(w, options, context);
+                return;
+            }
             this[0].AsString(w, options, context);
             w.Write(" - ");
             this[1].AsString(w, options, context);
