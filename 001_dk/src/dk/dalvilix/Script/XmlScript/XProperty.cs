@@ -144,9 +144,9 @@ namespace dk.dalvilix.Script.XmlScript
 			}
 			else
 			{
-				// Unlike reading, setting has no static path; a Type here looks up the property on
-				// System.Type.
-				obj.GetType().GetProperty(propname).SetValue(obj, o, null);
+				// As with reading, a Type here means a static property of that class.
+				if (obj is Type) (obj as Type).GetProperty(propname).SetValue(null, o, null);
+				else obj.GetType().GetProperty(propname).SetValue(obj, o, null);
 			}
 			return o;
 		}
