@@ -14,7 +14,7 @@ namespace dk.dalvilix.Script.XmlScript {
         public XRunOnClient() {
         }
         public XRunOnClient(object serverscript, object clientvarnames, object clientscript) {
-            AddOperands(serverscript, clientvarnames, clientscript);
+            AddOperands(clientvarnames, serverscript, clientscript);
         }
         public override string getoperandname(int i) {
             switch (i) {
