@@ -41,7 +41,7 @@ namespace dk.dalvilix.Script.XmlScript {
         }
 
         protected override object getvalue(IDictionary context) {
-            MailMessage mail = new MailMessage();
+            using (MailMessage mail = new MailMessage()) {
             // getFrom returns null when there are no operands, and MailAddress throws on a null
             // address, so a sender must be supplied.
             mail.From = new MailAddress(getFrom(context));
@@ -67,7 +67,7 @@ namespace dk.dalvilix.Script.XmlScript {
                 // cannot be opened throws before anything is sent.
                 for (int i = 0; i < attachments.Length; i++) mail.Attachments.Add(new Attachment(attachments[i]));
             }
-            SmtpClient smtp = new SmtpClient();
+            using (SmtpClient smtp = new SmtpClient()) {
             smtp.Host = getHost(context);
             smtp.Port = getPort(context);
             // ServicePoint.MaxIdleTime is in milliseconds, so the default of 1 lets the pooled
@@ -81,6 +81,8 @@ namespace dk.dalvilix.Script.XmlScript {
             // Send blocks until the message is handed over, and SMTP or network errors propagate
             // as exceptions, so true is only reached after a successful send.
             smtp.Send(mail);
+            }
+            }
 
             return true;
         }
