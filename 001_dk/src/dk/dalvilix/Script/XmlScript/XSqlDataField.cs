@@ -111,12 +111,12 @@ namespace dk.dalvilix.Script.XmlScript {
     protected override object getvalue(System.Collections.IDictionary context) {
       //DataElementValue is used.
       DataElementValue val = GetAssociatedValue(context);
+      if (val == null)
+        throw new Exception("DataField kunne ikke finde feltet i data eller where sektionen");
 
       //hvis simpel form redigering er slået til sættes værditen først til det der angives i '"value" 
       
       if (Operands.Count > 4) {
-        // val is null when neither section has the field, so this line and the return below then
-        // throw NullReferenceException.
         val.setValue(this[4].Get(context));
       }
 
@@ -131,6 +131,8 @@ namespace dk.dalvilix.Script.XmlScript {
     protected override object setvalue(object o, System.Collections.IDictionary context) {
       //DataElementValue is used.
       DataElementValue val = GetAssociatedValue(context);
+      if (val == null)
+        throw new Exception("DataField kunne ikke finde feltet i data eller where sektionen");
       val.setValue(o);
       return o;
 
