@@ -19,18 +19,20 @@ namespace dk.dalvilix.Sql
 
         /// <summary>
         /// Every resource is looked up relative to SentinelSqlStmts, so subclasses still resolve
-        /// names against that type's assembly and namespace. The shared static dictionary is not
-        /// locked, so concurrent first lookups of one name can both reach Add, and the second Add
-        /// throws on the duplicate key.
+        /// names against that type's assembly and namespace. Access to the shared static
+        /// dictionary is locked, so concurrent first lookups of one name load and add it once.
         /// </summary>
         protected static string GetStringResource(string name)
         {
-            if (!ResourceStmts.ContainsKey(name))
+            lock (ResourceStmts)
             {
-                string rawres = dk.dalvilix.Util.EmbeddedResourceUtil.GetEmbeddedString(typeof(Sql.SentinelSqlStmts), name);
-                ResourceStmts.Add(name, rawres);
+                if (!ResourceStmts.ContainsKey(name))
+                {
+                    string rawres = dk.dalvilix.Util.EmbeddedResourceUtil.GetEmbeddedString(typeof(Sql.SentinelSqlStmts), name);
+                    ResourceStmts.Add(name, rawres);
+                }
+                return ResourceStmts[name];
             }
-            return ResourceStmts[name];
         }
 
     }
