@@ -46,8 +46,9 @@ namespace dk.dalvilix.Util {
                 while ((size = unzippedStream.Read(buf, 0, 1024)) > 0) {
                     zipper.Write(buf, 0, size);
                 }
+                zipper.Finish();
+                zippedStream.Flush();
             }
-            zippedStream.Flush();
         }
 
         /// <summary>
@@ -214,6 +215,7 @@ namespace dk.dalvilix.Util {
             if (str.Length > maxLengthUnzipped) {
                 retdoc = new XmlDocument();
                 Encoding encoding = Zip.GetXmlEncoding(doc);
+                if (encoding.GetString(encoding.GetBytes(str)) != str) encoding = Encoding.UTF8;
                 retdoc.AppendChild(retdoc.CreateElement("ZippedBase64"));
                 // Records the encoding so FromZippedBase64Xml decodes with it instead of
                 // defaultEncoding.
@@ -248,38 +250,43 @@ namespace dk.dalvilix.Util {
 
         #region Folder handling
         public static void DoZipFolder(string directory, string zipfile_path) {
-            // Top-level files only. Each entry is named with the full path that GetFiles returns,
+            // Top-level files only. Each entry is named with the file name alone,
             // and every file is read into memory whole.
             string[] filenames = Directory.GetFiles(directory);
-            ZipOutputStream s = new ZipOutputStream(File.Create(zipfile_path));
-            foreach (string file in filenames) {
-                FileStream fs = File.OpenRead(file);
-                byte[] buffer = new byte[fs.Length];
-                fs.Read(buffer, 0, buffer.Length);
-                ZipEntry entry = new ZipEntry(file);
-                s.PutNextEntry(entry);
-                s.Write(buffer, 0, buffer.Length);
-                fs.Close();
-            }
+            using (ZipOutputStream s = new ZipOutputStream(File.Create(zipfile_path))) {
+                foreach (string file in filenames) {
+                    using (FileStream fs = File.OpenRead(file)) {
+                        byte[] buffer = new byte[fs.Length];
+                        fs.Read(buffer, 0, buffer.Length);
+                        ZipEntry entry = new ZipEntry(ZipEntry.CleanName(Path.GetFileName(file)));
+                        s.PutNextEntry(entry);
+                        s.Write(buffer, 0, buffer.Length);
+                        fs.Close();
+                    }
+                }
 
-            // Set after all entries are written, so it cannot affect the entries already written.
-            s.SetLevel(5); // 0 - store only to 9 - means best compression
-            s.Finish();
-            s.Close();
+                // Set after all entries are written, so it cannot affect the entries already written.
+                s.SetLevel(5); // 0 - store only to 9 - means best compression
+                s.Finish();
+                s.Close();
+            }
         }
 
         public static void DoZipFolder(string inFolderPath, string inFolderName, string password, string zipFileNameOut) {
             ZipOutputStream zipStream = new ZipOutputStream(File.Create(zipFileNameOut));
-            zipStream.SetLevel(5); // 0 - store only to 9 - means best compression
-            zipStream.Password = password;
-            // The offset equals inFolderPath's length, so entry names begin with the separator and
-            // inFolderName. CleanName strips the leading separator.
-            int folderOffset = inFolderPath.Length;
-            CompressFolder(Path.Combine(inFolderPath, inFolderName), zipStream, folderOffset);
-            // Set only after compression. If CompressFolder throws, the stream and the file handle
-            // are not closed.
-            zipStream.IsStreamOwner = true;
-            zipStream.Close();
+            try {
+                zipStream.SetLevel(5); // 0 - store only to 9 - means best compression
+                zipStream.Password = password;
+                // The offset equals inFolderPath's length, so entry names begin with the separator and
+                // inFolderName. CleanName strips the leading separator.
+                int folderOffset = inFolderPath.Length;
+                CompressFolder(Path.Combine(inFolderPath, inFolderName), zipStream, folderOffset);
+            }
+            finally {
+                // Closes the stream and the file handle even if CompressFolder throws.
+                zipStream.IsStreamOwner = true;
+                zipStream.Close();
+            }
         }
 
         /// <summary>
@@ -320,11 +327,15 @@ namespace dk.dalvilix.Util {
             //rootpath is rootpath of all files (C:\material\dir1) -- files/relative directory ( dir2 or dir2\file.xml) is being added without drive and full
 
             ZipOutputStream zipStream = new ZipOutputStream(File.Create(zipFileNameOut));
-            zipStream.SetLevel(5); // 0 - store only to 9 - means best compression
-            zipStream.Password = password;
-            Compress(zipStream, rootpath, FilesOrDirs);
-            zipStream.IsStreamOwner = true;
-            zipStream.Close();
+            try {
+                zipStream.SetLevel(5); // 0 - store only to 9 - means best compression
+                zipStream.Password = password;
+                Compress(zipStream, rootpath, FilesOrDirs);
+            }
+            finally {
+                zipStream.IsStreamOwner = true;
+                zipStream.Close();
+            }
         }
 
         static void Compress(ZipOutputStream zipStream, string rootpath, params string[] FilesOrDirs) {
@@ -365,7 +376,7 @@ namespace dk.dalvilix.Util {
                         byte[] buffer = new byte[4096];
                         Stream zipStream = ND_Zip_File.GetInputStream(entry);
                         // Manipulate the output filename here as desired.
-                        String fullZipToPath = Path.Combine(outFolderPath, entryFileName);
+                        String fullZipToPath = Path.Combine(outFolderFullPath, entryFileName);
                         // Rejects entries whose names resolve outside the output folder, for
                         // example through "..". The comparison ignores case.
                         if (!Path.GetFullPath(fullZipToPath).StartsWith(outFolderFullPath, StringComparison.OrdinalIgnoreCase)) {
