@@ -431,7 +431,7 @@ END
                 case FieldTypes.BOOLEAN:
                     return ((bool)value) ? "1" : "0";
                 case FieldTypes.IMAGE:
-                    return Convert.ToBase64String((byte[])value);
+                    return "0x" + BitConverter.ToString((byte[])value).Replace("-", "");
                 case FieldTypes.FLOAT:
                     return ((Double)value).ToString(CultureInfo.InvariantCulture);
                 default:
@@ -857,7 +857,7 @@ END
             foreach (EnumType flagPattern in flagPatterns)
             {
                 ulong flagValue = Convert.ToUInt64(flagPattern);
-                return ((realValue & flagValue) == flagValue);
+                if ((realValue & flagValue) == flagValue) return true;
             }
             return false;
         }
