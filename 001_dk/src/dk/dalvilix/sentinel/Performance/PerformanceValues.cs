@@ -49,11 +49,11 @@ namespace dk.dalvilix.sentinel.Performance
                 {
                     list.Add(name, new PerformanceValue(name));
                 }
-            }
 
-            // This read happens outside the lock. If ResetData swaps in a new dictionary at the
-            // same time, list is still the old one.
-            return list[name];
+                // This read happens inside the lock. If ResetData swaps in a new dictionary at the
+                // same time, list is still the old one.
+                return list[name];
+            }
         }
 			
         private Dictionary<string, PerformanceValue> GetValues()
@@ -118,7 +118,11 @@ namespace dk.dalvilix.sentinel.Performance
                 Logs.doTryLog(header, LogSeverity.Important);
                 Logs.doTryLog("********************************************************************", LogSeverity.Important);
 
-                var l = pfs.Values.OrderBy(v => v.name);
+                List<PerformanceValue> l;
+                lock (pfs)
+                {
+                    l = pfs.Values.OrderBy(v => v.name).ToList();
+                }
                 foreach (PerformanceValue v in l)
                 {
                     v.Dump();
