@@ -29,14 +29,14 @@ namespace dk.welvelio.Property
         {
             get
             {
-                return Parent.Keys.Cast<object>().Select<object, string>(k => MappedKey(k)).ToList(); ;
+                return Parent.Keys.Cast<object>().Select<object, string>(k => UnmappedKey(k)).Where(k => k != null).ToList(); ;
             }
         }
         public ICollection Values
         {
             get
             {
-                return Parent.Values.Cast<object>().ToList(); ;
+                return GetDictionary().Values.Cast<object>().ToList(); ;
             }
         }
         public void Add(object key, object value)
@@ -73,7 +73,11 @@ namespace dk.welvelio.Property
             var result = new Dictionary<string, object>();
             foreach (var key in dic.Keys)
             {
-                result.Add(MappedKey(key), dic[key]);
+                var unmapped = UnmappedKey(key);
+                if (unmapped != null)
+                {
+                    result.Add(unmapped, dic[key]);
+                }
             }
             return result;
         }
@@ -81,6 +85,15 @@ namespace dk.welvelio.Property
         public void Refresh()
         {
             Parent.Refresh();
+        }
+
+        private string UnmappedKey(object key)
+        {
+            var mapped = Convert.ToString(key);
+            var prefix = MappedKey(string.Empty);
+            if (mapped == null || !mapped.StartsWith(prefix, StringComparison.Ordinal)) return null;
+            var unmapped = mapped.Substring(prefix.Length);
+            return MappedKey(unmapped) == mapped ? unmapped : null;
         }
 
         public void Remove(object key)
