@@ -31,7 +31,7 @@ namespace dk.welvelio.Property
 
         public override void Close()
         {
-            if (!ownstream) Dispose(false);
+            if (!ownstream) { if (BaseStream != null) Flush(); Dispose(false); }
             else base.Close();
         }
 
