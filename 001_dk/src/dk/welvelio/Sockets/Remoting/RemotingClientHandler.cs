@@ -81,7 +81,7 @@ namespace dk.welvelio.Sockets.Remoting
                 paramStream.WriteInt32(callMessage.ArgCount);
                 for (int i = 0; i < callMessage.ArgCount; i++)
                 {
-                    binaryFormatter.Serialize(paramStream, callMessage.GetArg(i));
+                    binaryFormatter.Serialize(paramStream, callMessage.GetArg(i) ?? new NullArg());
                 }
                 invokeTlg.Parameters = paramStream.Read((int)paramStream.Length);
                 var resultTlg = client.SynchReqResp(invokeTlg, false, controller.InvokeTimeout, controller.CancelIfTimeout) as InvokeResultTlg;
@@ -131,6 +131,8 @@ namespace dk.welvelio.Sockets.Remoting
                     for (int i = 0; i < argCount; i++)
                     {
                         args[i] = binaryFormatter.Deserialize(paramStream);
+                        if (args[i] is NullArg)
+                            args[i] = null;
                     }
 
                     var methodName = invokeTlg.MethodName;
