@@ -138,7 +138,10 @@ namespace dk.welvelio.Sockets.Remoting
                 wellKnownObjects.Add(wko.Name, wko);
                 if (wko.ObjectId != null)
                 {
-                    AddRemotedObject(wko.GetObj(), wko.ObjectId.Value);
+                    lock (remobjLock)
+                    {
+                        AddRemotedObject(wko.GetObj(), wko.ObjectId.Value);
+                    }
                 }
             }
         }
