@@ -154,7 +154,9 @@ namespace dk.welvelio.Sockets.Remoting
         public void OnSent(MessageEventArgs e)
         {
             UserData userData = (UserData)e.Connection.UserData;
-            GetClient(userData.ClientId.Value, false).OnSent(e);
+            if (userData == null || userData.ClientId == null) return;
+            RemoteClient remoteClient = GetClient(userData.ClientId.Value, false);
+            if (remoteClient != null) remoteClient.OnSent(e);
         }
 
 
@@ -162,7 +164,7 @@ namespace dk.welvelio.Sockets.Remoting
         {
             UserData userData = (UserData)e.Connection.UserData;
 
-            if (userData.ClientId != null)
+            if (userData != null && userData.ClientId != null)
             {
                 RemoteClient remoteClient = GetClient(userData.ClientId.Value, false);
                 if (remoteClient != null)
