@@ -32,6 +32,7 @@ namespace dk.welvelio.SystemEx
           finally
           {
             FDisposed = true;
+            System.GC.SuppressFinalize(this);
           }
         }
       }
