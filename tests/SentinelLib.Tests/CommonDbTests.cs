@@ -237,6 +237,18 @@ namespace SentinelLib.Tests
             Assert.Equal(6, merge(StatusFieldUpdateType.NoUpdate, 100));
             Assert.Equal(42, merge(StatusFieldUpdateType.Set, 42));
         }
+
+        [Fact]
+        public void RemovingAKeyUnderADefaultIdDeletesThatEntryAlone()
+        {
+            var props = (IDbProperties)Activator.CreateInstance(typeof(SentinelDatabase).Assembly.GetType("Sentinel.Database.DbProperties"), NewPropertiesDatabase(), "S__Properties");
+            Assert.True(props.SetProperty("x", "", "", 7));
+            props.GetType().GetProperty("DefPropertyId").SetValue(props, "Grp");
+            props.Add("x", "1");
+            props.Remove("x");
+            Assert.Null(props.Get("x"));
+            Assert.True(props.GetUniqueProperty("x", "", ""));
+        }
     
         /// <summary>
         /// A SQL Server address where nothing listens: the caches' reads fail fast and are logged.

@@ -49,6 +49,9 @@ namespace SentinelLib.Tests
             SQIToken plain = SQIToken.Parse("VisRapport?rapportnavn=K77");
             Assert.Equal("VisRapport", plain.TokenName);
             Assert.Equal("K77", plain.Params["rapportnavn"]);
+            SQIToken nameless = SQIToken.Parse("?rapportnavn=K77");
+            Assert.Equal("", nameless.TokenName);
+            Assert.Equal("K77", nameless.Params["rapportnavn"]);
             Assert.True(SQIHelper.IsClientRequest(null, null, null, null, null, "HentProjekter"));
             Assert.False(SQIHelper.IsClientRequest(null, null, null, null, null, "HentKlientEgenskaber"));
             Assert.False(SQIHelper.IsServerKommando(null, null, null, null, null, "VisRapport"));

@@ -119,8 +119,12 @@ namespace SentinelLib.Tests
             Assert.Equal(new[] { 1, 2 }, new[] { (int)first, (int)second });
             Assert.Null(pool.Get(50));
             second.Dispose();
+            second.Dispose();
             using (var again = pool.Get(1000))
+            {
                 Assert.Equal(2, (int)again);
+                Assert.Null(pool.Get(50));
+            }
             Assert.Equal(2, created);
             // a lower limit closes the free resource
             pool.MaxCount = 1;

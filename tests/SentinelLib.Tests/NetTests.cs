@@ -244,6 +244,7 @@ namespace SentinelLib.Tests
                     var dummy = (IDUMMY)client.Server.GetWellKnowObject("dummy");
                     Assert.Equal("Hello you from server", dummy.SayHello("you"));
                     Assert.Equal("Hello client from server", dummy.SayHelloTo(new Dummy("client")));
+                    Assert.Equal("Hello  from server", dummy.SayHello(null));
                 }
                 server.Stop();
             }

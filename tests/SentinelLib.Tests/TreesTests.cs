@@ -62,6 +62,9 @@ namespace SentinelLib.Tests
             for (tree.First(); !tree.EOF; tree.Next())
                 walked.Add((int)tree.Key);
             Assert.Equal(Kept, walked);
+            tree.Prev();
+            Assert.False(tree.EOF);
+            Assert.Equal(Kept[Kept.Length - 2], (int)tree.Key);
 
             Assert.Null(tree.find(8));
             Assert.Equal("v10", tree.FindNearest(8, Trees.FindRel.notLess));
