@@ -131,7 +131,7 @@ namespace Sentinel.PseudoSentinel
                      /* Send the command */
                      client.Send(outBuffer);
                      /* Wait 10 seconds to see if server receives message */
-                     connectionAlive = client.WaitForResponse(requestReceived, 10000, true);
+                     connectionAlive = client.WaitForResponse(requestReceived, PseodoConstants.requestTimeout, true);
                   }
                   catch
                   {
@@ -145,7 +145,7 @@ namespace Sentinel.PseudoSentinel
                   }
                }
                /* Wait 30 seconds for command to finish */
-               if (!client.WaitForResponse(sendDone, 30000, true))
+               if (!client.WaitForResponse(sendDone, PseodoConstants.answerReceivedTimeout, true))
                {
                   throw new Exception("Waiting for socket getLog response to finish - timeout");
                }
@@ -254,7 +254,7 @@ namespace Sentinel.PseudoSentinel
                      /* Send the command */
                      client.Send(outBuffer);
                      /* Wait 10 seconds to see if server receives message */
-                     connectionAlive = client.WaitForResponse(requestReceived, 10000, true);
+                     connectionAlive = client.WaitForResponse(requestReceived, PseodoConstants.requestTimeout, true);
                   }
                   catch
                   {
@@ -268,7 +268,7 @@ namespace Sentinel.PseudoSentinel
                   }
                }
                /* Wait 20 seconds for command to finish */
-               if (!client.WaitForResponse(sendDoneStatus, 20000, true))
+               if (!client.WaitForResponse(sendDoneStatus, PseodoConstants.requestDoneTimeout, true))
                {
                   throw new Exception("Waiting for socket log to finish - timeout");
                }

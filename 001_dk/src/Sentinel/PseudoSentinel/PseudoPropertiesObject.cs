@@ -220,7 +220,7 @@ namespace Sentinel.PseudoSentinel
                      /* Send the command */
                      client.Send(outBuffer);
                      /* Wait 10 seconds to see if server receives message */
-                     connectionAlive = client.WaitForResponse(requestReceived, 10000, true);
+                     connectionAlive = client.WaitForResponse(requestReceived, PseodoConstants.requestTimeout, true);
                   }
                   catch
                   {
@@ -234,7 +234,7 @@ namespace Sentinel.PseudoSentinel
                   }
                }
                /* Wait 30 seconds for command to finish */
-               if (!client.WaitForResponse(sendDone, 30000, true))
+               if (!client.WaitForResponse(sendDone, PseodoConstants.answerReceivedTimeout, true))
                {
                   throw new Exception("Waiting for socket getProperties to finish - timeout");
                }
@@ -387,7 +387,7 @@ namespace Sentinel.PseudoSentinel
                      /* Send the command */
                      client.Send(outBuffer);
                      /* Wait 10 seconds to see if server receives message */
-                     connectionAlive = client.WaitForResponse(requestReceived, 10000, true);
+                     connectionAlive = client.WaitForResponse(requestReceived, PseodoConstants.requestTimeout, true);
                   }
                   catch
                   {
@@ -403,12 +403,12 @@ namespace Sentinel.PseudoSentinel
                if (waitResult)
                {
                   /* Wait 30 seconds for command to finish */
-                  if (!client.WaitForResponse(sendDone, 30000, true))
+                  if (!client.WaitForResponse(sendDone, PseodoConstants.answerReceivedTimeout, true))
                   {
                      throw new Exception("Waiting for socket PropertiesCommand to finish - timeout");
                   }
                   /* Wait 20 seconds for command response to finish */
-                  if (!client.WaitForResponse(sendDoneStatus, 20000, true))
+                  if (!client.WaitForResponse(sendDoneStatus, PseodoConstants.requestDoneTimeout, true))
                   {
                      throw new Exception("Waiting for socket PropertiesCommand response finish - timeout");
                   }
@@ -416,7 +416,7 @@ namespace Sentinel.PseudoSentinel
                else
                {
                   /* Wait 20 seconds for command to finish */
-                  if (!client.WaitForResponse(sendDoneStatus, 20000, true))
+                  if (!client.WaitForResponse(sendDoneStatus, PseodoConstants.requestDoneTimeout, true))
                   {
                      throw new Exception("Waiting for socket PropertiesCommand to finish - timeout");
                   }
