@@ -104,8 +104,8 @@ namespace dk.dalvilix.Script.XmlScript {
       return Ref.Add<XVar>(Ref + XFunction.AsXFunc(value));
     }
 
-    public XVar Inc { get { return GenInc((int)1); } }
-    public XVar Dec { get { return GenInc((int)-1); } }
+    public XVar Inc { get { return GenInc(1); } }
+    public XVar Dec { get { return GenInc(-1); } }
 
     /// <summary>
     /// The operators return a new expression and leave the operand unchanged, so x++ just rebinds x
