@@ -246,8 +246,8 @@ namespace SentinelLib.ToolPanel
 				RefreshPosition();
 				if (ButtonPanel.Height < maxheight) ButtonPanel.Height = maxheight;
 				if (maxheight < ButtonPanel.Height) ButtonPanel.Height = Math.Max(maxheight, MinButtonPanelHeight);
-				var d = 0;
-				var r = this.Width;
+				var left = 0;
+				var right = this.Width;
 				// Without a priority the insert index is the sort key, so unprioritised controls
 				// keep insertion order among prioritised ones. Example: priorities null(idx 1),
 				// 0(idx 2) give order idx 2 then idx 1.
@@ -259,13 +259,13 @@ namespace SentinelLib.ToolPanel
 					{
 						// Right-aligned buttons stack leftwards from the form's right edge; others
 						// stack rightwards from 0.
-						r -= ctrlInfo.Ctrl.Width;
-						ctrlInfo.Ctrl.Left = r;
+						right -= ctrlInfo.Ctrl.Width;
+						ctrlInfo.Ctrl.Left = right;
 					}
 					else
 					{
-						ctrlInfo.Ctrl.Left = d;
-						d += ctrlInfo.Ctrl.Width;
+						ctrlInfo.Ctrl.Left = left;
+						left += ctrlInfo.Ctrl.Width;
 					}
 				}
 			}

@@ -113,11 +113,11 @@ namespace Sentinel.Interfaces.SQI
                 return new SQIToken("");
             }
             Token = CryptUtils.MagicDecrypt(Token);
-            string[] params0 = Token.Split(new char[] { SQIToken.tokensep }, 2, StringSplitOptions.None);
-            SQIToken tkn = new SQIToken(params0[0]);
-            if (params0.Count() > 1)
+            string[] parts = Token.Split(new char[] { SQIToken.tokensep }, 2, StringSplitOptions.None);
+            SQIToken tkn = new SQIToken(parts[0]);
+            if (parts.Count() > 1)
             {
-                foreach (string p in params0[1].Split(new char[] { paramsep }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string p in parts[1].Split(new char[] { paramsep }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     // The split stops at the first '=', so "a=b=c" has the key "a" and the value
                     // "b=c". Each value was encrypted on its own before the whole string was.

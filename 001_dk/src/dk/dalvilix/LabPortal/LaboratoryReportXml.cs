@@ -774,19 +774,19 @@ namespace dk.dalvilix.LabPortal
             // Builds the free-text limit note. With lower "2.5" and upper "7.0" it gives "Ref.int
             // 2.5 - 7.0"; with only a lower limit, "Ref.int >2.5"; with only an upper limit,
             // "Ref.int <7.0". Any given Graense text comes first, separated by a space.
-            bool b1 = !string.IsNullOrEmpty(NedreGraense);
-            bool b2 = !string.IsNullOrEmpty(OevreGraense);
+            bool hasNedreGraense = !string.IsNullOrEmpty(NedreGraense);
+            bool hasOevreGraense = !string.IsNullOrEmpty(OevreGraense);
 
             // A null Graense is treated as empty, so the text can be appended to safely.
             string Graense_to_write = Graense == null ? "" : Graense;
 
-            if (b2 || b1)
+            if (hasOevreGraense || hasNedreGraense)
             {
                 if (Graense_to_write.Length != 0) { Graense_to_write = Graense_to_write + " "; }
                 Graense_to_write = Graense_to_write + "Ref.int ";
 
-                if (b1 && !b2) { Graense_to_write = Graense_to_write + ">" + NedreGraense; }
-                else if (b2 && !b1) { Graense_to_write = Graense_to_write + "<" + OevreGraense; }
+                if (hasNedreGraense && !hasOevreGraense) { Graense_to_write = Graense_to_write + ">" + NedreGraense; }
+                else if (hasOevreGraense && !hasNedreGraense) { Graense_to_write = Graense_to_write + "<" + OevreGraense; }
                 else { Graense_to_write = Graense_to_write + NedreGraense + " - " + OevreGraense; }
             }
 

@@ -99,8 +99,8 @@ namespace dk.dalvilix.sentinel.abonnement
                     // bytes 0..3, with S_Id and the type placed the same way as above.
                     Guid guidToUse = Guid.Empty;
                     byte[] guidbin = guidToUse.ToByteArray();
-                    byte[] task7abin = BitConverter.GetBytes(Int32.Parse(ydernr));
-                    Buffer.BlockCopy(task7abin, 0, guidbin, 0, task7abin.Length);
+                    byte[] ydernrbin = BitConverter.GetBytes(Int32.Parse(ydernr));
+                    Buffer.BlockCopy(ydernrbin, 0, guidbin, 0, ydernrbin.Length);
                     Buffer.BlockCopy(sidbin, 0, guidbin, guidbin.Length - sidbin.Length, sidbin.Length);
                     guidbin[guidbin.Length - sidbin.Length - 2] = type;
                     res = new Guid(guidbin);
