@@ -113,12 +113,10 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                DateTime? opdateret = this._Opdateret;
-                DateTime? opdateret2 = value;
                 // Treats the value as unchanged only when both are null or both hold the same
                 // time; null to DateTime.MinValue gives equal GetValueOrDefault results but
                 // different null states, so the change is raised.
-                if (((opdateret.GetValueOrDefault() == opdateret2.GetValueOrDefault()) & (opdateret != null == (opdateret2 != null))) == false)
+                if (this._Opdateret != value)
                 {
                     this.SendPropertyChanging();
                     this._Opdateret = value;
@@ -141,11 +139,9 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                bool? flag = this._Slettet;
-                bool? flag2 = value;
                 // Null to false counts as a change: both GetValueOrDefault to false, but HasValue
                 // differs.
-                if (flag.GetValueOrDefault() != flag2.GetValueOrDefault() || flag.HasValue != flag2.HasValue)
+                if (this._Slettet != value)
                 {
                     this.SendPropertyChanging();
                     this._Slettet = value;

@@ -109,11 +109,9 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                bool? flag = this._Slettet;
-                bool? flag2 = value;
                 // Raises a change when the flags differ or when only one is null, so null to false
                 // notifies even though both default to false.
-                if (flag.GetValueOrDefault() != flag2.GetValueOrDefault() || flag.HasValue != flag2.HasValue)
+                if (this._Slettet != value)
                 {
                     this.SendPropertyChanging();
                     this._Slettet = value;
@@ -132,11 +130,9 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                DateTime? opdateret = this._Opdateret;
-                DateTime? opdateret2 = value;
                 // Equal only when both are null or both carry the same time; any move between null
                 // and a value, even DateTime.MinValue, is reported.
-                if (((opdateret.GetValueOrDefault() == opdateret2.GetValueOrDefault()) & (opdateret != null == (opdateret2 != null))) == false)
+                if (this._Opdateret != value)
                 {
                     this.SendPropertyChanging();
                     this._Opdateret = value;

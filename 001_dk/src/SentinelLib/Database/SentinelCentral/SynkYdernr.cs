@@ -104,11 +104,9 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                DateTime? opdateret = this._Opdateret;
-                DateTime? opdateret2 = value;
                 // Unchanged only when both sides are null or both hold the same time; null to
                 // DateTime.MinValue still raises a change because only one side has a value.
-                if (((opdateret.GetValueOrDefault() == opdateret2.GetValueOrDefault()) & (opdateret != null == (opdateret2 != null))) == false)
+                if (this._Opdateret != value)
                 {
                     this.SendPropertyChanging();
                     this._Opdateret = value;
@@ -130,11 +128,9 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                bool? flag = this._Slettet;
-                bool? flag2 = value;
                 // A change is raised when the values differ or only one side is null, so clearing
                 // a false flag to null notifies listeners.
-                if (flag.GetValueOrDefault() != flag2.GetValueOrDefault() || flag.HasValue != flag2.HasValue)
+                if (this._Slettet != value)
                 {
                     this.SendPropertyChanging();
                     this._Slettet = value;
