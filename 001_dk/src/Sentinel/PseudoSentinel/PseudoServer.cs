@@ -10,7 +10,7 @@ namespace Sentinel.PseudoSentinel
 {
    public class PseudoServer: IServerInterface
    {
-      private static object synchRoot = new object();
+      internal static object synchRoot = new object();
       private static PseudoServer singleton = null;
 
       private string initErrorText = null;

@@ -187,7 +187,9 @@ namespace Sentinel.PseudoSentinel
                   breader.ReadString();
                   string xml = breader.ReadString();
                   IAsyncReply reply;
-                  if (PseudoServer.getInstance().infoId2Reply.TryGetValue(GetServerObjectId(), out reply))
+                  bool known;
+                  lock (PseudoServer.synchRoot) known = PseudoServer.getInstance().infoId2Reply.TryGetValue(GetServerObjectId(), out reply);
+                  if (known)
                   {
                      try
                      {
