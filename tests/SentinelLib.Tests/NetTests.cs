@@ -159,6 +159,7 @@ namespace SentinelLib.Tests
                 Assert.Equal("012345", props[key]);
                 props.Add(key + "-n", 42);
                 Assert.Equal(42, props.Get(key + "-n"));
+                Assert.Null(props.Get(key + "-none"));
                 Assert.True(props.Contains(key));
                 Assert.Contains(key, props.Keys.Cast<string>());
                 Assert.Equal("012345", props.GetDictionary()[key]);

@@ -74,7 +74,7 @@ namespace Sentinel.PseudoSentinel
          bwriter.Write("obj");
          System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf;
          bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-         bf.Serialize(byteStream, obj);
+         bf.Serialize(byteStream, obj ?? new dk.welvelio.Sockets.Remoting.NullArg());
 
          Byte[] inBuffer = byteStream.ReadAll();
          PseudoHelper.PasteHeaders(ref inBuffer, headers);
@@ -297,6 +297,7 @@ namespace Sentinel.PseudoSentinel
                         case Command.GetObject:
                            breader.ReadString();
                            this.result = bf.Deserialize(byteStream);
+                           if (this.result is dk.welvelio.Sockets.Remoting.NullArg) this.result = null;
                            sendDone.Set();
                            break;
                         case Command.GetKeys:
@@ -312,6 +313,7 @@ namespace Sentinel.PseudoSentinel
                         case Command.Get:
                            breader.ReadString();
                            this.result = bf.Deserialize(byteStream);
+                           if (this.result is dk.welvelio.Sockets.Remoting.NullArg) this.result = null;
                            sendDone.Set();
                            break;
                         case Command.Contains:
