@@ -281,6 +281,8 @@ namespace SentinelLib.ToolPanel
 				var optionoder = UseActivationPanel && state != ToolFormState.shown && controls.Any();
 				// Sets height directly with no animation, unlike StartHide.
 				Height = optionoder ? ActivationPanel.Height : 0;
+				// A slide still running would go on past this; a new run on Height replaces it.
+				Transition.run(this, "Height", Height, new TransitionType_EaseInEaseOut(1));
 			}
 			
 			private void DoRefresh()
