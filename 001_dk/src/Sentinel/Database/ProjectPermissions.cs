@@ -118,23 +118,23 @@ namespace Sentinel.Database
         {
             var result = new HashSet<string>();
             var idx = IDX_projname_yder_init.Get();
-            var ud1 = GetProjektYderInitKey(EVERYPROJECT, ydernr, initialer);
-            var ud2 = GetProjektYderInitKey(EVERYPROJECT, ydernr, EVERYONE);
-            var ud3 = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
+            var userKey = GetProjektYderInitKey(EVERYPROJECT, ydernr, initialer);
+            var clinicKey = GetProjektYderInitKey(EVERYPROJECT, ydernr, EVERYONE);
+            var everyoneKey = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
 
             lock (idx.SyncRoot)
             {
-                if (idx.ContainsKey(ud1))
+                if (idx.ContainsKey(userKey))
                 {
-                    AddToHashSet(result, idx[ud1].Select(dr => (string)dr["projektnavn"]).Distinct());
+                    AddToHashSet(result, idx[userKey].Select(dr => (string)dr["projektnavn"]).Distinct());
                 }
-                if (idx.ContainsKey(ud2))
+                if (idx.ContainsKey(clinicKey))
                 {
-                    AddToHashSet(result, idx[ud2].Select(dr => (string)dr["projektnavn"]).Distinct());
+                    AddToHashSet(result, idx[clinicKey].Select(dr => (string)dr["projektnavn"]).Distinct());
                 }
-                if (idx.ContainsKey(ud3))
+                if (idx.ContainsKey(everyoneKey))
                 {
-                    AddToHashSet(result, idx[ud3].Select(dr => (string)dr["projektnavn"]).Distinct());
+                    AddToHashSet(result, idx[everyoneKey].Select(dr => (string)dr["projektnavn"]).Distinct());
                 }
 
             }
@@ -149,18 +149,18 @@ namespace Sentinel.Database
         {
             var result = new HashSet<string>();
             var idx = IDX_projname_yder_init.Get();
-            var ud1 = GetProjektYderInitKey(EVERYPROJECT, ydernr, SOMEONE);
-            var ud2 = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
+            var clinicKey = GetProjektYderInitKey(EVERYPROJECT, ydernr, SOMEONE);
+            var everyoneKey = GetProjektYderInitKey(EVERYPROJECT, EVERYYDER, EVERYONE);
 
             lock (idx.SyncRoot)
             {
-                if (idx.ContainsKey(ud1))
+                if (idx.ContainsKey(clinicKey))
                 {
-                    AddToHashSet(result, idx[ud1].Select(dr => (string)dr["projektnavn"]).Distinct());
+                    AddToHashSet(result, idx[clinicKey].Select(dr => (string)dr["projektnavn"]).Distinct());
                 }
-                if (idx.ContainsKey(ud2))
+                if (idx.ContainsKey(everyoneKey))
                 {
-                    AddToHashSet(result, idx[ud2].Select(dr => (string)dr["projektnavn"]).Distinct());
+                    AddToHashSet(result, idx[everyoneKey].Select(dr => (string)dr["projektnavn"]).Distinct());
                 }
             }
             return result;

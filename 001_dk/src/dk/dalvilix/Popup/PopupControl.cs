@@ -88,8 +88,8 @@ namespace dk.dalvilix.Popup {
                 XmlNode besvaret = svarImport.SelectSingleNode("DataElements/DataElement[FieldName='Besvaret']");
                 // Besvaret counts final saves: a missing or empty IntValue reads as 0, so the
                 // first save sends 1, and a record already at 2 sends 3.
-                int h = XmlUtil.Value(svarImport, "DataElements/DataElement[FieldName='Besvaret']/IntValue", 0, null);
-                XmlUtil.SetValue(besvaret, "IntValue", (h) + 1);
+                int besvaretCount = XmlUtil.Value(svarImport, "DataElements/DataElement[FieldName='Besvaret']/IntValue", 0, null);
+                XmlUtil.SetValue(besvaret, "IntValue", (besvaretCount) + 1);
             }
             // S_Id and DB_Id are moved, not copied, into WhereElements, so they identify the row
             // and are not sent as updated data. If either element is missing, ParentNode is
@@ -419,9 +419,9 @@ namespace dk.dalvilix.Popup {
             // Evaluate the samlet indtastet information
             XmlNode evaluation = popupdefinition.SelectSingleNode("Evaluation");
             if (evaluation != null) {
-                object h = XmlUtil.ScriptValue(evaluation, context);
-                if (h is System.EventHandler) {
-                    ValueChanged += (System.EventHandler)h;
+                object evaluationResult = XmlUtil.ScriptValue(evaluation, context);
+                if (evaluationResult is System.EventHandler) {
+                    ValueChanged += (System.EventHandler)evaluationResult;
                 }
             }
             foreach (object o in this.links) {
@@ -526,26 +526,26 @@ namespace dk.dalvilix.Popup {
         private static string NS355css = reduceWS(EmbeddedResourceUtil.GetEmbeddedString(typeof(PopupControl), "Popup.NSS35.css"));
 
         public string RenderHtml() {
-            StringBuilder h = new StringBuilder();
-            HtmlTextWriter htw = new HtmlTextWriter(new StringWriter(h), "");
+            StringBuilder html = new StringBuilder();
+            HtmlTextWriter htw = new HtmlTextWriter(new StringWriter(html), "");
             RenderHtmlStart(htw);
             RenderHtmlPopupContent(htw);
             RenderHtmlEnd(htw);
-            return h.ToString();
+            return html.ToString();
         }
         /// <summary>
         /// Writes a single html and body wrapper with the shared style and script, then the content
         /// of each popup in list order.
         /// </summary>
         public static string RenderHtml(List<PopupControl> popups) {
-            StringBuilder h = new StringBuilder();
-            HtmlTextWriter htw = new HtmlTextWriter(new StringWriter(h), "");
+            StringBuilder html = new StringBuilder();
+            HtmlTextWriter htw = new HtmlTextWriter(new StringWriter(html), "");
             RenderHtmlStart(htw);
             foreach (PopupControl p in popups) {
                 p.RenderHtmlPopupContent(htw);
             }
             RenderHtmlEnd(htw);
-            return h.ToString();
+            return html.ToString();
         }
 
         /// <summary>
