@@ -101,8 +101,7 @@ namespace Sentinel
              
             var asm = typeof(ComUtilExt).Assembly;
             var classname = String.Format("{0}.{1}", namespacename, tablename);
-            var type = asm.GetType(classname);
-            return type;
+            return asm.GetType(classname);
         }
         private static object FromDataRecord(XmlElement record, Type type, object obj=null)
         {

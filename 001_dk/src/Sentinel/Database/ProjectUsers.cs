@@ -128,8 +128,7 @@ namespace Sentinel.Database
         /// <returns>Sentinelproject for ydernummer and projektnavn or null</returns>
         public SentinelProjectType GetProjectForUser(string ydernummer, string initialer, string projektnavn)
         {
-            SentinelProjectType val = TryGetProjectUser(key(ydernummer, initialer, projektnavn));
-            return val;
+            return TryGetProjectUser(key(ydernummer, initialer, projektnavn));
         }
         /// <summary>
         /// Remove access to the project for the given user.
@@ -207,8 +206,7 @@ namespace Sentinel.Database
         private static string[] SplitKey(string key, string seps, int counter)
         {
             char[] sep = seps.ToCharArray();
-            string[] vals = key.Split(sep, counter);
-            return vals;
+            return key.Split(sep, counter);
         }
     }
 }

@@ -111,8 +111,7 @@ namespace dk.dalvilix.Popup {
         public XmlNode GetDataRecordNode() {
             DataRecord dr = this.projectdata.getDataRecord("ProjectAnswer", 0);
             dr.write();
-            XmlNode svar = dr.getNode();
-            return svar;
+            return dr.getNode();
         }
         public ProjectData GetProjectData(bool writebefore) {
             if (writebefore) {

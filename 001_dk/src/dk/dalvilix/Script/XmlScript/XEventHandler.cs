@@ -131,8 +131,7 @@ namespace dk.dalvilix.Script.XmlScript
             // with this instance as "this" for the generated method.
             var m = GetType().GetMethod("theEventHandler", handlerTypeParameterTypes);
             if (m == null) return null;
-            var d = Delegate.CreateDelegate(handlerType, this, m);
-            return d;
+            return Delegate.CreateDelegate(handlerType, this, m);
         }
 
         public static XInstanceEvent operator +(XInstanceEvent instanceevent, Delegate del)

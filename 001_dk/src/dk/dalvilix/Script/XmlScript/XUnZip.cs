@@ -20,9 +20,7 @@ namespace dk.dalvilix.Script.XmlScript {
             // throw InvalidCastException.
             if (!(o is string)) o = Convert.ChangeType(o, typeof(string));
 
-            string ret = dk.dalvilix.Util.Zip.FromZippedBase64UTF8Str((string)o);
-
-            return ret;
+            return dk.dalvilix.Util.Zip.FromZippedBase64UTF8Str((string)o);
         }
         internal override void AsString(IndentedTextWriter w, ToStringOptions options, IDictionary context) {
             w.Write("not implementet");
