@@ -114,8 +114,7 @@ namespace SentinelLib.Database.SentinelCentral
             set
             {
                 // Treats the value as unchanged only when both are null or both hold the same
-                // time; null to DateTime.MinValue gives equal GetValueOrDefault results but
-                // different null states, so the change is raised.
+                // time; null to DateTime.MinValue is a change, as only one side has a value.
                 if (this._Opdateret != value)
                 {
                     this.SendPropertyChanging();
@@ -139,8 +138,7 @@ namespace SentinelLib.Database.SentinelCentral
             }
             set
             {
-                // Null to false counts as a change: both GetValueOrDefault to false, but HasValue
-                // differs.
+                // Null to false counts as a change, as only one side has a value.
                 if (this._Slettet != value)
                 {
                     this.SendPropertyChanging();
