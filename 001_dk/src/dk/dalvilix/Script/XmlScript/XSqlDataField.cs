@@ -85,7 +85,7 @@ namespace dk.dalvilix.Script.XmlScript {
 
     /// <summary>
     /// Each section is searched only if its flag allows it. Where is tried only when data gave
-    /// null. Both can come out null.
+    /// null. When neither has the field, it throws.
     /// </summary>
     DataElementValue GetAssociatedValue(IDictionary context) {
       //DataElementValue is used.
@@ -93,6 +93,8 @@ namespace dk.dalvilix.Script.XmlScript {
       //Vi prøver først med Data, hvis det ikke findes prøver vi med where
       if (fromDataElements(context)) val = GetDataElementValue(context);
       if (val == null && fromWhereElements(context)) val = GetWhereElementValue(context);
+      if (val == null)
+        throw new Exception("DataField kunne ikke finde feltet i data eller where sektionen");
       return val;
     }
     //fromData angiver om vi skal hente i data sektionen. default true (hvis operand ikke er sat)
@@ -111,8 +113,6 @@ namespace dk.dalvilix.Script.XmlScript {
     protected override object getvalue(System.Collections.IDictionary context) {
       //DataElementValue is used.
       DataElementValue val = GetAssociatedValue(context);
-      if (val == null)
-        throw new Exception("DataField kunne ikke finde feltet i data eller where sektionen");
 
       //hvis simpel form redigering er slået til sættes værditen først til det der angives i '"value" 
       
@@ -131,8 +131,6 @@ namespace dk.dalvilix.Script.XmlScript {
     protected override object setvalue(object o, System.Collections.IDictionary context) {
       //DataElementValue is used.
       DataElementValue val = GetAssociatedValue(context);
-      if (val == null)
-        throw new Exception("DataField kunne ikke finde feltet i data eller where sektionen");
       val.setValue(o);
       return o;
 
