@@ -360,7 +360,7 @@ namespace Sentinel.Database
         public static string whereStamdataForUbesvarede(string alias, string yderNr, string initialer, string cpr,bool tjekTilmeldt,bool tjekRettighed,bool brugEjerITjek)
         {
             string ppt = whereProjektPatientTrigget(alias + "_ppt", yderNr, initialer, cpr, true, false, false, false, tjekTilmeldt, tjekRettighed,brugEjerITjek);
-            string patients = SUBSELECT(SELECT(true,-1,"cpr", Q("S__ProjektPatientTrigget", alias + "_ppt"), ppt, null, null));
+            string patients = SELECT(true,-1,"cpr", Q("S__ProjektPatientTrigget", alias + "_ppt"), ppt, null, null);
             return IN(QN(alias, "cpr"), patients);
 
         }
@@ -377,7 +377,7 @@ namespace Sentinel.Database
         public static string whereStamdataForProjectPatientTrigget(string alias, string yderNr, string initialer, string cpr, bool exclBesvarede, bool exclUbesvarede, bool exclSlettede, bool exclFaerdige, bool tjekTilmeldt, bool tjekRettighed, bool brugEjerITjek)
         {
             string ppt = whereProjektPatientTrigget(alias+"_ppt", yderNr, initialer, cpr, exclBesvarede, exclUbesvarede, exclSlettede, exclFaerdige, tjekTilmeldt, tjekRettighed, brugEjerITjek);
-            string patients = SUBSELECT(SELECT(true, -1, "cpr", Q("S__ProjektPatientTrigget", alias + "_ppt"),ppt, null, null));
+            string patients = SELECT(true, -1, "cpr", Q("S__ProjektPatientTrigget", alias + "_ppt"),ppt, null, null);
 
             return IN(QN(alias, "cpr"), patients);
         }
