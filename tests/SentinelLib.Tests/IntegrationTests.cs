@@ -148,6 +148,7 @@ namespace SentinelLib.Tests
             Assert.Equal(ApiStatus.behandlerdata, ApiAktionerResultat.BUSYHENTAKTIONERRESULTAT.Status);
             Assert.True(ApiResultat.BUSYAPIRESULTAT.StatusKode > 0);
             Assert.True(ApiMenuResultat.BUSYHENTMENURESULTAT.StatusKode > 0);
+            Assert.Equal(SentinelApi.En.ApiStatus.error, SentinelApi.En.ApiActionsResult.FromDK(ApiResultat.ApiError<ApiAktionerResultat>("fejl", -2)).Status);
         }
     }
 

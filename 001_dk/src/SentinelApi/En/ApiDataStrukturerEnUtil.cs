@@ -133,7 +133,7 @@ namespace SentinelApi.En
 
     public class ApiActionsResult : ApiResult
     {
-        public ApiStatus Status { get { return (ApiStatus)StatusCode; } set { StatusCode = (int)value; } }
+        public ApiStatus Status { get { return StatusCode < 0 ? ApiStatus.error : StatusCode > 0 ? ApiStatus.busy : ApiStatus.ok; } set { StatusCode = (int)value; } }
 
         public string StatusName { get { return Status.ToString(); } set { ApiStatus val; if (Enum.TryParse(value, out val)) Status = val; } }
 
