@@ -142,6 +142,12 @@ namespace SentinelLib.Tests
             Assert.Equal("8.4", lab.SelectSingleNode("m:ResultatStruktur/m:Vaerdi", ns).InnerText);
             Assert.Equal(Ydernr + "_", lab.SelectSingleNode("m:BehandlerIdentifikator", ns).InnerText);
             Assert.Equal("Metformin", udtraek.SelectSingleNode("m:MedicinOrdinationSamling/m:MedicinOrdinationStruktur/m:LaegemiddelStruktur/m:LaegemiddelNavn", ns).InnerText);
+            // a code of no known prefix and with no code owner (DBNull) is told as a DAK code
+            db.Execute("UPDATE [LaboratorieVaerdi] SET [Kode]='ABC01' WHERE [S_Id]=1");
+            diabetes.LaboratorieVaerdiUdvalg = "[Kode]='ABC01'";
+            SendOut(Abonnement(AfsendelsesAdaptorRegistry.FNUXFolderAfsendelsesAdapterName, "folder=" + dir + "/dak"));
+            doc.Load(Assert.Single(Directory.GetFiles(Path.Combine(dir, "dak"))));
+            Assert.Equal("DAK", doc.SelectSingleNode("//m:AnalyseTabelIndikator", Ns(doc, plo)).InnerText);
 
             using (var soap = new SoapServiceStandIn())
             {

@@ -409,7 +409,7 @@ namespace dk.dalvilix.sentinel.abonnement
                     dk.dalvilix.Fnux.FnuxXml.LabKategoriKodeType LabProcedureKategoriKode = dk.dalvilix.Fnux.FnuxXml.LabKategoriKodeType.kemi;
                     string AnalyseTabelIndikator = null;
                     string AnalyseKodeStruktur_AnalyseKodeIdentifikator = r["Kode"]?.ToString() ?? "";
-                    string KodeAnsvarlig = r["KodeAnsvarlig"]?.ToString() ?? "";
+                    string KodeAnsvarlig = r["KodeAnsvarlig"] as string;
 
                     // Derived from the code prefix first, falling back to the code owner column.
                     AnalyseTabelIndikator = GetAnalyseTabelIndikator(AnalyseKodeStruktur_AnalyseKodeIdentifikator, KodeAnsvarlig);
