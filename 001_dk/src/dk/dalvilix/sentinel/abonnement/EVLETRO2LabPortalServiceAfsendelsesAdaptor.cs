@@ -296,12 +296,12 @@ namespace dk.dalvilix.sentinel.abonnement
             try
             {
                 // The password is sent as a call argument. It is left out of the log line below,
-                // but the username and the whole message, including the CPR, are logged.
+                // and so is the message, which holds the patient's CPR, names and results.
                 service.GemAnalysesvar(emessage, username, pwd);
             }
             catch (Exception e)
             {
-                dk.welvelio.Log.Logs.doTryLog(String.Format("Abb. {0}  Kunne ikke kalde VirtuelLaboratoriebankService Url={1}, user={2}: {3}\n\n{4}", abonnement.Id, url, username, e, emessage), dk.welvelio.Log.LogSeverity.Warning);
+                dk.welvelio.Log.Logs.doTryLog(String.Format("Abb. {0}  Kunne ikke kalde VirtuelLaboratoriebankService Url={1}, user={2}: {3}", abonnement.Id, url, username, e), dk.welvelio.Log.LogSeverity.Warning);
                 // The new exception keeps only the Url and drops the inner exception. The details
                 // are in the warning log above.
                 throw new Exception("Kunne ikke kalde VirtuelLaboratoriebankService på forbindelsen " + service.Url);
