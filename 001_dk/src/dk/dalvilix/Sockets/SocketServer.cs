@@ -278,7 +278,7 @@ namespace dk.dalvilix.Sockets
                         }
                         handler.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReadCallback), state);
                     }
-                    if (!handler.Connected)
+                    if (read == 0 || !handler.Connected)
                     {
                         this.RemoveSocket(state);
                     }
