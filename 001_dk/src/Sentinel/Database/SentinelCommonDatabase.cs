@@ -196,14 +196,14 @@ WHERE
         public bool DeleteProjectIfNotUsed(dk.dalvilix.sentinel.Models.SentinelSchema.SentinelProjectType project)
         {
             // Returns true only when no user access row, no active registration and no row in the
-            // project's table exist, and ProjectEnd is earlier than six months from now; nothing
-            // is deleted here.
+            // project's table exist, and ProjectEnd lies more than six months back; nothing is
+            // deleted here.
             bool hasUserAccess = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [S__ProjektBrugerRettighed] WHERE [ProjektNavn]='" + EscapeSqlLiteral(project.ProjectName) + "'", null).SingleOrDefault() == 1;
             bool hasTilmeldinger = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [ProjektBrugerTilmeldt] WHERE [ProjektNavn]='" + EscapeSqlLiteral(project.ProjectName) + "' AND [Tilmeldt]=1", null).SingleOrDefault() == 1;
             // The table name is wrapped in brackets, so any closing bracket in it is doubled to
             // stay inside the identifier.
             bool hasRecords = ExecuteQuery<int?>("SELECT TOP  1 1 FROM [" + EscapeSqlIdentifier(project.TableName) + "]", null).SingleOrDefault() == 1;
-            bool hasExpired = project.ProjectEnd < DateTime.Now.AddMonths(6);
+            bool hasExpired = project.ProjectEnd < DateTime.Now.AddMonths(-6);
 
             if (!hasUserAccess && !hasTilmeldinger && !hasRecords && hasExpired)
             {
