@@ -72,6 +72,8 @@ namespace SentinelLib.Tests
             Assert.Equal("v12", tree.FindNearest(11, Trees.FindRel.notLess));
             Assert.Equal("v10", tree.FindNearest(11, Trees.FindRel.notBigger));
             Assert.Equal("v12", tree.FindNearest(12, Trees.FindRel.notBigger));
+            Assert.Null(tree.FindNearest(Kept.Last() + 1, Trees.FindRel.notLess));
+            Assert.Null(tree.FindNearest(Kept.First() - 1, Trees.FindRel.notBigger));
             Assert.Throws<Exception>(() => tree.insert(12, "again"));
         }
 
@@ -96,6 +98,8 @@ namespace SentinelLib.Tests
             Assert.Equal("v6", tree.FindNearest(8, G.FindRel.notBigger));
             Assert.Equal("v12", tree.FindNearest(11, G.FindRel.notLess));
             Assert.Equal("v10", tree.FindNearest(11, G.FindRel.notBigger));
+            Assert.Null(tree.FindNearest(Kept.Last() + 1, G.FindRel.notLess));
+            Assert.Null(tree.FindNearest(Kept.First() - 1, G.FindRel.notBigger));
             Assert.Equal(new[] { 10, 12, 14, 18, 20 }, tree.CreateNavigator(9, 21).GetKeys());
 
             // pair removal only when key and value both match

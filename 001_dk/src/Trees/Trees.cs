@@ -715,7 +715,9 @@ namespace Trees
                     mCurrent = result;
                 }
             }
-            return Data;
+            // A step off either end leaves the cursor on the first or last entry, which is then
+            // no match.
+            return mRoot != null && (mBof || mEof) ? null : Data;
         }
 
         public bool Exists(System.Object key)

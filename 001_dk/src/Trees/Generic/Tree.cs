@@ -997,7 +997,9 @@ namespace Trees.Generic
                     }
 
                 }
-                return mCurrent != null;
+                // A step off either end leaves the cursor on the first or last node, which is
+                // then no match.
+                return mCurrent != null && !mEof && !mBof;
             }
 
             #endregion
