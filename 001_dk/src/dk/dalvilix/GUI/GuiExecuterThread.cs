@@ -14,9 +14,9 @@ namespace dk.dalvilix.GUI {
             dk.dalvilix.Job.AsyncRes<GuiExecuterThread> result = new dk.dalvilix.Job.AsyncRes<GuiExecuterThread>();
             Thread TheThread = new Thread(
                 () => {
-                    // Built on the new thread so its form, and the thread-static registration,
-                    // belong to that thread. It is then rebuilt right away.
-                    GuiExecuterThread guiexecuter = new GuiExecuterThread();
+                    // Built on the new thread, in the try below, so its form and the thread-static
+                    // registration belong to that thread.
+                    GuiExecuterThread guiexecuter = null;
                     try {
                         guiexecuter = new GuiExecuterThread();
                         guiexecuter.TheThread = Thread.CurrentThread;
