@@ -132,6 +132,9 @@ namespace SentinelLib.Tests
             {
                 var navn = Find<TextBox>(form, "txtNavn");
                 Assert.Equal("Jens", navn.Text);
+                float size = navn.Font.Size;
+                popup.Scale(2);
+                Assert.Equal(2 * size, navn.Font.Size, 2);
                 navn.Text = "Hans";
                 Find<CheckBox>(form, "chkRyger").Checked = true;
                 Find<Button>(form, "OKButton").PerformClick();

@@ -304,11 +304,11 @@ namespace dk.dalvilix.Popup {
             }
         }
         /// <summary>
-        /// Recurses through every child control. Each child's font is scaled in turn, so a child
-        /// whose font follows its parent's may be scaled more than once.
+        /// Recurses through every child control. A child whose font follows its parent's is not
+        /// scaled itself, as its font grows with the parent's.
         /// </summary>
         private void scaleFont(System.Windows.Forms.Control control, float scale) {
-            if (control.Font != null) {
+            if (control.Font != null && (control == this.mainForm || control.Font != control.Parent.Font)) {
                 control.Font = new Font(control.Font.FontFamily, control.Font.Size * scale, control.Font.Style);
             }
             foreach (System.Windows.Forms.Control c in control.Controls) {
