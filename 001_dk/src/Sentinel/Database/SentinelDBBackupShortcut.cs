@@ -117,7 +117,7 @@ namespace Sentinel.Database
 
         private static string createBackupShortcutArguments(String databaseServerName,String BackupFilenamePattern)
         {
-            return "-b " + databaseServerName + " Sentinel " + BackupFilenamePattern;
+            return "-b " + databaseServerName + " Sentinel \"" + BackupFilenamePattern + "\"";
         }
 
         public static String getDefaultBackupFilePattern()
