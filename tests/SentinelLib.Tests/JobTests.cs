@@ -39,6 +39,7 @@ namespace SentinelLib.Tests
                 Assert.Equal(i, job.Result);
                 Assert.Equal(JobQueue.JobState.Succeeded, job.State);
             }
+            Assert.Equal(1, new JobQueue<int>().AsyncExec(() => 1, 0).Result);
         }
 
         [Fact]

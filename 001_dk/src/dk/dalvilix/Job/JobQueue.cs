@@ -82,7 +82,7 @@ namespace dk.dalvilix.Job
         }
         public long Concurrent { get { return Interlocked.Read(ref this.concurrent); } }
 
-        public JobQueue() : this(0) { }
+        public JobQueue() : this(Infinite) { }
         public JobQueue(long maxConcurrent) : this(maxConcurrent, false) { }
         public JobQueue(long maxConcurrent, Boolean usePrivateThreads) : this(maxConcurrent, usePrivateThreads, Infinite) { }
 
