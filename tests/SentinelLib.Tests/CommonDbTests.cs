@@ -172,6 +172,9 @@ namespace SentinelLib.Tests
                     ctx.ExecuteCommand("INSERT INTO S__ProjektPatientTrigget VALUES ('Proj1', 'DB1', 9, '000001', 'AB', 'old', 1, 0, NULL)");
                     Assert.True(ctx.ExecuteCommand(SentinelSqlStmts.UpdateProjektPatientTrigget("Proj1", "DB1", 0)) >= 0);
                     Assert.Equal(new[] { "0101010101", "0202020202" }, ctx.ExecuteQuery<string>("SELECT Cpr FROM S__ProjektPatientTrigget ORDER BY Cpr").ToArray());
+                    // the patients of the triggered rows, both of them
+                    ctx.ExecuteCommand("CREATE TABLE PatientPopulation (Cpr varchar(10)); INSERT INTO PatientPopulation VALUES ('0101010101'), ('0202020202'), ('0303030303')");
+                    Assert.Equal(2, ctx.ExecuteQuery<string>(SentinelSql.selectStamdataForProjectPatientTrigget("pp", "'000001'", "", "", false, false, false, false, false, false, false)).Count());
                 }
             }
         }
@@ -302,6 +305,7 @@ namespace SentinelLib.Tests
                     ctx.ExecuteCommand("CREATE TABLE Gammel (S_Id int)");
                 SentinelProjectType project = Project("Gammel", "2001-01-01");
                 Assert.True(db.DeleteProjectIfNotUsed(project));
+                Assert.False(db.DeleteProjectIfNotUsed(Project("Gammel", DateTime.Now.AddMonths(3).ToString("yyyy-MM-dd"))));
                 using (var ctx = new DataContext(conn))
                     ctx.ExecuteCommand("INSERT INTO ProjektBrugerTilmeldt (DB_Id, ProjektNavn, Ydernr, Initialer, StartDato, Tilmeldt) VALUES ('DB1', 'Gammel', '004321', 'AB', '2000-01-01', 1)");
                 Assert.False(db.DeleteProjectIfNotUsed(project));

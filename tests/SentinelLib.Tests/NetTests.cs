@@ -299,6 +299,11 @@ namespace SentinelLib.Tests
                     byte[] data;
                     Assert.True(received.TryTake(out data, 5000));
                     Assert.Equal(new byte[] { 1, 2, 3 }, data);
+                    // a client that closes its end has the server close the connection too
+                    client.Client.Shutdown(SocketShutdown.Send);
+                    client.ReceiveTimeout = 5000;
+                    var rest = new byte[64];
+                    while (client.GetStream().Read(rest, 0, rest.Length) > 0) { } // times out unless the server closes
                 }
             }
             finally
