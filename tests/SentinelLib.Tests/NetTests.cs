@@ -159,6 +159,8 @@ namespace SentinelLib.Tests
                 Assert.Equal("012345", props[key]);
                 props.Add(key + "-n", 42);
                 Assert.Equal(42, props.Get(key + "-n"));
+                // a value of a type that nothing sends is refused by the far side instead of being made
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => props.Add(key + "-n", new Version(1, 2)));
                 Assert.Null(props.Get(key + "-none"));
                 Assert.True(props.Contains(key));
                 Assert.Contains(key, props.Keys.Cast<string>());

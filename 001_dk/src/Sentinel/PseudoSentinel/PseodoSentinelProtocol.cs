@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -120,6 +121,42 @@ namespace Sentinel.PseudoSentinel
             byte[] outBuffer = data.ReadAll();
             data.Write(PasteHeaders(ref outBuffer, headers));
             return data;
+        }
+    }
+
+    /// <summary>
+    /// What the payloads of the bridge's messages carry, and all that BinaryFormatter may read from them: keys and
+    /// values of properties and sendCommand's answer (primitives, string, DateTime, decimal, TimeSpan, Guid, enums and
+    /// arrays of these, NullArg for null, the Hashtable of a command or of GetDictionary and its Keys and Values
+    /// collections) and the exceptions of failure replies with the ListDictionaryInternal of their Data.
+    /// </summary>
+    internal class PayloadBinder : SerializationBinder
+    {
+        private static readonly Type HashtableKeysType = new Hashtable().Keys.GetType();
+        private static readonly Type HashtableValuesType = new Hashtable().Values.GetType();
+        private static readonly Type ExceptionDataType = new Exception().Data.GetType();
+        private static readonly Type ExceptionDataNodeType = ExceptionDataType.GetNestedType("DictionaryNode", BindingFlags.NonPublic);
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (type != null && IsAllowed(type))
+            {
+                return type;
+            }
+            throw new SerializationException("Type not allowed in payload: " + typeName);
+        }
+
+        private static bool IsAllowed(Type type)
+        {
+            if (type.IsArray)
+            {
+                return IsAllowed(type.GetElementType());
+            }
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(DateTime) || type == typeof(decimal)
+                || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(dk.welvelio.Sockets.Remoting.NullArg)
+                || type == typeof(Hashtable) || type == HashtableKeysType || type == HashtableValuesType
+                || typeof(Exception).IsAssignableFrom(type) || type == ExceptionDataType || type == ExceptionDataNodeType;
         }
     }
 }

@@ -90,6 +90,7 @@ namespace Sentinel.PseudoSentinel
          byteStream = new ByteStream(inBuffer);
          breader = new BinaryReader(byteStream);
          bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+         bf.Binder = new PayloadBinder();
          String command = breader.ReadString();
          switch (command)
          {
@@ -266,6 +267,7 @@ namespace Sentinel.PseudoSentinel
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf;
 
             bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            bf.Binder = new PayloadBinder();
             if (headers != null && headers.ContainsKey("RequestId") && headers["RequestId"].ToString() != requestId.ToString())
             {
                return;

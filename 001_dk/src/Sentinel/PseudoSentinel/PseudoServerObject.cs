@@ -158,6 +158,7 @@ namespace Sentinel.PseudoSentinel
             byteStream = new ByteStream(result);
             breader = new BinaryReader(byteStream);
             bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            bf.Binder = new PayloadBinder();
 
             switch (breader.ReadString())
             {
