@@ -8,6 +8,10 @@ namespace dk.welvelio.Sockets.Remoting
     /// Finds types by simple assembly name (the remoting formatter writes simple names) among the loaded assemblies
     /// first. A RemotingServer is remoted as its interface IRemotingServer, since a proxy needs an interface or a
     /// MarshalByRefObject.
+    /// Only the types a call's arguments and results carry are let through: primitives, string, DateTime, decimal,
+    /// TimeSpan, Guid, enums and arrays of these, NullArg for null, and the Ref and ObjRef that stand in for remoted
+    /// objects, whose types (interfaces and MarshalByRefObjects) are the proxies' and remoted objects' types. Anything
+    /// else throws a SerializationException.
     /// </summary>
     public class RemotingBaseSeializationBinder : SerializationBinder
     {
@@ -38,7 +42,22 @@ namespace dk.welvelio.Sockets.Remoting
             {
                 type = typeof(IRemotingServer);
             }
+            if (type == null || !IsAllowed(type))
+            {
+                throw new SerializationException("Type not allowed in remoting: " + typeName);
+            }
             return type;
+        }
+
+        private static bool IsAllowed(Type type)
+        {
+            if (type.IsArray)
+            {
+                return IsAllowed(type.GetElementType());
+            }
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(DateTime) || type == typeof(decimal)
+                || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(NullArg) || type == typeof(Ref) || type == typeof(ObjRef)
+                || type.IsInterface || typeof(MarshalByRefObject).IsAssignableFrom(type);
         }
     }
 }
