@@ -248,6 +248,8 @@ namespace SentinelLib.Tests
                     Assert.Equal("Hello you from server", dummy.SayHello("you"));
                     Assert.Equal("Hello client from server", dummy.SayHelloTo(new Dummy("client")));
                     Assert.Equal("Hello  from server", dummy.SayHello(null));
+                    // the bytes of a call resolve only to the types that calls carry
+                    Assert.Throws<System.Runtime.Serialization.SerializationException>(() => RemotingBaseSeializationBinder.Instance().BindToType("mscorlib", typeof(Version).FullName));
                 }
                 server.Stop();
             }
