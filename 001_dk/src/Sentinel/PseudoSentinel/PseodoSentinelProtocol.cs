@@ -153,8 +153,7 @@ namespace Sentinel.PseudoSentinel
             {
                 return IsAllowed(type.GetElementType());
             }
-            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(DateTime) || type == typeof(decimal)
-                || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(dk.welvelio.Sockets.Remoting.NullArg)
+            return dk.welvelio.Sockets.Remoting.RemotingBaseSeializationBinder.IsScalar(type)
                 || type == typeof(Hashtable) || type == HashtableKeysType || type == HashtableValuesType
                 || typeof(Exception).IsAssignableFrom(type) || type == ExceptionDataType || type == ExceptionDataNodeType;
         }

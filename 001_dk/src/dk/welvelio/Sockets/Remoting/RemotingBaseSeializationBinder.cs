@@ -49,14 +49,22 @@ namespace dk.welvelio.Sockets.Remoting
             return type;
         }
 
+        /// <summary>
+        /// The plain values that both remoted calls and the bridge's payloads carry.
+        /// </summary>
+        internal static bool IsScalar(Type type)
+        {
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(DateTime) || type == typeof(decimal)
+                || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(NullArg);
+        }
+
         private static bool IsAllowed(Type type)
         {
             if (type.IsArray)
             {
                 return IsAllowed(type.GetElementType());
             }
-            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(DateTime) || type == typeof(decimal)
-                || type == typeof(TimeSpan) || type == typeof(Guid) || type == typeof(NullArg) || type == typeof(Ref) || type == typeof(ObjRef)
+            return IsScalar(type) || type == typeof(Ref) || type == typeof(ObjRef)
                 || type.IsInterface || typeof(MarshalByRefObject).IsAssignableFrom(type);
         }
     }
