@@ -55,7 +55,7 @@ namespace SentinelLib.Tests
             "</Controls></Control></Controls></PopupDefinition></SentinelProject>";
 
         const string Data =
-            "<ProjectData><ProjectAnswer><DataRecords><Name>Svar</Name><DataRecord><TableName>P_Test</TableName><DataElements>" +
+            "<ProjectData><!-- a comment beside the answer data --><ProjectAnswer><DataRecords><Name>Svar</Name><DataRecord><TableName>P_Test</TableName><DataElements>" +
             "<DataElement><FieldName>S_Id</FieldName><IntValue>7</IntValue></DataElement>" +
             "<DataElement><FieldName>DB_Id</FieldName><StringValue>DB1</StringValue></DataElement>" +
             "<DataElement><FieldName>Navn</FieldName><StringValue>Jens</StringValue></DataElement>" +

@@ -243,8 +243,9 @@ namespace dk.dalvilix.Popup {
 
 
                 datarecords = new DataRecords();
-                // If the node has no DataRecords child, null is passed to DataRecords.Read.
-                datarecords.Read(node.SelectSingleNode("DataRecords"), context);
+                // A node with no DataRecords child (a comment, say) keeps an empty collection.
+                XmlNode records = node.SelectSingleNode("DataRecords");
+                if (records != null) datarecords.Read(records, context);
             }catch(Exception e) {
                 throw;
             }finally {
