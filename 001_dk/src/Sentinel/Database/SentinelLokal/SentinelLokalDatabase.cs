@@ -797,17 +797,16 @@ From  SyNeedsChange as sy
             if( string.IsNullOrEmpty( tabelfilter ) )
                 return false;
 
-            // Markers are matched as substrings without regard to case. PATIENTTABELLER also
-            // matches inside FASTEPATIENTTABELLER, so FASTEPATIENTTABELLER alone already covers
-            // project patient tables as well. A table name is likewise matched when it appears
-            // anywhere in the text.
+            // Markers are matched as substrings without regard to case; PATIENTTABELLER is not
+            // counted inside FASTEPATIENTTABELLER, which leaves project tables out. A table name
+            // is matched when it appears anywhere in the text.
             if( tabelfilter.IndexOf( "ALLETABELLER", StringComparison.InvariantCultureIgnoreCase ) >= 0 )
                 return true;
             if( isprojekt && tabelfilter.IndexOf( "PROJEKTTABELLER", StringComparison.InvariantCultureIgnoreCase ) >= 0 )
                 return true;
             if( ispatientrel && !isprojekt && tabelfilter.IndexOf( "FASTEPATIENTTABELLER", StringComparison.InvariantCultureIgnoreCase ) >= 0 )
                 return true;
-            if( ispatientrel && tabelfilter.IndexOf( "PATIENTTABELLER", StringComparison.InvariantCultureIgnoreCase ) >= 0 )
+            if( ispatientrel && System.Text.RegularExpressions.Regex.IsMatch( tabelfilter, "(?<!FASTE)PATIENTTABELLER", System.Text.RegularExpressions.RegexOptions.IgnoreCase ) )
                 return true;
             if( isyderrel && !ispatientrel && tabelfilter.IndexOf( "YDERTABELLER", StringComparison.InvariantCultureIgnoreCase ) >= 0 )
                 return true;
