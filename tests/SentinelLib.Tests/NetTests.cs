@@ -303,6 +303,17 @@ namespace SentinelLib.Tests
                     byte[] data;
                     Assert.True(received.TryTake(out data, 5000));
                     Assert.Equal(new byte[] { 1, 2, 3 }, data);
+                    // a client that resets its connection is reported closed
+                    using (var reset = new TcpClient())
+                    {
+                        reset.Connect(IPAddress.Loopback, port);
+                        byte[] other = BitConverter.GetBytes(16 + 3).Concat(Guid.NewGuid().ToByteArray()).Concat(new byte[] { 1, 2, 3 }).ToArray();
+                        reset.GetStream().Write(other, 0, other.Length);
+                        Assert.True(received.TryTake(out data, 5000));
+                        reset.LingerState = new LingerOption(true, 0);
+                    }
+                    Assert.True(received.TryTake(out data, 5000));
+                    Assert.Equal(SocketConstants.SocketClientClosed, new BinaryReader(new MemoryStream(data)).ReadString());
                     // a client that closes its end has the server close the connection too
                     client.Client.Shutdown(SocketShutdown.Send);
                     client.ReceiveTimeout = 5000;

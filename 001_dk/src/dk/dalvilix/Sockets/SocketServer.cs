@@ -480,7 +480,8 @@ namespace dk.dalvilix.Sockets
                 }
                 if (sock != null)
                 {
-                    sock.Shutdown(SocketShutdown.Both);
+                    // a socket that was reset is no longer connected, and Shutdown throws
+                    try { sock.Shutdown(SocketShutdown.Both); } catch (SocketException) { }
                     sock.Close();
                     sock = null;
                     state.workSocket = null;
