@@ -274,6 +274,12 @@ namespace SentinelLib.Tests
             var server = new SocketServer("127.0.0.1", port, "test", new ReturnDataDelegate((id, data) => null));
             server.Start();
             WaitListening(port);
+            // a second server on the port in use says why it does not listen
+            var second = new SocketServer("127.0.0.1", port, "test", new ReturnDataDelegate((id, data) => null));
+            second.Start();
+            for (int i = 0; i < 50 && !second.hasError(); i++) Thread.Sleep(100);
+            Assert.Contains("Start listening", second.getError());
+            second.Stop();
             var watch = Stopwatch.StartNew();
             server.Stop();
             Assert.True(watch.ElapsedMilliseconds < 4000, "Stop took " + watch.ElapsedMilliseconds + " ms");

@@ -192,8 +192,9 @@ namespace dk.dalvilix.Sockets
                 listener.Close();
                 this.threadEnd[0].Set();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.HandleError("Start listening - unexpected error: " + ex.Message);
                 this.threadEnd[0].Set();
             }
         }
