@@ -240,7 +240,8 @@ namespace SentinelLib.Tests
             var endPoint = new IPEndPoint(IPAddress.Loopback, FreePort());
             using (var server = new RemotingServer(endPoint, null))
             {
-                server.RegisterWellKnowObject(new WellKnownObject("dummy", typeof(IDUMMY), new Dummy("server"), null));
+                var served = new Dummy("server");
+                server.RegisterWellKnowObject(new WellKnownObject("dummy", typeof(IDUMMY), served, null));
                 server.Start();
                 using (var client = new TlgTestClient(endPoint))
                 {
@@ -250,6 +251,11 @@ namespace SentinelLib.Tests
                     Assert.Equal("Hello  from server", dummy.SayHello(null));
                     // the bytes of a call resolve only to the types that calls carry
                     Assert.Throws<System.Runtime.Serialization.SerializationException>(() => RemotingBaseSeializationBinder.Instance().BindToType("mscorlib", typeof(Version).FullName));
+                    // a client that unregisters leaves no object handed to it alone behind
+                    Guid id = server.GetOrCreateRemotedObjectId(served);
+                    client.SendTlg(new global::dk.welvelio.Sockets.Remoting.Tlgs.UnregisterClientTlg());
+                    for (int i = 0; i < 50 && server.GetRemotedObject(id) != null; i++) Thread.Sleep(100);
+                    Assert.Null(server.GetRemotedObject(id));
                 }
                 server.Stop();
             }

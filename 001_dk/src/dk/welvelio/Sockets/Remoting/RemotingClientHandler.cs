@@ -12,6 +12,11 @@ namespace dk.welvelio.Sockets.Remoting
         private IRemotingClientHandlerController controller;
         private BaseTlgClient client;
 
+        /// <summary>
+        /// The ids of the objects handed to this client, which the server releases when the client closes.
+        /// </summary>
+        internal readonly System.Collections.Generic.HashSet<Guid> HandedOut = new System.Collections.Generic.HashSet<Guid>();
+
         public RemotingClientHandler(IRemotingClientHandlerController controller, BaseTlgClient client)
         {
             this.controller = controller;
@@ -30,6 +35,7 @@ namespace dk.welvelio.Sockets.Remoting
             result.assemblyname = type.Assembly.GetName().Name;
             result.typename = type.FullName;
             result.objId = controller.GetOrCreateRemotedObjectId(o);
+            lock (HandedOut) HandedOut.Add(result.objId);
             return result;
         }
 

@@ -1,6 +1,7 @@
 using dk.welvelio.Sockets.Remoting.Tlgs;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Sockets;
 using System.Reflection.Emit;
 using System.Runtime.Remoting.Messaging;
@@ -18,6 +19,7 @@ namespace dk.welvelio.Sockets.Remoting
         private Dictionary<object, Guid> ro2id = new Dictionary<object, Guid>();
         private Dictionary<Guid, object> id2ro = new Dictionary<Guid, object>();
         private object remobjLock = new object();
+        private List<RemotingClientHandler> clientHandlers = new List<RemotingClientHandler>();
 
         static RemotingServer()
         {
@@ -111,10 +113,38 @@ namespace dk.welvelio.Sockets.Remoting
             base.Disconnected(client);
         }
 
+        /// <summary>
+        /// A client that has unregistered keeps no objects: those handed to it alone are released (a client that only
+        /// disconnected may reconnect and call them again). The server itself and well-known objects with an id stay.
+        /// </summary>
+        public override void Closed(BaseTlgClient client)
+        {
+            RemotingClientHandler handler = client.UserData as RemotingClientHandler;
+            if (handler != null)
+            {
+                lock (wellKnownObjects)
+                {
+                    lock (remobjLock)
+                    {
+                        clientHandlers.Remove(handler);
+                        Guid[] ids;
+                        lock (handler.HandedOut) ids = handler.HandedOut.ToArray();
+                        foreach (Guid id in ids)
+                        {
+                            if (id != RemotingServerConstants.Id && !wellKnownObjects.Values.Any(w => w.ObjectId == id)
+                                && !clientHandlers.Any(h => { lock (h.HandedOut) return h.HandedOut.Contains(id); }))
+                                RemoveRemotedObjectById(id);
+                        }
+                    }
+                }
+            }
+            base.Closed(client);
+        }
+
 
         private RemotingClientHandler GetRemotingClientHandler(BaseTlgClient client)
         {
-            if (client.UserData == null) client.UserData = new RemotingClientHandler(this, client);
+            if (client.UserData == null) lock (remobjLock) clientHandlers.Add((RemotingClientHandler)(client.UserData = new RemotingClientHandler(this, client)));
             return (RemotingClientHandler)client.UserData;
         }
 
