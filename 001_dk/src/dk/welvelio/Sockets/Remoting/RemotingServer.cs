@@ -144,7 +144,11 @@ namespace dk.welvelio.Sockets.Remoting
 
         private RemotingClientHandler GetRemotingClientHandler(BaseTlgClient client)
         {
-            if (client.UserData == null) lock (remobjLock) clientHandlers.Add((RemotingClientHandler)(client.UserData = new RemotingClientHandler(this, client)));
+            if (client.UserData == null)
+            {
+                client.UserData = new RemotingClientHandler(this, client);
+                lock (remobjLock) clientHandlers.Add((RemotingClientHandler)client.UserData);
+            }
             return (RemotingClientHandler)client.UserData;
         }
 
